@@ -16,7 +16,7 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraBars;
 using DevExpress.Utils.Menu;
-using tsCommonLib;
+using welvaZa;
 
 namespace smartSizer
 {

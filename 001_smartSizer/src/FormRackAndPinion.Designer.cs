@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using welvaZa;
 
 namespace smartSizer
 {
@@ -21,6 +22,8 @@ namespace smartSizer
         public double DriveEfficiency;
 
         private welvaZa.Ini solvofenIni = new welvaZa.Ini();
+        // Slots of Global.ConvertUnit.arryConversion.
+        enum VarUnitConversion { widthOfBelt = Global.Setting.unitIndex_Length, widthOfBase = Global.Setting.unitIndex_Mass, massMomentOfMotor = Global.Setting.unitIndex_InertiaMoment, Dummy = Global.ConvertUnit.unitItemNums }
         Inertia inertia = new Inertia(0, 0);
         public FormRackAndPinion()
         {
@@ -169,7 +172,7 @@ namespace smartSizer
         }
         private void lbEventKeyPressed(object sender, KeyPressEventArgs e)
         {
-            solvofenMisc.TypingOnlyNumber(sender, e, true, false);
+            tscMisc.TypingOnlyNumber(sender, e, true, false);
 
             btnApply.Appearance.BackColor = System.Drawing.Color.OrangeRed;
             btnApply.Appearance.Options.UseBackColor = true;

@@ -10,7 +10,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using tscDoc;
+using welvaZa;
 using DevExpress.XtraBars;
 
 namespace smartSizer

@@ -10,6 +10,8 @@ namespace smartSizer
     public partial class FormRotary : DevExpress.XtraEditors.XtraForm
     {
         private Ini solvofenIni = new Ini();
+        // Slots of Global.ConvertUnit.arryConversion.
+        enum eConversion { eLength = Global.Setting.unitIndex_Length, eWeight = Global.Setting.unitIndex_Mass, eInertia = Global.Setting.unitIndex_InertiaMoment, eConvertNull = Global.ConvertUnit.unitItemNums }
 
 
         public double MassOfLoad;
@@ -333,7 +335,7 @@ namespace smartSizer
                ' ***************************************************************************/
         private void lbEventKeyPressed(object sender, KeyPressEventArgs e)
         {
-            solvofenMisc.TypingOnlyNumber(sender, e, true, false);
+            tscMisc.TypingOnlyNumber(sender, e, true, false);
             this.btnApply.Appearance.BackColor = Color.OrangeRed;
             this.btnApply.Appearance.Options.UseBackColor = true;
             Global.Apply.IsDone.LoadMechanism = true;

@@ -181,7 +181,7 @@ namespace smartSizer
 
         private void lbEventValueChanged(object sender, KeyPressEventArgs e)
         {
-            solvofenMisc.TypingOnlyNumber(sender, e, true, false);
+            tscMisc.TypingOnlyNumber(sender, e, true, false);
 
             btnApply.Appearance.BackColor = System.Drawing.Color.OrangeRed;
             btnApply.Appearance.Options.UseBackColor = true;

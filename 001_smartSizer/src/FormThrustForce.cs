@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using welvaZa;
 
 namespace smartSizer
 {
@@ -175,7 +176,7 @@ namespace smartSizer
 
         private void lbEventKeyPressed(object sender, KeyPressEventArgs e)
         {
-            solvofenMisc.TypingOnlyNumber(sender, e, true, false);
+            tscMisc.TypingOnlyNumber(sender, e, true, false);
             btnApply.Appearance.BackColor = System.Drawing.Color.OrangeRed;
             btnApply.Appearance.Options.UseBackColor = true;
             Global.Apply.IsDone.LoadMechanism = true;

@@ -141,6 +141,7 @@ namespace smartSizer
             this.btnInertiaOfTheOthers.Size = new System.Drawing.Size(20, 20);
             this.btnInertiaOfTheOthers.TabIndex = 4;
             this.btnInertiaOfTheOthers.Visible = false;
+            this.btnInertiaOfTheOthers.Click += new System.EventHandler(this.btnInertiaOfTheOthers_Click);
             // 
             // tbInertiaOfTheOthers
             // 
@@ -195,6 +196,7 @@ namespace smartSizer
             this.btnInertia.Size = new System.Drawing.Size(20, 20);
             this.btnInertia.TabIndex = 2;
             this.btnInertia.Visible = false;
+            this.btnInertia.Click += new System.EventHandler(this.btnInertia_Click_1);
             // 
             // tbReductionInertia
             // 
@@ -273,6 +275,7 @@ namespace smartSizer
             this.simpleButton1.Name = "simpleButton1";
             this.simpleButton1.Size = new System.Drawing.Size(20, 20);
             this.simpleButton1.TabIndex = 120;
+            this.simpleButton1.Click += new System.EventHandler(this.btnInertia_Click_1);
             // 
             // lbUnit_JT
             // 

@@ -13,7 +13,7 @@ using DevExpress.XtraEditors.ViewInfo;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using tsCommLib;
+using welvaZa;
 
 namespace smartSizer
 {

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 
-using static Global;
+using static smartSizer.Global;
 
 using welvaZa;
 

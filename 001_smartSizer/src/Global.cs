@@ -1237,6 +1237,20 @@ namespace smartSizer
             public const double angle_degmin2_To_degsec2 = 2.7777777777777777777777777777777778e-4;
 
             public const ushort unitItemNums = 22;
+
+            // Slots of arryConversion used by the velocity profile (Step3).
+            public enum Time { sec = Setting.unitIndex_Time }
+            public enum Length { mm = Setting.unitIndex_Length, deg = Setting.unitIndex_Angle }
+            public enum Angle { deg = Setting.unitIndex_Speed }
+            public enum Speed { DPS = Setting.unitIndex_AngSpeed }
+            public enum Acc { Per_Second2 = Setting.unitIndex_Acc, DPS2 = Setting.unitIndex_AngAcc }
+        }
+
+        // Slots of ConvertUnit.arryConversion used by FormBallScrew.
+        public enum BallScrew
+        {
+            WL = Setting.unitIndex_Mass, WT = Setting.unitIndex_Mass, FG = Setting.unitIndex_Force,
+            BL = Setting.unitIndex_Length, JB = Setting.unitIndex_InertiaMoment, Theta = Setting.unitIndex_Angle,
         }
 
         //==========================================================================

@@ -70,7 +70,6 @@ namespace smartSizer
 			timer.Tick += new EventHandler(timer_Tick);
 			timer.Interval = 100;
 			timer.Start();
-			this.FormClosed += delegate { timer.Stop(); timer.Dispose(); };
 			
 		}
 		private void InitControl()
@@ -575,6 +574,9 @@ namespace smartSizer
 		
 		void timer_Tick(object sender, EventArgs e)
 		{
+			// Every form holds its own calculator; only the one on screen writes the shared
+			// Global.Parameter.resultInertia, which its opener reads when ShowDialog returns.
+			if (!Visible) return;
 			CalculateTotalInertia();
             UpdateValueToForm();
 		}

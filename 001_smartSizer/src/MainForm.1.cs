@@ -2,6 +2,7 @@
 
 using System;
 using System.Windows.Forms;
+using welvaZa;
 
 #endregion
 
@@ -82,11 +83,15 @@ namespace smartSizer
 
         private void UpdateStep4ValueToForm()
         {
+            // The CheckedChanged handlers run below write selectVoltage and, through cbIndex, Indexer:
+            // keep the values to show; UpdateStep5ValueToForm shows Indexer.
+            Global.Setting.Volt selectVoltage = Global.Result.selectVoltage;
+            ushort indexer = Global.Result.opt.Indexer;
             rbVol_48.Checked = false;
             rbVol_100.Checked = false;
             rbVol_200.Checked = false;
             rbVol_400.Checked = false;
-            switch (Global.Result.selectVoltage)
+            switch (selectVoltage)
             {
                 case Global.Setting.Volt.V48DC:
                     Global.Result.conditionVoltage = 48;
@@ -213,7 +218,7 @@ namespace smartSizer
             {
                 cbBrake_none.Checked = false;
             }
-
+            Global.Result.opt.Indexer = indexer;
         }
 
         private void rbVol_48_CheckedChanged(object sender, EventArgs e)
@@ -411,10 +416,14 @@ namespace smartSizer
         }
         private void UpdateStep5ValueToForm()
         {
+            // The CheckedChanged handlers run below write these values: keep the ones to show.
+            Global.Result.CmdInterface commandInterface = Global.Result.opt.CommandInterface;
+            ushort fullClosedLoop = Global.Result.opt.FullClosedLoop;
+            ushort indexer = Global.Result.opt.Indexer;
             rbPulseAnalog.Checked = false;
             rbEtherCAT.Checked = false;
             rbModbusRTU.Checked = false;
-            switch (Global.Result.opt.CommandInterface)
+            switch (commandInterface)
             {
                 case Global.Result.CmdInterface.Pulse:
                     rbPulseAnalog.Checked = true;
@@ -427,7 +436,7 @@ namespace smartSizer
                     break;
             }
 
-            if(Global.Result.opt.FullClosedLoop != 0)
+            if(fullClosedLoop != 0)
             {
                 cbFullClosedLoop.Checked = true;
             }
@@ -436,7 +445,7 @@ namespace smartSizer
                 cbFullClosedLoop.Checked = false;
             }
 
-            if (Global.Result.opt.Indexer != 0)
+            if (indexer != 0)
             {
                 cbIndex.Checked = true;
             }

@@ -4,7 +4,7 @@ namespace smartSizer
     using DevExpress.XtraBars;
     using DevExpress.XtraEditors;
     using DevExpress.XtraGrid.Views.Grid;
-    using Global;
+    using static Global;
     using System;
     using System.Windows.Forms;
     using System.Runtime;
@@ -14,154 +14,154 @@ namespace smartSizer
         private void UpdateUnitConversion(Global.ConvertUnit.Measure type)
         {
             // Common continuous variables
-            ConvertUnit.arryConversion[0].unitSet = Setting.unitStr_Time;
+            ConvertUnit.arryConversion[0].unitSet = Global.Setting.unitStr_Time;
             ConvertUnit.arryConversion[0].unitConver = 1d;
-            ConvertUnit.arryConversion[0].unitSubConver = Setting.unitSubConv_Time[ConvertUnit.arryConversion[0].unitSubIndex];
+            ConvertUnit.arryConversion[0].unitSubConver = Global.Setting.unitSubConv_Time[ConvertUnit.arryConversion[0].unitSubIndex];
 
-            ConvertUnit.arryConversion[5].unitSet = Setting.unitStr_AngDist;
+            ConvertUnit.arryConversion[5].unitSet = Global.Setting.unitStr_AngDist;
             ConvertUnit.arryConversion[5].unitConver = 1d;
-            ConvertUnit.arryConversion[5].unitSubConver = Setting.unitSubConv_AngDist[ConvertUnit.arryConversion[5].unitSubIndex];
+            ConvertUnit.arryConversion[5].unitSubConver = Global.Setting.unitSubConv_AngDist[ConvertUnit.arryConversion[5].unitSubIndex];
 
-            ConvertUnit.arryConversion[6].unitSet = Setting.unitStr_AngSpeed;
+            ConvertUnit.arryConversion[6].unitSet = Global.Setting.unitStr_AngSpeed;
             ConvertUnit.arryConversion[6].unitConver = 1d;
-            ConvertUnit.arryConversion[6].unitSubConver = Setting.unitSubConv_AngSpeed[ConvertUnit.arryConversion[6].unitSubIndex];
+            ConvertUnit.arryConversion[6].unitSubConver = Global.Setting.unitSubConv_AngSpeed[ConvertUnit.arryConversion[6].unitSubIndex];
 
-            ConvertUnit.arryConversion[7].unitSet = Setting.unitStr_AngAcc;
+            ConvertUnit.arryConversion[7].unitSet = Global.Setting.unitStr_AngAcc;
             ConvertUnit.arryConversion[7].unitConver = 1d;
-            ConvertUnit.arryConversion[7].unitSubConver = Setting.unitSubConv_AngAcc[ConvertUnit.arryConversion[7].unitSubIndex];
+            ConvertUnit.arryConversion[7].unitSubConver = Global.Setting.unitSubConv_AngAcc[ConvertUnit.arryConversion[7].unitSubIndex];
 
-            ConvertUnit.arryConversion[8].unitSet = Setting.unitStr_AngJerk;
+            ConvertUnit.arryConversion[8].unitSet = Global.Setting.unitStr_AngJerk;
             ConvertUnit.arryConversion[8].unitConver = 1d;
-            ConvertUnit.arryConversion[8].unitSubConver = Setting.unitSubConv_AngJerk[ConvertUnit.arryConversion[8].unitSubIndex];
+            ConvertUnit.arryConversion[8].unitSubConver = Global.Setting.unitSubConv_AngJerk[ConvertUnit.arryConversion[8].unitSubIndex];
 
-            ConvertUnit.arryConversion[9].unitSet = Setting.unitStr_Angle;
+            ConvertUnit.arryConversion[9].unitSet = Global.Setting.unitStr_Angle;
             ConvertUnit.arryConversion[9].unitConver = 1d;
-            ConvertUnit.arryConversion[9].unitSubConver = Setting.unitSubConv_Angle[ConvertUnit.arryConversion[9].unitSubIndex];
+            ConvertUnit.arryConversion[9].unitSubConver = Global.Setting.unitSubConv_Angle[ConvertUnit.arryConversion[9].unitSubIndex];
 
-            ConvertUnit.arryConversion[16].unitSet = Setting.unitStr_Efficiency;
+            ConvertUnit.arryConversion[16].unitSet = Global.Setting.unitStr_Efficiency;
             ConvertUnit.arryConversion[16].unitConver = 1d;
             ConvertUnit.arryConversion[16].unitSubConver = 1d;
 
-            ConvertUnit.arryConversion[19].unitSet = Setting.unitStr_Power;
+            ConvertUnit.arryConversion[19].unitSet = Global.Setting.unitStr_Power;
             ConvertUnit.arryConversion[19].unitConver = 1d;
-            ConvertUnit.arryConversion[19].unitSubConver = Setting.unitSubConv_Power[ConvertUnit.arryConversion[19].unitSubIndex];
+            ConvertUnit.arryConversion[19].unitSubConver = Global.Setting.unitSubConv_Power[ConvertUnit.arryConversion[19].unitSubIndex];
 
-            ConvertUnit.arryConversion[20].unitSet = Setting.unitStr_DistPerRevRotary;
+            ConvertUnit.arryConversion[20].unitSet = Global.Setting.unitStr_DistPerRevRotary;
             ConvertUnit.arryConversion[20].unitConver = 1d;
-            ConvertUnit.arryConversion[20].unitSubConver = Setting.unitSubConv_DistPerRevRotary[ConvertUnit.arryConversion[20].unitSubIndex];
+            ConvertUnit.arryConversion[20].unitSubConver = Global.Setting.unitSubConv_DistPerRevRotary[ConvertUnit.arryConversion[20].unitSubIndex];
 
 
             switch (type)
             {
                 case ConvertUnit.Measure.SI:
                 {
-                    ConvertUnit.arryConversion[1].unitSet = Setting.unitStr_Length_SI;
+                    ConvertUnit.arryConversion[1].unitSet = Global.Setting.unitStr_Length_SI;
                     ConvertUnit.arryConversion[1].unitConver = 1d;
-                    ConvertUnit.arryConversion[1].unitSubConver = Setting.unitSubConv_Length_SI[ConvertUnit.arryConversion[1].unitSubIndex];
+                    ConvertUnit.arryConversion[1].unitSubConver = Global.Setting.unitSubConv_Length_SI[ConvertUnit.arryConversion[1].unitSubIndex];
 
-                    ConvertUnit.arryConversion[2].unitSet = Setting.unitStr_Speed_SI;
+                    ConvertUnit.arryConversion[2].unitSet = Global.Setting.unitStr_Speed_SI;
                     ConvertUnit.arryConversion[2].unitConver = 1d;
-                    ConvertUnit.arryConversion[2].unitSubConver = Setting.unitSubConv_Speed_SI[ConvertUnit.arryConversion[2].unitSubIndex];
+                    ConvertUnit.arryConversion[2].unitSubConver = Global.Setting.unitSubConv_Speed_SI[ConvertUnit.arryConversion[2].unitSubIndex];
 
-                    ConvertUnit.arryConversion[3].unitSet = Setting.unitStr_Acc_SI;
+                    ConvertUnit.arryConversion[3].unitSet = Global.Setting.unitStr_Acc_SI;
                     ConvertUnit.arryConversion[3].unitConver = 1d;
-                    ConvertUnit.arryConversion[3].unitSubConver = Setting.unitSubConv_Acc_SI[ConvertUnit.arryConversion[3].unitSubIndex];
+                    ConvertUnit.arryConversion[3].unitSubConver = Global.Setting.unitSubConv_Acc_SI[ConvertUnit.arryConversion[3].unitSubIndex];
 
-                    ConvertUnit.arryConversion[4].unitSet = Setting.unitStr_Jerk_SI;
+                    ConvertUnit.arryConversion[4].unitSet = Global.Setting.unitStr_Jerk_SI;
                     ConvertUnit.arryConversion[4].unitConver = 1d;
-                    ConvertUnit.arryConversion[4].unitSubConver = Setting.unitSubConv_Jerk_SI[ConvertUnit.arryConversion[4].unitSubIndex];
+                    ConvertUnit.arryConversion[4].unitSubConver = Global.Setting.unitSubConv_Jerk_SI[ConvertUnit.arryConversion[4].unitSubIndex];
 
-                    ConvertUnit.arryConversion[10].unitSet = Setting.unitStr_Mass_SI;
+                    ConvertUnit.arryConversion[10].unitSet = Global.Setting.unitStr_Mass_SI;
                     ConvertUnit.arryConversion[10].unitConver = 1d;
-                    ConvertUnit.arryConversion[10].unitSubConver = Setting.unitSubConv_Mass_SI[ConvertUnit.arryConversion[10].unitSubIndex];
+                    ConvertUnit.arryConversion[10].unitSubConver = Global.Setting.unitSubConv_Mass_SI[ConvertUnit.arryConversion[10].unitSubIndex];
 
-                    ConvertUnit.arryConversion[11].unitSet = Setting.unitStr_Force_SI;
+                    ConvertUnit.arryConversion[11].unitSet = Global.Setting.unitStr_Force_SI;
                     ConvertUnit.arryConversion[11].unitConver = 1d;
                     ConvertUnit.arryConversion[11].unitSubConver = 1d;
 
-                    ConvertUnit.arryConversion[12].unitSet = Setting.unitStr_InertiaMoment_SI;
+                    ConvertUnit.arryConversion[12].unitSet = Global.Setting.unitStr_InertiaMoment_SI;
                     ConvertUnit.arryConversion[12].unitConver = 1d;
-                    ConvertUnit.arryConversion[12].unitSubConver = Setting.unitSubConv_InertiaMoment_SI[ConvertUnit.arryConversion[12].unitSubIndex];
+                    ConvertUnit.arryConversion[12].unitSubConver = Global.Setting.unitSubConv_InertiaMoment_SI[ConvertUnit.arryConversion[12].unitSubIndex];
 
-                    ConvertUnit.arryConversion[13].unitSet = Setting.unitStr_Torque_SI;
+                    ConvertUnit.arryConversion[13].unitSet = Global.Setting.unitStr_Torque_SI;
                     ConvertUnit.arryConversion[13].unitConver = 1d;
                     ConvertUnit.arryConversion[13].unitSubConver = 1d;
 
-                    ConvertUnit.arryConversion[14].unitSet = Setting.unitStr_Temperature_SI;
+                    ConvertUnit.arryConversion[14].unitSet = Global.Setting.unitStr_Temperature_SI;
                     ConvertUnit.arryConversion[14].unitConver = 1d;
                     ConvertUnit.arryConversion[14].unitSubConver = 1d;
 
-                    ConvertUnit.arryConversion[15].unitSet = Setting.unitStr_Density_SI;
+                    ConvertUnit.arryConversion[15].unitSet = Global.Setting.unitStr_Density_SI;
                     ConvertUnit.arryConversion[15].unitConver = 1d;
-                    ConvertUnit.arryConversion[15].unitSubConver = Setting.unitSubConv_Density_SI[ConvertUnit.arryConversion[15].unitSubIndex];
+                    ConvertUnit.arryConversion[15].unitSubConver = Global.Setting.unitSubConv_Density_SI[ConvertUnit.arryConversion[15].unitSubIndex];
 
-                    ConvertUnit.arryConversion[17].unitSet = Setting.unitStr_Pressure_SI;
+                    ConvertUnit.arryConversion[17].unitSet = Global.Setting.unitStr_Pressure_SI;
                     ConvertUnit.arryConversion[17].unitConver = 1d;
                     ConvertUnit.arryConversion[17].unitSubConver = 1d;
 
-                    ConvertUnit.arryConversion[18].unitSet = Setting.unitStr_FlowRate_SI;
+                    ConvertUnit.arryConversion[18].unitSet = Global.Setting.unitStr_FlowRate_SI;
                     ConvertUnit.arryConversion[18].unitConver = 1d;
-                    ConvertUnit.arryConversion[18].unitSubConver = Setting.unitSubConv_FlowRate_SI[ConvertUnit.arryConversion[18].unitSubIndex];
+                    ConvertUnit.arryConversion[18].unitSubConver = Global.Setting.unitSubConv_FlowRate_SI[ConvertUnit.arryConversion[18].unitSubIndex];
 
-                    ConvertUnit.arryConversion[21].unitSet = Setting.unitStr_DistPerRevLinear_SI;
+                    ConvertUnit.arryConversion[21].unitSet = Global.Setting.unitStr_DistPerRevLinear_SI;
                     ConvertUnit.arryConversion[21].unitConver = 1d;
-                    ConvertUnit.arryConversion[21].unitSubConver = Setting.unitSubConv_DistPerRevLinear_SI[ConvertUnit.arryConversion[21].unitSubIndex];
+                    ConvertUnit.arryConversion[21].unitSubConver = Global.Setting.unitSubConv_DistPerRevLinear_SI[ConvertUnit.arryConversion[21].unitSubIndex];
 
                     break;
                 }
                 case ConvertUnit.Measure.US:
                 {
-                    ConvertUnit.arryConversion[1].unitSet = Setting.unitStr_Length_US;
+                    ConvertUnit.arryConversion[1].unitSet = Global.Setting.unitStr_Length_US;
                     ConvertUnit.arryConversion[1].unitConver = 25.4;
-                    ConvertUnit.arryConversion[1].unitSubConver = Setting.unitSubConv_Length_US[ConvertUnit.arryConversion[1].unitSubIndex];
+                    ConvertUnit.arryConversion[1].unitSubConver = Global.Setting.unitSubConv_Length_US[ConvertUnit.arryConversion[1].unitSubIndex];
 
-                    ConvertUnit.arryConversion[2].unitSet = Setting.unitStr_Speed_US;
+                    ConvertUnit.arryConversion[2].unitSet = Global.Setting.unitStr_Speed_US;
                     ConvertUnit.arryConversion[2].unitConver = 25.4;
-                    ConvertUnit.arryConversion[2].unitSubConver = Setting.unitSubConv_Speed_US[ConvertUnit.arryConversion[2].unitSubIndex];
+                    ConvertUnit.arryConversion[2].unitSubConver = Global.Setting.unitSubConv_Speed_US[ConvertUnit.arryConversion[2].unitSubIndex];
 
-                    ConvertUnit.arryConversion[3].unitSet = Setting.unitStr_Acc_US;
+                    ConvertUnit.arryConversion[3].unitSet = Global.Setting.unitStr_Acc_US;
                     ConvertUnit.arryConversion[3].unitConver = 25.4;
-                    ConvertUnit.arryConversion[3].unitSubConver = Setting.unitSubConv_Acc_US[ConvertUnit.arryConversion[3].unitSubIndex];
+                    ConvertUnit.arryConversion[3].unitSubConver = Global.Setting.unitSubConv_Acc_US[ConvertUnit.arryConversion[3].unitSubIndex];
 
-                    ConvertUnit.arryConversion[4].unitSet = Setting.unitStr_Jerk_US;
+                    ConvertUnit.arryConversion[4].unitSet = Global.Setting.unitStr_Jerk_US;
                     ConvertUnit.arryConversion[4].unitConver = 25.4;
-                    ConvertUnit.arryConversion[4].unitSubConver = Setting.unitSubConv_Jerk_US[ConvertUnit.arryConversion[4].unitSubIndex];
+                    ConvertUnit.arryConversion[4].unitSubConver = Global.Setting.unitSubConv_Jerk_US[ConvertUnit.arryConversion[4].unitSubIndex];
 
-                    ConvertUnit.arryConversion[10].unitSet = Setting.unitStr_Mass_US;
+                    ConvertUnit.arryConversion[10].unitSet = Global.Setting.unitStr_Mass_US;
                     ConvertUnit.arryConversion[10].unitConver = 0.453592;
-                    ConvertUnit.arryConversion[10].unitSubConver = Setting.unitSubConv_Mass_US[ConvertUnit.arryConversion[10].unitSubIndex];
+                    ConvertUnit.arryConversion[10].unitSubConver = Global.Setting.unitSubConv_Mass_US[ConvertUnit.arryConversion[10].unitSubIndex];
 
-                    ConvertUnit.arryConversion[11].unitSet = Setting.unitStr_Force_US;
+                    ConvertUnit.arryConversion[11].unitSet = Global.Setting.unitStr_Force_US;
                     ConvertUnit.arryConversion[11].unitConver = 4.44332;
                     ConvertUnit.arryConversion[11].unitSubConver = 1d;
 
-                    ConvertUnit.arryConversion[12].unitSet = Setting.unitStr_InertiaMoment_US;
+                    ConvertUnit.arryConversion[12].unitSet = Global.Setting.unitStr_InertiaMoment_US;
                     ConvertUnit.arryConversion[12].unitConver = 0.0112985;
-                    ConvertUnit.arryConversion[12].unitSubConver = Setting.unitSubConv_InertiaMoment_US[ConvertUnit.arryConversion[12].unitSubIndex];
+                    ConvertUnit.arryConversion[12].unitSubConver = Global.Setting.unitSubConv_InertiaMoment_US[ConvertUnit.arryConversion[12].unitSubIndex];
 
-                    ConvertUnit.arryConversion[13].unitSet = Setting.unitStr_Torque_US;
+                    ConvertUnit.arryConversion[13].unitSet = Global.Setting.unitStr_Torque_US;
                     ConvertUnit.arryConversion[13].unitConver = 0.112985;
                     ConvertUnit.arryConversion[13].unitSubConver = 1d;
 
-                    ConvertUnit.arryConversion[14].unitSet = Setting.unitStr_Temperature_US;
+                    ConvertUnit.arryConversion[14].unitSet = Global.Setting.unitStr_Temperature_US;
                     ConvertUnit.arryConversion[14].unitConver = -17.222222;
                     ConvertUnit.arryConversion[14].unitSubConver = 1d;
 
-                    ConvertUnit.arryConversion[15].unitSet = Setting.unitStr_Density_US;
+                    ConvertUnit.arryConversion[15].unitSet = Global.Setting.unitStr_Density_US;
                     ConvertUnit.arryConversion[15].unitConver = 27.679904593042E-3;
-                    ConvertUnit.arryConversion[15].unitSubConver = Setting.unitSubConv_Density_US[ConvertUnit.arryConversion[15].unitSubIndex];
+                    ConvertUnit.arryConversion[15].unitSubConver = Global.Setting.unitSubConv_Density_US[ConvertUnit.arryConversion[15].unitSubIndex];
 
-                    ConvertUnit.arryConversion[17].unitSet = Setting.unitStr_Pressure_US;
+                    ConvertUnit.arryConversion[17].unitSet = Global.Setting.unitStr_Pressure_US;
                     ConvertUnit.arryConversion[17].unitConver = 6894.73326;
                     ConvertUnit.arryConversion[17].unitSubConver = 1d;
 
-                    ConvertUnit.arryConversion[18].unitSet = Setting.unitStr_FlowRate_US;
+                    ConvertUnit.arryConversion[18].unitSet = Global.Setting.unitStr_FlowRate_US;
                     ConvertUnit.arryConversion[18].unitConver = 0.003785;
                     ConvertUnit.arryConversion[18].unitSubConver = 1d;
 
-                    ConvertUnit.arryConversion[21].unitSet = Setting.unitStr_DistPerRevLinear_US;
+                    ConvertUnit.arryConversion[21].unitSet = Global.Setting.unitStr_DistPerRevLinear_US;
                     ConvertUnit.arryConversion[21].unitConver = 25.4;
-                    ConvertUnit.arryConversion[21].unitSubConver = Setting.unitSubConv_DistPerRevLinear_US[ConvertUnit.arryConversion[21].unitSubIndex];
+                    ConvertUnit.arryConversion[21].unitSubConver = Global.Setting.unitSubConv_DistPerRevLinear_US[ConvertUnit.arryConversion[21].unitSubIndex];
 
                     break;
                 }
@@ -358,10 +358,10 @@ namespace smartSizer
 	                Global.Form.LoadMechanism.Wheel.MassOfCart = ProjectFile.LoadMechanism.val.param1;
 	                Global.Form.LoadMechanism.Wheel.DiameterOfDrivewheel = ProjectFile.LoadMechanism.val.param2;
                     Global.Form.LoadMechanism.Wheel.WeightOfDrivewheel = ProjectFile.LoadMechanism.val.param3;
-                    Global.Form.LoadMechanism.Wheel.NumberOfDrivewheel = (UInt16)ProjectFile.LoadMechanism.val.param4;
-                    Global.Form.LoadMechanism.Wheel.InertiaOfWheel = ProjectFile.LoadMechanism.val.param5;
-                    Global.Form.LoadMechanism.Wheel.DriveCoefficientOfFriction = ProjectFile.LoadMechanism.val.param6;
-                    Global.Form.LoadMechanism.Wheel.DriveEfficiency = ProjectFile.LoadMechanism.val.param7;
+                    Global.Form.LoadMechanism.Wheel.NumberOfDrivewheel = (UInt16)ProjectFile.LoadMechanism.val.param5;
+                    Global.Form.LoadMechanism.Wheel.InertiaOfWheel = ProjectFile.LoadMechanism.val.param6;
+                    Global.Form.LoadMechanism.Wheel.DriveCoefficientOfFriction = ProjectFile.LoadMechanism.val.param7;
+                    Global.Form.LoadMechanism.Wheel.DriveEfficiency = ProjectFile.LoadMechanism.val.param8;
 
                     dropBtnSelectLoadMech.Text = (string)btnWheel.Tag;
                     panelStep1.Controls.Add(Global.Form.LoadMechanism.Wheel);

@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
-using Global;
-using Type = Global.Type;
+using static smartSizer.Global;
+using Type = smartSizer.Global.Type;
 
 namespace smartSizer
 {
@@ -116,6 +116,11 @@ namespace smartSizer
             short objectIdx = (short)sttTransmission.objIndex;
 
             string btnText;
+            if (3 <= sttTransmission.objIndex)
+            {
+                MessageBox.Show("No more can be added!!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return;
+            }
             if(selectedObj != 0 && objectIdx > selectedObj)
             {
                 ushort offset = 0;
@@ -131,11 +136,7 @@ namespace smartSizer
 
                 ModifyTransmissionObject((ushort)(selectedObj), type);
                 sttTransmission.objIndex++;
-                return;
-            }
-            if (3 <= sttTransmission.objIndex)
-            {
-                MessageBox.Show("No more can be added!!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                Parameter.TransmissionNums = sttTransmission.objIndex;
                 return;
             }
             Parameter.arryTransmission[(int)sttTransmission.objIndex].Type = type;
@@ -224,17 +225,17 @@ namespace smartSizer
             {
                 return;
             }
-            Parameter.arryTransmission[(int)sttTransmission.objIndex].Type = type;
+            Parameter.arryTransmission[(int)objIdx].Type = type;
             switch (type)
             {
                 case Type.Transmission.Coupling:
-                    Parameter.arryTransmission[(int)sttTransmission.objIndex].InertiaNums = 1;
+                    Parameter.arryTransmission[(int)objIdx].InertiaNums = 1;
                     break;
                 case Type.Transmission.ExtGearReducer:
-                    Parameter.arryTransmission[(int)sttTransmission.objIndex].InertiaNums = 2;
+                    Parameter.arryTransmission[(int)objIdx].InertiaNums = 2;
                     break;
                 case Type.Transmission.VbeltPulley:
-                    Parameter.arryTransmission[(int)sttTransmission.objIndex].InertiaNums = 1;
+                    Parameter.arryTransmission[(int)objIdx].InertiaNums = 1;
                     break;
             }
             sttTransmission.obj[(int)objIdx].btnObjType = (ushort)type;

@@ -1,9 +1,6 @@
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using solvofen;
 
-using smartSizer.Functions;
-using smartSizer.Ctrl;
 
 namespace smartSizer
 {

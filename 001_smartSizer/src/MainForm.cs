@@ -27,13 +27,102 @@ using DevExpress.XtraTab;
 using DevExpress.Skins;
 
 using Excel = Microsoft.Office.Interop.Excel;
-using RadarChart;
 
 namespace smartSizer
 {
     public partial class MainForm : XtraForm
     {
+        private welvaZa.Ini tscIni = new welvaZa.Ini();
+        // Step1 menu items; their Tag is the caption shown on dropBtnSelectLoadMech.
+        private BarButtonItem btnBallScrew, btnRackAndPinion, btnRotary, btnRollFeed, btnTimingBelt, btnWheel, btnThrustForce;
+
+        public MainForm()
+        {
+            // The unit table comes first: the mechanism forms read it when they are created.
+            GetSettingValue();
+            UpdateUnitConversion(Global.ConvertUnit.measureType);
+            InitializeComponent();
+
+            PopupMenu popupLoadMech = new PopupMenu(barManager);
+            btnBallScrew = AddPopupItem(popupLoadMech, Global.Name.LoadMechanism.STR_BALLSCREW, btnBallScrew_ItemClick);
+            btnRackAndPinion = AddPopupItem(popupLoadMech, Global.Name.LoadMechanism.STR_RACKANDPINION, btnRackAndPinion_ItemClick);
+            btnRotary = AddPopupItem(popupLoadMech, Global.Name.LoadMechanism.STR_ROTARY, btnRotary_ItemClick);
+            btnRollFeed = AddPopupItem(popupLoadMech, Global.Name.LoadMechanism.STR_ROLLFEED, btnRollFeed_ItemClick);
+            btnTimingBelt = AddPopupItem(popupLoadMech, Global.Name.LoadMechanism.STR_TIMINGBELT, btnTimingBelt_ItemClick);
+            btnWheel = AddPopupItem(popupLoadMech, Global.Name.LoadMechanism.STR_WHEEL, btnWheel_ItemClick);
+            btnThrustForce = AddPopupItem(popupLoadMech, Global.Name.LoadMechanism.STR_THRUSTFORCE, btnThrustForce_ItemClick);
+            dropBtnSelectLoadMech.DropDownControl = popupLoadMech;
+
+            PopupMenu popupTransmission = new PopupMenu(barManager);
+            AddPopupItem(popupTransmission, Global.Name.Transmission.STR_COUPLING, btnCoupling_ItemClick);
+            AddPopupItem(popupTransmission, Global.Name.Transmission.STR_EXTGEARREDUCER, btnExtGearReducer_ItemClick);
+            AddPopupItem(popupTransmission, Global.Name.Transmission.STR_VBELTPULLEY, btnVbeltPulley_ItemClick);
+            dropBtnTransmissionType.DropDownControl = popupTransmission;
+
+            lbSymbol_l.Text = Global.Vel_l;
+            lbSymbol_v.Text = Global.Vel_v;
+            lbSymbol_TCY.Text = Global.Vel_TCY;
+            lbSymbol_Tp.Text = Global.Vel_Tp;
+            lbSymbol_aA.Text = Global.Vel_aA;
+            lbSymbol_aD.Text = Global.Vel_aD;
+            lbSymbol_TA.Text = Global.Vel_TA;
+            lbSymbol_TD.Text = Global.Vel_TD;
+            lbSymbol_TCO.Text = Global.Vel_TCO;
+
+            SetDefaultInputValue();
+        }
+
+        private BarButtonItem AddPopupItem(PopupMenu popup, string caption, ItemClickEventHandler handler)
+        {
+            BarButtonItem item = new BarButtonItem(barManager, caption);
+            item.Tag = caption;
+            item.ItemClick += handler;
+            popup.AddItem(item);
+            return item;
+        }
+
         #region BUTTON - OPEN, SAVEAS, PRINT
+
+        /// <summary>
+        /// Starts a new project: the same state and controls as a fresh start.
+        /// </summary>
+        private void barButtonItem_New_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            ClearInstanceBeforeLoad();
+            Global.bIsLoadFile = false;
+            SetDefaultInputValue();
+            xTabCtrl.SelectedTabPage = xTabStep1;
+        }
+
+        /// <summary>
+        /// Resets the project state that a load assigns only in part: new elements of arryInertia
+        /// and arryTransmission, the counts, the parameters, the profile, the options, the Apply
+        /// flags and ReadyToPrint.
+        /// </summary>
+        private void ClearInstanceBeforeLoad()
+        {
+            Program.NewParameterObjects();
+            Global.Parameter.InertiaNums = 0;
+            Global.Parameter.TransmissionNums = 0;
+            Global.Parameter.resultInertia = 0;
+            Global.Parameter.coupling = new Global.Parameter.Transmission.Coupling();
+            Global.Parameter.extGearReducer = new Global.Parameter.Transmission.ExtGearReducer();
+            Global.Parameter.vbeltPulley = new Global.Parameter.Transmission.VbeltPulley();
+            Global.Parameter.velProfile = new Global.Parameter.VelocityProfile();
+            Global.Parameter.LoadMechanism.MechanismType = 0;
+            Global.Parameter.LoadMechanism.ballscrew = new Global.Parameter.LoadMechanism.Ballscrew();
+            Global.Parameter.LoadMechanism.timingBelt = new Global.Parameter.LoadMechanism.TimingBelt();
+            Global.Parameter.LoadMechanism.rackAndPinion = new Global.Parameter.LoadMechanism.RackAndPinion();
+            Global.Parameter.LoadMechanism.rotor = new Global.Parameter.LoadMechanism.Rotor();
+            Global.Parameter.LoadMechanism.rollFeed = new Global.Parameter.LoadMechanism.RollFeed();
+            Global.Parameter.LoadMechanism.thrustForce = new Global.Parameter.LoadMechanism.ThrustForce();
+            Global.Parameter.LoadMechanism.wheel = new Global.Parameter.LoadMechanism.Wheel();
+            Global.ProjectFile.LoadMechanism.val = new Global.ProjectFile.LoadMechanism.Value();
+            Global.Result.selectVoltage = 0;
+            Global.Result.opt = new Global.Result.Option();
+            Global.Apply.IsDone = new Global.Apply.Flag();
+            Global.Result.ReadyToPrint = false;
+        }
 
         /// <summary>
         /// Reads every project value from the chosen file into the global state, in a fixed order:
@@ -261,6 +350,8 @@ namespace smartSizer
                 // mechanism, then transmission, then the step 3 to 5 forms, with
                 // CalculateInertiaOfTransmission running last, after the forms are filled.
                 SetLoadMechanismControl();
+                // The mechanism form now shows the loaded values; leaving Step1 commits them.
+                Global.Apply.IsDone.LoadMechanism = true;
                 SetTransmissionControl();
 
                 UpdateStep3ValueToForm();
@@ -540,6 +631,53 @@ namespace smartSizer
         }
 
         /// <summary>
+        /// Reads the motor database workbook into Global.DB.arrMotor. Each sheet holds one motor
+        /// group and is named as Global.DB.MotorType (F, MDM, S); row 1 holds the headings, and the
+        /// columns follow Global.DB.columnNo.
+        /// </summary>
+        public static void LoadMotorDB(string path)
+        {
+            Excel.Application excelApp = new Excel.Application();
+            Excel.Workbook workbook = excelApp.Workbooks.Open(path);
+            uint num = 0;
+            foreach (Excel.Worksheet sheet in workbook.Worksheets)
+            {
+                ushort type = (ushort)(Global.DB.MotorType)Enum.Parse(typeof(Global.DB.MotorType), sheet.Name);
+                object[,] cells = (object[,])sheet.UsedRange.Value2;
+                for (int row = 2; row <= cells.GetLength(0) && num < Global.DB.motorObjNums; row++)
+                {
+                    Global.DB.Motor motor = new Global.DB.Motor();
+                    motor.IsUsable = true;
+                    motor.type = type;
+                    motor.Motormodel = Convert.ToString(cells[row, (int)Global.DB.columnNo.MotorModel]);
+                    motor.ID = Convert.ToUInt32(cells[row, (int)Global.DB.columnNo.ID]);
+                    motor.Capacity = Convert.ToDouble(cells[row, (int)Global.DB.columnNo.Capacity]);
+                    motor.RatedTorque = Convert.ToDouble(cells[row, (int)Global.DB.columnNo.RatedTorque]);
+                    motor.MaxTorque = Convert.ToDouble(cells[row, (int)Global.DB.columnNo.MaxTorque]);
+                    motor.RatedSpeed = Convert.ToDouble(cells[row, (int)Global.DB.columnNo.RatedSpeed]);
+                    motor.MaxSpeed = Convert.ToDouble(cells[row, (int)Global.DB.columnNo.MaxSpeed]);
+                    motor.Inertia = Convert.ToDouble(cells[row, (int)Global.DB.columnNo.Inertia]);
+                    motor.PhaseResistance = Convert.ToDouble(cells[row, (int)Global.DB.columnNo.PhaseResistance]);
+                    motor.PhaseInductance = Convert.ToDouble(cells[row, (int)Global.DB.columnNo.PhaseInductance]);
+                    motor.Current = Convert.ToDouble(cells[row, (int)Global.DB.columnNo.Current]);
+                    motor.Voltage = Convert.ToDouble(cells[row, (int)Global.DB.columnNo.Voltate]);
+                    motor.AllowableInertia = Convert.ToDouble(cells[row, (int)Global.DB.columnNo.AllowableInertia]);
+                    motor.UsedVoltage = Convert.ToUInt16(cells[row, (int)Global.DB.columnNo.UsedVoltage]);
+                    motor.EncoderType = Convert.ToUInt16(cells[row, (int)Global.DB.columnNo.EncoderType]);
+                    motor.ShaftType = Convert.ToUInt16(cells[row, (int)Global.DB.columnNo.ShaftType]);
+                    motor.oilSeal = Convert.ToUInt16(cells[row, (int)Global.DB.columnNo.oilSeal]);
+                    motor.Brake = Convert.ToUInt16(cells[row, (int)Global.DB.columnNo.Brake]);
+                    motor.DriveModel = Convert.ToString(cells[row, (int)Global.DB.columnNo.Drive]);
+                    Global.DB.arrMotor[num++] = motor;
+                }
+            }
+            Global.DB.MotorDBNumInRead = num;
+            Global.LoadingDB = 1;
+            workbook.Close(false);
+            excelApp.Quit();
+        }
+
+        /// <summary>
         /// Asks for a PDF target, then fills the Excel print form for the selected motor. It
         /// reports success only when the fill returns 0 and the target file exists.
         /// </summary>
@@ -589,6 +727,133 @@ namespace smartSizer
                 }
             }
         }
+
+        /// <summary>
+        /// Shows a wait message on its own thread, for Global.PrintTime ms, while the UI thread
+        /// fills the print form; it touches no control of MainForm.
+        /// </summary>
+        private void printingThread()
+        {
+            Form wait = new Form();
+            wait.Text = "Print";
+            wait.StartPosition = FormStartPosition.CenterScreen;
+            wait.Size = new System.Drawing.Size(240, 100);
+            Label label = new Label();
+            label.Text = "Printing...";
+            label.Dock = DockStyle.Fill;
+            label.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            wait.Controls.Add(label);
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+            timer.Interval = Global.PrintTime;
+            timer.Tick += (s, ev) => wait.Close();
+            timer.Start();
+            Application.Run(wait);
+        }
+
+        /// <summary>
+        /// Fills a copy of the print form (DB\TempPrint.xlsx) with the selected motor,
+        /// Global.Result.print, and the project's values at the rows of Global.PrintRow, then
+        /// exports it as PDF to pdfPath. Returns 0 on success.
+        /// </summary>
+        private int FillResultDataToExcelForm(string template, string pdfPath)
+        {
+            string tempPath = Application.StartupPath + "\\DB\\" + Global.TempPrintFormFileName;
+            Excel.Application excelApp = null;
+            Excel.Workbook workbook = null;
+            try
+            {
+                File.Copy(template, tempPath, true);
+                excelApp = new Excel.Application();
+                workbook = excelApp.Workbooks.Open(tempPath);
+                Excel.Worksheet sheet = (Excel.Worksheet)workbook.Worksheets[1];
+                Global.Result.Value print = Global.Result.print;
+                Global.ProjectFile.LoadMechanism.Value param = Global.ProjectFile.LoadMechanism.val;
+                bool rotary = Global.Parameter.LoadMechanism.MechanismType == Global.Type.LoadMechanism.Rotary;
+
+                SetCell(sheet, Global.PrintRow.Date, Global.PrintCol.Value, DateTime.Now.ToString("yyyy-MM-dd"));
+                SetCell(sheet, Global.PrintRow.Application, Global.PrintCol.Value, dropBtnSelectLoadMech.Text);
+                SetCell(sheet, Global.PrintRow.ResultMotor, Global.PrintCol.Result, print.MotorModel);
+                SetCell(sheet, Global.PrintRow.ResultDrive, Global.PrintCol.Result, print.DriveModel);
+
+                SetCell(sheet, Global.PrintRow.LoadMechanism, Global.PrintCol.Value, dropBtnSelectLoadMech.Text);
+                double[] loadMecha = { param.param0, param.param1, param.param2, param.param3, param.param4,
+                                       param.param5, param.param6, param.param7, param.param8, param.param9 };
+                for (int i = 0; i < loadMecha.Length; i++)
+                {
+                    SetCell(sheet, Global.PrintRow.LoadMecha0 + i, Global.PrintCol.Value, loadMecha[i]);
+                }
+                PrintValue(sheet, Global.PrintRow.CouplingInertia, Global.Parameter.coupling.Inertia, Global.Setting.unitIndex_InertiaMoment);
+                SetCell(sheet, Global.PrintRow.GearRatio, Global.PrintCol.Value, Global.Parameter.extGearReducer.GearRatio);
+                PrintValue(sheet, Global.PrintRow.GearInertia, Global.Parameter.extGearReducer.GearInertia, Global.Setting.unitIndex_InertiaMoment);
+                PrintValue(sheet, Global.PrintRow.InertiaOthers, Global.Parameter.extGearReducer.InertiaOfTheOthers, Global.Setting.unitIndex_InertiaMoment);
+
+                Global.Parameter.VelocityProfile profile = Global.Parameter.velProfile;
+                PrintValue(sheet, Global.PrintRow.FeedLength, profile.FeedLength, rotary ? Global.Setting.unitIndex_Angle : Global.Setting.unitIndex_Length);
+                PrintValue(sheet, Global.PrintRow.Speed, profile.Speed, rotary ? Global.Setting.unitIndex_AngSpeed : Global.Setting.unitIndex_Speed);
+                PrintValue(sheet, Global.PrintRow.CycleTime, profile.Time, Global.Setting.unitIndex_Time);
+                PrintValue(sheet, Global.PrintRow.PauseTime, profile.RestTime, Global.Setting.unitIndex_Time);
+                PrintValue(sheet, Global.PrintRow.Accel, profile.Acc, rotary ? Global.Setting.unitIndex_AngAcc : Global.Setting.unitIndex_Acc);
+                PrintValue(sheet, Global.PrintRow.Decel, profile.Dec, rotary ? Global.Setting.unitIndex_AngAcc : Global.Setting.unitIndex_Acc);
+                PrintValue(sheet, Global.PrintRow.AccTime, profile.AccTime, Global.Setting.unitIndex_Time);
+                PrintValue(sheet, Global.PrintRow.DecTime, profile.DecTime, Global.Setting.unitIndex_Time);
+                PrintValue(sheet, Global.PrintRow.ContTime, profile.ContinuousTime, Global.Setting.unitIndex_Time);
+
+                SetCell(sheet, Global.PrintRow.MotorType, Global.PrintCol.Value, ((Global.DB.MotorType)print.MotorType).ToString());
+                SetCell(sheet, Global.PrintRow.Volt, Global.PrintCol.Value, Global.Result.selectVoltage.ToString());
+                SetCell(sheet, Global.PrintRow.Encoder, Global.PrintCol.Value, ((Global.Result.EncType)print.OptionEncoderType).ToString());
+                SetCell(sheet, Global.PrintRow.Shaft, Global.PrintCol.Value, ((Global.Result.ShaftType)print.OptionShaftSpec).ToString());
+                SetCell(sheet, Global.PrintRow.Oil, Global.PrintCol.Value, ((Global.Result.Oilseal)print.OptionOilSeal).ToString());
+                SetCell(sheet, Global.PrintRow.Brake, Global.PrintCol.Value, ((Global.Result.Brake)print.OptionBrake).ToString());
+                SetCell(sheet, Global.PrintRow.CmdInterface, Global.PrintCol.Value, Global.Result.opt.CommandInterface.ToString());
+                SetCell(sheet, Global.PrintRow.Indexer, Global.PrintCol.Value, Global.Result.opt.Indexer != 0 ? cbIndex.Text : "-");
+                SetCell(sheet, Global.PrintRow.ControlMethod, Global.PrintCol.Value, Global.Result.opt.FullClosedLoop != 0 ? cbFullClosedLoop.Text : "-");
+
+                SetCell(sheet, Global.PrintRow.MotorModel, Global.PrintCol.Value, print.MotorModel);
+                SetCell(sheet, Global.PrintRow.DriveModel, Global.PrintCol.Value, print.DriveModel);
+                PrintValue(sheet, Global.PrintRow.RateTorque, print.RateTorque, Global.Setting.unitIndex_Torque);
+                PrintValue(sheet, Global.PrintRow.PeakTorque, print.PeakTorque, Global.Setting.unitIndex_Torque);
+                PrintValue(sheet, Global.PrintRow.ShaftInertia, print.ShaftInertia, Global.Setting.unitIndex_InertiaMoment);
+                PrintValue(sheet, Global.PrintRow.RateSpeed, print.RateRotationalSpeed, "r/min");
+                PrintValue(sheet, Global.PrintRow.PeakSpeed, print.PeakRotationalSpeed, "r/min");
+                PrintValue(sheet, Global.PrintRow.MotorOutput, print.MotorOutput, "kW");
+                PrintValue(sheet, Global.PrintRow.LoadRate, print.EffectiveLoadRate, "%");
+                PrintValue(sheet, Global.PrintRow.PeakLoadRate, print.PeakLoadRate, "%");
+                PrintValue(sheet, Global.PrintRow.InertiaMoment, print.InertiaMomentRatio, "times");
+                PrintValue(sheet, Global.PrintRow.SpeedRate, print.RateSpeed, "%");
+                PrintValue(sheet, Global.PrintRow.RequiredSpeed, print.EquipmentRequiredSpeed, "r/min");
+
+                workbook.ExportAsFixedFormat(Excel.XlFixedFormatType.xlTypePDF, pdfPath);
+                return 0;
+            }
+            catch (Exception)
+            {
+                return -1;
+            }
+            finally
+            {
+                if (workbook != null) workbook.Close(false);
+                if (excelApp != null) excelApp.Quit();
+                File.Delete(tempPath);
+            }
+        }
+
+        private static void SetCell(Excel.Worksheet sheet, Global.PrintRow row, Global.PrintCol col, object value)
+        {
+            ((Excel.Range)sheet.Cells[(int)row, (int)col]).Value2 = value;
+        }
+
+        private static void PrintValue(Excel.Worksheet sheet, Global.PrintRow row, double value, string unit)
+        {
+            SetCell(sheet, row, Global.PrintCol.Value, Math.Round(value, 4));
+            SetCell(sheet, row, Global.PrintCol.Unit, unit);
+        }
+
+        // Prints a value held in the base unit of arryConversion[unitSlot] in the unit chosen in Setting.
+        private static void PrintValue(Excel.Worksheet sheet, Global.PrintRow row, double value, int unitSlot)
+        {
+            Global.ConvertUnit.conversion conv = Global.ConvertUnit.arryConversion[unitSlot];
+            PrintValue(sheet, row, value / conv.unitSubConver, conv.unitSet[conv.unitSubIndex]);
+        }
         #endregion
 
         private void bBtnSetting_ItemClick(object sender, ItemClickEventArgs e)
@@ -610,6 +875,36 @@ namespace smartSizer
             Step2_SetDefault();
             Step3_SetDefault();
             Step4_SetDefault();
+        }
+
+        private void Step1_SetDefault()
+        {
+            dropBtnSelectLoadMech.Text = "Select load mechanism";
+        }
+
+        private void Step2_SetDefault()
+        {
+            DeleteTransmissionObjectAll();
+            panelTransmission.Controls.Clear();
+            sttTransmission.selectedObj = 0;
+        }
+
+        private void Step3_SetDefault()
+        {
+            rbFeedLenTime.Checked = true;
+            rbTime.Checked = true;
+            string unitTime = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Time].unitSet[Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Time].unitSubIndex];
+            lbUnit_t.Text = lbUnit_RestTime.Text = lbUnit_tsa.Text = lbUnit_tsd.Text = lbUnit_tcont.Text = unitTime;
+            UpdateStep3ValueToForm();
+        }
+
+        // Motor (Step4) and drive (Step5) options: 200 V AC and the pulse interface.
+        private void Step4_SetDefault()
+        {
+            Global.Result.selectVoltage = Global.Setting.Volt.V200AC;
+            Global.Result.opt.CommandInterface = Global.Result.CmdInterface.Pulse;
+            UpdateStep4ValueToForm();
+            UpdateStep5ValueToForm();
         }
         #endregion
 

@@ -197,6 +197,8 @@ namespace smartSizer {
                 }
                 // 実効負荷率（連続定格トルクに対する加減速負荷＋連続負荷）[%]
                 Global.Result.value[i].EffectiveLoadRate = Global.Result.value[i].ContEffectLoadTorque / Global.DB.arrMotor[i].RatedTorque * 100;
+                // Motor output [kW] at the required speed and the effective torque
+                Global.Result.value[i].MotorOutput = 0.10471975511965977 * Global.Result.value[i].EquipmentRequiredSpeed * Global.Result.value[i].ContEffectLoadTorque / 1000.0;
                 // 最大負荷率（瞬時定格トルクに対する最大負荷）[%]
                 Global.Result.value[i].PeakLoadRate = TlPeak / Global.DB.arrMotor[i].MaxTorque * 100;
                 // 慣性モーメント比（モータ軸に対する負荷軸換算値慣性モーメントの比）
