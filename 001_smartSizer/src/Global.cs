@@ -1216,7 +1216,7 @@ namespace smartSizer
             public const double inertia_kgm2_To_kgcm2 = 10000.0;
             public const double inertia_lbins2_To_kgcm2 = 2.9263965343;
             public const double density_kgm3_To_kgcm3 = 0.000001;
-            public const double density_lbin3_To_kgcm3 = 0.06102374409473228;
+            public const double density_lbin3_To_kgcm3 = 0.027679904593042;
             public const double density_lbft3_To_lbin3 = 1.0 / 1728.0;
             public const double pressure_psi_To_Pa = 6894.73326;
             public const double temperautre_F_To_C = -17.222222;
@@ -1227,7 +1227,7 @@ namespace smartSizer
             public const double force_lbf_N = 4.4482216152605;
 
             // 물리상수
-            public const double G_To_mms2 = 0.9806649999788;
+            public const double G_To_mms2 = 9806.65;
 
             // μm 단위변환
             public const double min_To_mm = 16.6666666666666666666666e-3;
@@ -1294,25 +1294,25 @@ namespace smartSizer
             public static double[] unitSubConv_Length_SI = { 1.0, ConvertUnit.cm_To_mm, ConvertUnit.m_To_mm };
 
             public static string[] unitStr_Length_US = { "in", "ft" };
-            public static double[] unitSubConv_Length_US = { ConvertUnit.In_To_mm, 2.1166666666666667 };
+            public static double[] unitSubConv_Length_US = { ConvertUnit.In_To_mm, 304.8 };
 
             public static string[] unitStr_Speed_SI = { "mm/s", "m/s", "mm/min", "m/min" };
             public static double[] unitSubConv_Speed_SI = { 1.0, ConvertUnit.m_To_mm, ConvertUnit.min_To_mm, ConvertUnit.min_To_mm * ConvertUnit.m_To_mm };
 
             public static string[] unitStr_Speed_US = { "in/s", "ft/s", "in/min", "ft/min" };
-            public static double[] unitSubConv_Speed_US = { ConvertUnit.In_To_mm, 2.1166666666666667, 0.42333333333333334, 5.08e00 };
+            public static double[] unitSubConv_Speed_US = { ConvertUnit.In_To_mm, 304.8, 0.42333333333333334, 5.08e00 };
 
             public static string[] unitStr_Acc_SI = { "mm/s²", "m/s²", "mm/min²", "m/min²", "G" };
-            public static double[] unitSubConv_Acc_SI = { 1.0, 1000.0, 1000.0, ConvertUnit.min2_To_mm2 * 1000.0, ConvertUnit.G_To_mms2 };
+            public static double[] unitSubConv_Acc_SI = { 1.0, 1000.0, ConvertUnit.min2_To_mm2, ConvertUnit.min2_To_mm2 * 1000.0, ConvertUnit.G_To_mms2 };
 
             public static string[] unitStr_Acc_US = { "in/s²", "ft/s²", "in/min²", "ft/min²", "G" };
-            public static double[] unitSubConv_Acc_US = { ConvertUnit.In_To_mm, 2.1166666666666667, 0.007055555555555555, 0.08466666666666667, ConvertUnit.G_To_mms2 };
+            public static double[] unitSubConv_Acc_US = { ConvertUnit.In_To_mm, 304.8, 0.007055555555555555, 0.08466666666666667, ConvertUnit.G_To_mms2 };
 
             public static string[] unitStr_Jerk_SI = { "mm/s³", "m/s³" };
             public static double[] unitSubConv_Jerk_SI = { 1.0, 1000.0 };
 
             public static string[] unitStr_Jerk_US = { "in/s³", "ft/s³" };
-            public static double[] unitSubConv_Jerk_US = { ConvertUnit.In_To_mm, 2.1166666666666667 };
+            public static double[] unitSubConv_Jerk_US = { ConvertUnit.In_To_mm, 304.8 };
 
             public static string[] unitStr_AngDist = { "degree", "rad.", "rev." };
             public static double[] unitSubConv_AngDist = { 1.0, ConvertUnit.angle_rad_To_degree, ConvertUnit.angle_revolution };

@@ -696,7 +696,7 @@ namespace smartSizer
 					{
 						Global.Output.value.LoadTorque = ((LocalTimingbelt_MovingMass + LocalTimingbelt_LoadMass)
 							* LocalTimingbelt_GravitationalAccleration
-							*((Math.Sin(Math.PI + LocalTimingbelt_InclineAngle))/(Math.Cos(Math.PI)))
+							*((Math.Sin(Math.PI + LocalTimingbelt_InclineAngle * Math.PI / 180))/(Math.Cos(Math.PI)))
 							* LocalTimingbelt_RatationalSpeed)
 							/(2000 * Math.PI * LocalTimingbelt_Efficiency);
 					}
@@ -914,7 +914,7 @@ namespace smartSizer
 					//부하 관성 모멘트
 					LocalRollFeed_TotalLoadInertia = Global.Parameter.extGearReducer.GearInertia 
 						+ Global.Parameter.coupling.Inertia + Global.Parameter.extGearReducer.InertiaOfTheOthers 
-						+ 2 * LocalRollFeed_LengthOfRoller * Math.Pow(1 / LocalRollFeed_G, 2);
+						+ 2 * Global.Output.value.InertiaOfRoller * Math.Pow(1 / LocalRollFeed_G, 2);
 					Global.Output.value.TotalLoadInertia = LocalRollFeed_TotalLoadInertia;
 				/*======================================================================================
 				 * 마찰계수, 로드 토크 산출

@@ -435,7 +435,7 @@ namespace smartSizer
         }
         private double CalculateAccDecTime(double Speed, double accdec)
         {
-            return Speed * accdec;
+            return Speed / accdec;
         }
         private double CalculateContinuousTime(double Time, double Tsa, double Tsd, double Tr)
         {

@@ -65,7 +65,7 @@ namespace welvaZa
             {
                 lines.Insert(insertAt + 1, entry);
             }
-            File.WriteAllLines(path, lines.ToArray(), Encoding.UTF8);
+            File.WriteAllLines(path, lines.ToArray(), new UTF8Encoding(false));
         }
 
         private static bool SameName(string a, string b)

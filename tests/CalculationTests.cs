@@ -1,0 +1,77 @@
+using System;
+using System.Windows.Forms;
+using Xunit;
+
+namespace smartSizer.Tests
+{
+    public class CalculationTests : AppTest
+    {
+        public CalculationTests(AppFixture app) : base(app) { }
+
+        // Step3 rule: given the acceleration, the acceleration and deceleration times are speed / acceleration.
+        [Fact]
+        public void AccelerationModeGivesTimesOfSpeedOverAcceleration() => Ui.Run(() =>
+        {
+            C<RadioButton>("rbFeedlenSpeed").Checked = true;
+            C<RadioButton>("rbAcceleration").Checked = true;
+            C<TextBox>("tbFeedLen").Text = "100";
+            C<TextBox>("tbSpeed").Text = "100";
+            C<TextBox>("tbAcc").Text = "1000";
+            C<TextBox>("tbDec").Text = "500";
+
+            M.CalculateVelocityProfileValue();
+
+            Assert.Equal(0.1, Global.Parameter.velProfile.AccTime, 9);
+            Assert.Equal(0.2, Global.Parameter.velProfile.DecTime, 9);
+            Assert.Equal(1.0 - 0.3, Global.Parameter.velProfile.ContinuousTime, 9);
+        });
+
+        // Output rules: a vertical timing belt lifts the whole weight; a roll feed's load inertia counts its two rolls.
+        [Fact]
+        public void VerticalTimingBeltAndRollFeedOutputs() => Ui.Run(() =>
+        {
+            Global.Parameter.LoadMechanism.MechanismType = Global.Type.LoadMechanism.TimingBelt;
+            Global.Parameter.LoadMechanism.timingBelt.MassofLoad = 10;
+            Global.Parameter.LoadMechanism.timingBelt.DiameterOfRoll = 100 / Math.PI;
+            Global.Parameter.LoadMechanism.timingBelt.DriveEfficiency = 1;
+            Global.Parameter.LoadMechanism.timingBelt.InclineAngle = 90;
+            R.Call(M, "CalculateOutput");
+            Assert.Equal(10 * 9.8 * 100 / (2000 * Math.PI), Global.Output.value.LoadTorque, 9);
+
+            Global.Parameter.LoadMechanism.MechanismType = Global.Type.LoadMechanism.RollFeed;
+            Global.Parameter.LoadMechanism.rollFeed.OutsideDiameterOfFeedRoll = 50;
+            Global.Parameter.LoadMechanism.rollFeed.LengthOfFeedroll = 200;
+            Global.Parameter.LoadMechanism.rollFeed.FeedrollDensity = 0.0078;
+            Global.Parameter.LoadMechanism.rollFeed.DriveEfficiency = 1;
+            R.Call(M, "CalculateOutput");
+            double roll = Math.PI * 0.0078 * 20 / 32 * Math.Pow(5, 4);
+            Assert.Equal(2 * roll, Global.Output.value.TotalLoadInertia, 9);
+        });
+
+        // Unit rule: each sub-unit factor converts to the base unit (mm, mm/s, mm/s², kg/cm³).
+        [Fact]
+        public void SubUnitFactorsConvertToTheBaseUnits() => Ui.Run(() =>
+        {
+            Global.ConvertUnit.conversion[] units = Global.ConvertUnit.arryConversion;
+            try
+            {
+                units[1].unitSubIndex = 1; units[2].unitSubIndex = 1; units[3].unitSubIndex = 1; units[15].unitSubIndex = 0;
+                R.Call(M, "UpdateUnitConversion", Global.ConvertUnit.Measure.US);
+                Assert.Equal(new[] { 304.8, 304.8, 304.8 }, new[] { units[1].unitSubConver, units[2].unitSubConver, units[3].unitSubConver });
+                Assert.Equal(0.453592 / 16.387064, units[15].unitSubConver, 6);
+
+                units[3].unitSubIndex = 2;
+                R.Call(M, "UpdateUnitConversion", Global.ConvertUnit.Measure.SI);
+                Assert.Equal(1.0 / 3600, units[3].unitSubConver, 9);
+                units[3].unitSubIndex = 4;
+                R.Call(M, "UpdateUnitConversion", Global.ConvertUnit.Measure.SI);
+                Assert.Equal(9806.65, units[3].unitSubConver, 6);
+            }
+            finally
+            {
+                units[1].unitSubIndex = units[2].unitSubIndex = units[3].unitSubIndex = 0;
+                R.Call(M, "UpdateUnitConversion", Global.ConvertUnit.Measure.SI);
+            }
+        });
+    }
+}
