@@ -68,6 +68,7 @@ namespace smartSizer
             lbSymbol_TA.Text = Global.Vel_TA;
             lbSymbol_TD.Text = Global.Vel_TD;
             lbSymbol_TCO.Text = Global.Vel_TCO;
+            tbHelp.Text = Global.Help_Drive;
 
             SetDefaultInputValue();
         }
