@@ -1,5 +1,5 @@
 // Stand-in for DevExpress WinForms (not the real library): only the members smartSizer calls.
-// This file: DevExpress.XtraBars. The main menu becomes a vertical ToolStrip and a PopupMenu
+// This file: DevExpress.XtraBars. The main menu becomes a column of buttons and a PopupMenu
 // becomes a ContextMenuStrip; their items raise the BarItem's ItemClick.
 using System;
 using System.Collections.Generic;
