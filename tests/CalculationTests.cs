@@ -26,15 +26,29 @@ namespace smartSizer.Tests
             Assert.Equal(1.0 - 0.3, Global.Parameter.velProfile.ContinuousTime, 9);
         });
 
-        // Output rules: a vertical timing belt lifts the whole weight; a roll feed's load inertia counts its two rolls.
+        // Output rules: a vertical timing belt lifts the whole weight, whatever the angle unit; a roll feed's load inertia
+        // counts its two rolls.
         [Fact]
         public void VerticalTimingBeltAndRollFeedOutputs() => Ui.Run(() =>
         {
-            Global.Parameter.LoadMechanism.MechanismType = Global.Type.LoadMechanism.TimingBelt;
-            Global.Parameter.LoadMechanism.timingBelt.MassofLoad = 10;
-            Global.Parameter.LoadMechanism.timingBelt.DiameterOfRoll = 100 / Math.PI;
-            Global.Parameter.LoadMechanism.timingBelt.DriveEfficiency = 1;
-            Global.Parameter.LoadMechanism.timingBelt.InclineAngle = 90;
+            Global.ConvertUnit.arryConversion[9].unitSubIndex = 1;
+            R.Call(M, "UpdateUnitConversion", Global.ConvertUnit.Measure.SI);
+            try
+            {
+                R.ItemClick(C<object>("btnTimingBelt"));
+                FormTimingBelt belt = Global.Form.LoadMechanism.Timingbelt;
+                R.Text(belt, "tbMassOfLoad", "10");
+                R.Text(belt, "tbMassOfMovingPart", "0");
+                R.Text(belt, "tbDiameterOfRoll", (100 / Math.PI).ToString("R"));
+                R.Text(belt, "tbDriveEfficiency", "1");
+                R.ItemClick(R.F<object[]>(belt, "btnDefAngle")[1]);
+            }
+            finally
+            {
+                Global.ConvertUnit.arryConversion[9].unitSubIndex = 0;
+                R.Call(M, "UpdateUnitConversion", Global.ConvertUnit.Measure.SI);
+            }
+            Assert.Equal(90.0, Global.Parameter.LoadMechanism.timingBelt.InclineAngle);
             R.Call(M, "CalculateOutput");
             Assert.Equal(10 * 9.8 * 100 / (2000 * Math.PI), Global.Output.value.LoadTorque, 9);
 

@@ -133,6 +133,45 @@ namespace smartSizer.Tests
             File.Delete(path);
         });
 
+        // Job 4: in a non-base inertia unit, a thrust-force project keeps its ball screw inertia and its coupling's inertia
+        // through Save and Open, opened over other values.
+        [Fact]
+        public void ThrustForceProjectKeepsItsInertiasInAnotherUnit() => Ui.Run(() =>
+        {
+            string path = TempProject("smartSizer_thrust");
+            Global.ConvertUnit.arryConversion[12].unitSubIndex = 1;
+            R.Call(M, "UpdateUnitConversion", Global.ConvertUnit.Measure.SI);
+            try
+            {
+                R.ItemClick(C<object>("btnThrustForce"));
+                FormThrustForce thrust = Global.Form.LoadMechanism.ThrustForce;
+                R.Text(thrust, "tbLeadOfBallscrew", "10");
+                R.Text(thrust, "tbInertiaOfBallscrew", "0.002");
+                thrust.Update();
+                AddStage("Coupling");
+                Ui.Pump(100);
+                R.ItemClick(R.F<object[]>(MainForm.sttTransmission.obj[0].formCoupling, "btnDefInertia")[4]);
+                Profile("100", "1", "0.1", "0.1");
+                string[] results = Results();
+                Assert.NotEmpty(results);
+
+                SaveAs(path);
+                R.Text(thrust, "tbInertiaOfBallscrew", "0.7");
+                thrust.Update();
+                Open(path);
+
+                Assert.Equal(0.002, Convert.ToDouble(R.F<Control>(thrust, "tbInertiaOfBallscrew").Text));
+                Assert.Equal(0.00001, Convert.ToDouble(R.F<Control>(MainForm.sttTransmission.obj[0].formCoupling, "dropBtnInertia").Text));
+                Assert.Equal(results, Results());
+            }
+            finally
+            {
+                Global.ConvertUnit.arryConversion[12].unitSubIndex = 0;
+                R.Call(M, "UpdateUnitConversion", Global.ConvertUnit.Measure.SI);
+                File.Delete(path);
+            }
+        });
+
         // Job 4: cancelling Open leaves the project as it was.
         [Fact]
         public void CancelledOpenChangesNothing() => Ui.Run(() =>

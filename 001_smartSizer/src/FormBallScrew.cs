@@ -993,7 +993,7 @@ namespace smartSizer
                 {
                     Value = 90.0;
                 }
-                Global.Parameter.LoadMechanism.ballscrew.InclineAngle = Value * unit_theta;
+                Global.Parameter.LoadMechanism.ballscrew.InclineAngle = Value;
                 Global.ProjectFile.LoadMechanism.val.param7 = Global.Parameter.LoadMechanism.ballscrew.InclineAngle;
             }
         }

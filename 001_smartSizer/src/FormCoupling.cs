@@ -80,8 +80,8 @@ namespace smartSizer
             //Project File Open 했을때 화면에 표시
             if (Global.bIsLoadFile)
             {
-                tbInertiaMoment.Text = Inertia.ToString("N5");
-                dropBtnInertia.Text = Inertia.ToString("N5");
+                tbInertiaMoment.Text = (Inertia / Global.ConvertUnit.arryConversion[12].unitSubConver).ToString("N5");
+                dropBtnInertia.Text = (Inertia / Global.ConvertUnit.arryConversion[12].unitSubConver).ToString("N5");
             }
         }
 

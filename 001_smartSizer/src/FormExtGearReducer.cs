@@ -121,9 +121,9 @@ namespace smartSizer
                 tbExtRedGearRatio.Text = Ratio.ToString();
                 // N5 shows five decimals, so 0.45 appears as 0.45000. Setting this hidden box
                 // raises its TextChanged, which leaves the panel marked pending after a file load.
-                tbExtRedGearInertia.Text = Inertia.ToString("N5");
-                dropBtnInertia.Text = Inertia.ToString("N5");
-                tbInertiaOfTheOthers.Text = InertiaOfOthers.ToString("N5");
+                tbExtRedGearInertia.Text = (Inertia / Global.ConvertUnit.arryConversion[12].unitSubConver).ToString("N5");
+                dropBtnInertia.Text = (Inertia / Global.ConvertUnit.arryConversion[12].unitSubConver).ToString("N5");
+                tbInertiaOfTheOthers.Text = (InertiaOfOthers / Global.ConvertUnit.arryConversion[12].unitSubConver).ToString("N5");
             }
         }
 

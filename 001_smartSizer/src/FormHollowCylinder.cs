@@ -112,10 +112,10 @@ namespace smartSizer
             // Calculate.
             if (Global.bIsLoadFile)
             {
-                this.tbOuterDiameter.Text = OuterDiameter.ToString("N3");
-                this.tbInnerDiameter.Text = InnerDiameter.ToString("N3");
-                this.tbLength.Text = length.ToString("N3");
-                this.tbDensity.Text = density.ToString("N5");
+                this.tbOuterDiameter.Text = (OuterDiameter / Global.ConvertUnit.arryConversion[1].unitSubConver).ToString("N3");
+                this.tbInnerDiameter.Text = (InnerDiameter / Global.ConvertUnit.arryConversion[1].unitSubConver).ToString("N3");
+                this.tbLength.Text = (length / Global.ConvertUnit.arryConversion[1].unitSubConver).ToString("N3");
+                this.tbDensity.Text = (density / Global.ConvertUnit.arryConversion[15].unitSubConver).ToString("N5");
                 // These two boxes are overwritten by UpdateValueToForm below once the results are
                 // recomputed.
                 this.tbInertiaMoment.Text = result_Inertia.ToString("N5");

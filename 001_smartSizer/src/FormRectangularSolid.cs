@@ -107,10 +107,10 @@ namespace smartSizer
             // defaults remain, and nothing is computed until the user presses Enter or Calculate.
             if (Global.bIsLoadFile)
             {
-                tbVertical.Text = vertical.ToString("N3");
-                tbHorizontal.Text = horizontal.ToString("N3");
-                tbHeight.Text = height.ToString("N3");
-                tbDensity.Text = density.ToString("N5");
+                tbVertical.Text = (vertical / Global.ConvertUnit.arryConversion[1].unitSubConver).ToString("N3");
+                tbHorizontal.Text = (horizontal / Global.ConvertUnit.arryConversion[1].unitSubConver).ToString("N3");
+                tbHeight.Text = (height / Global.ConvertUnit.arryConversion[1].unitSubConver).ToString("N3");
+                tbDensity.Text = (density / Global.ConvertUnit.arryConversion[15].unitSubConver).ToString("N5");
                 // These two result texts are replaced a few lines later by UpdateValueToForm with
                 // unformatted converted values.
                 tbInertiaMoment.Text = result_Inertia.ToString("N5");

@@ -97,10 +97,10 @@ namespace smartSizer
         {
             if (Global.bIsLoadFile == true)
             {
-                tbOuterDiameter.Text = outerDiameter.ToString("N3");
-                tbLength.Text = length.ToString("N3");
+                tbOuterDiameter.Text = (outerDiameter / Global.ConvertUnit.arryConversion[1].unitSubConver).ToString("N3");
+                tbLength.Text = (length / Global.ConvertUnit.arryConversion[1].unitSubConver).ToString("N3");
 
-                tbDensity.Text = density.ToString("N5");
+                tbDensity.Text = (density / Global.ConvertUnit.arryConversion[15].unitSubConver).ToString("N5");
 
                 tbInertiaMoment.Text = result_Inertia.ToString("N5");
                 tbMass.Text = result_Mass.ToString("N5");

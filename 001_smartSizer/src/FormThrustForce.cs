@@ -69,6 +69,7 @@ namespace smartSizer
                 tbMassOfLoad.Text = (MassOfLoad / CFWL).ToString("N5");
                 tbImpellentForce.Text = (ImpellentForce / CFF).ToString("N5");
                 tbLeadOfBallscrew.Text = (LeadOfBallscrew / CFBL).ToString("N5");
+                tbInertiaOfBallscrew.Text = (InertiaOfBallscrew / CFJB.unitSubConver).ToString("N5");
                 tbDriveCoefficientOfFriction.Text = (DriveCoefficientOfFriction).ToString("N5");
                 tbDriveEfficiency.Text = (DriveEfficiency).ToString("N5");
             }

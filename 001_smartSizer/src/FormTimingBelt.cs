@@ -207,7 +207,7 @@ namespace smartSizer
                 if (dropBtnAngle.Text == "Horizontal") temp = 0.0f;
                 else temp = 90.0f;
 
-                Global.Parameter.LoadMechanism.timingBelt.InclineAngle = temp * uintsubconum_DEGREE;
+                Global.Parameter.LoadMechanism.timingBelt.InclineAngle = temp;
                 Global.ProjectFile.LoadMechanism.val.param7 = Global.Parameter.LoadMechanism.timingBelt.InclineAngle;
             }
         }

@@ -132,9 +132,9 @@ namespace smartSizer
             if (Global.bIsLoadFile)
             {
                 this.tbReductionRatio.Text = this.Ratio.ToString();
-                this.tbReductionInertia.Text = this.Inertia.ToString("N5");
-                this.tbInertiaOfTheOthers.Text = this.InertiaOfOthers.ToString("N5");
-                this.dropBtnInertia.Text = this.Inertia.ToString("N5");
+                this.tbReductionInertia.Text = (this.Inertia / Global.ConvertUnit.arryConversion[12].unitSubConver).ToString("N5");
+                this.tbInertiaOfTheOthers.Text = (this.InertiaOfOthers / Global.ConvertUnit.arryConversion[12].unitSubConver).ToString("N5");
+                this.dropBtnInertia.Text = (this.Inertia / Global.ConvertUnit.arryConversion[12].unitSubConver).ToString("N5");
             }
         }
 

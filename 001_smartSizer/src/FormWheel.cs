@@ -304,34 +304,20 @@ namespace smartSizer
       
         private void tbDiameterOfDrivewheel_Enter(object sender, EventArgs e)
         {
-            tbHelp.Text = "Mass of load: ( Wʟ )\r\n" +
-                          "Enter the load mass to be transported.\r\n" +
-                          "Refer to 'WL' in the figure.\r\n" +
-                          "If there are variations of the load mass during operation,\r\n" +
-                          "set it with the additional mass in operation pattern.\r\n" +
-                          "The selection is calculated with the total value of \r\n" +
-                          "this specification and the load mass set in operation pattern.\r\n" +
-                          "The load mass is used as the constant mass to the machine.\r\n" +
-                          "Setting range: 0 to 99999.999\r\n" +
-                          "Unit: kg\r\n\r\n";
+            tbHelp.Text = Global.Help_Wheel_DW;
         }
 
         private void tbWeightOfWheel_Enter(object sender, EventArgs e)
         {
-            tbHelp.Text = "Diameter of Drive wheel: ( Dᴡ )\r\n" +
-                          "Enter the diameter of drive wheel.\r\n" +
-                          "Refer to 'Dᴡ' in the image.\r\n" +
-                          "Setting range: 0.001 to 99999.999\r\n" +
-                          "Unit: mm\r\n\r\n";
+            tbHelp.Text = Global.Help_Wheel_WW;
         }
 
         private void tbNumberOfDrivewheel_Enter(object sender, EventArgs e)
         {
-            tbHelp.Text = "Weight of Wheel: ( Wᴡ )\r\n" +
-                          "Enter the Weight of the Wheel Rotation Part of One wheel.\r\n" +
-                          "Must be entered directly.\r\n" +
-                          "Setting range: 0 to 999999.999\r\n" +
-                          "Unit: kg\r\n\r\n";
+            tbHelp.Text = "Number of drive wheel: ( Nᴡ )\r\n" +
+                          "Enter the number of drive wheels.\r\n" +
+                          "Setting range: 1 to 999999999\r\n" +
+                          "Unit: ea\r\n\r\n";
         }
 
         private void tbInertiaOfWheel_Enter(object sender, EventArgs e)
