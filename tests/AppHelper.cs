@@ -194,6 +194,19 @@ namespace smartSizer.Tests
 
         internal T C<T>(string name) { return R.F<T>(M, name); }
 
+        /// <summary>Runs body with one SI sub-unit chosen, then goes back to the base sub-unit.</summary>
+        internal void InSubUnit(int entry, int subIndex, Action body)
+        {
+            Global.ConvertUnit.arryConversion[entry].unitSubIndex = subIndex;
+            R.Call(M, "UpdateUnitConversion", Global.ConvertUnit.Measure.SI);
+            try { body(); }
+            finally
+            {
+                Global.ConvertUnit.arryConversion[entry].unitSubIndex = 0;
+                R.Call(M, "UpdateUnitConversion", Global.ConvertUnit.Measure.SI);
+            }
+        }
+
         internal void Tab(string page)
         {
             C<DevExpress.XtraTab.XtraTabControl>("xTabCtrl").SelectedTabPage = C<DevExpress.XtraTab.XtraTabPage>(page);

@@ -31,9 +31,7 @@ namespace smartSizer.Tests
         [Fact]
         public void VerticalTimingBeltAndRollFeedOutputs() => Ui.Run(() =>
         {
-            Global.ConvertUnit.arryConversion[9].unitSubIndex = 1;
-            R.Call(M, "UpdateUnitConversion", Global.ConvertUnit.Measure.SI);
-            try
+            InSubUnit(9, 1, () =>
             {
                 R.ItemClick(C<object>("btnTimingBelt"));
                 FormTimingBelt belt = Global.Form.LoadMechanism.Timingbelt;
@@ -42,12 +40,7 @@ namespace smartSizer.Tests
                 R.Text(belt, "tbDiameterOfRoll", (100 / Math.PI).ToString("R"));
                 R.Text(belt, "tbDriveEfficiency", "1");
                 R.ItemClick(R.F<object[]>(belt, "btnDefAngle")[1]);
-            }
-            finally
-            {
-                Global.ConvertUnit.arryConversion[9].unitSubIndex = 0;
-                R.Call(M, "UpdateUnitConversion", Global.ConvertUnit.Measure.SI);
-            }
+            });
             Assert.Equal(90.0, Global.Parameter.LoadMechanism.timingBelt.InclineAngle);
             R.Call(M, "CalculateOutput");
             Assert.Equal(10 * 9.8 * 100 / (2000 * Math.PI), Global.Output.value.LoadTorque, 9);

@@ -139,9 +139,7 @@ namespace smartSizer.Tests
         public void ThrustForceProjectKeepsItsInertiasInAnotherUnit() => Ui.Run(() =>
         {
             string path = TempProject("smartSizer_thrust");
-            Global.ConvertUnit.arryConversion[12].unitSubIndex = 1;
-            R.Call(M, "UpdateUnitConversion", Global.ConvertUnit.Measure.SI);
-            try
+            InSubUnit(12, 1, () =>
             {
                 R.ItemClick(C<object>("btnThrustForce"));
                 FormThrustForce thrust = Global.Form.LoadMechanism.ThrustForce;
@@ -163,13 +161,8 @@ namespace smartSizer.Tests
                 Assert.Equal(0.002, Convert.ToDouble(R.F<Control>(thrust, "tbInertiaOfBallscrew").Text));
                 Assert.Equal(0.00001, Convert.ToDouble(R.F<Control>(MainForm.sttTransmission.obj[0].formCoupling, "dropBtnInertia").Text));
                 Assert.Equal(results, Results());
-            }
-            finally
-            {
-                Global.ConvertUnit.arryConversion[12].unitSubIndex = 0;
-                R.Call(M, "UpdateUnitConversion", Global.ConvertUnit.Measure.SI);
-                File.Delete(path);
-            }
+            });
+            File.Delete(path);
         });
 
         // Job 4: cancelling Open leaves the project as it was.
