@@ -80,6 +80,7 @@ namespace smartSizer.Tests
             Assert.Equal(1, Open(path).FileDialogs);
 
             Assert.Equal("Ball Screw", C<DropDownButton>("dropBtnSelectLoadMech").Text);
+            screw = Global.Form.LoadMechanism.Ballscrew;
             Assert.Same(screw, C<PanelControl>("panelStep1").Controls.Cast<Control>().Single());
             Assert.Equal(new[] { 5.0, 2, 0.7, 20, 1.5, 0.2, 0.85 },
                 new[] { "tbMassOfLoad", "tbMassOfTable", "tbCounterWeightMass", "tbLeadOfBallscrew", "tbBallscrewInertiaMoment", "tbDriveCoefficientOfFriction", "tbDriveEfficiency" }
@@ -125,6 +126,7 @@ namespace smartSizer.Tests
             Assert.Equal("Wheel", C<DropDownButton>("dropBtnSelectLoadMech").Text);
             Assert.Equal(0, Global.Parameter.TransmissionNums);
             Assert.Empty(C<Control>("ScrollableControl").Controls.OfType<SimpleButton>().Where(b => !b.IsDisposed));
+            wheel = Global.Form.LoadMechanism.Wheel;
             Assert.Same(wheel, C<PanelControl>("panelStep1").Controls.Cast<Control>().Single());
             Assert.Equal(new[] { 3.0, 4, 100, 5, 2, 125, 0.05, 0.8 },
                 boxes.Take(5).Concat(new[] { "tbInertiaOfWheel" }).Concat(boxes.Skip(5)).Select(n => Convert.ToDouble(R.F<Control>(wheel, n).Text)));
@@ -163,6 +165,27 @@ namespace smartSizer.Tests
                 Assert.Equal(results, Results());
             });
             File.Delete(path);
+        });
+
+        // Job 4: New forgets what the mechanism forms' calculators gave them, and the calculators' shapes.
+        [Fact]
+        public void NewForgetsTheMechanismInertiaAndItsCalculator() => Ui.Run(() =>
+        {
+            FormBallScrew screw = BallScrew();
+            Dialogs.With<Inertia>(() => R.Click(R.F<Control>(screw, "btnInertia")), TransmissionTests.SolidCylinder);
+            Assert.NotEqual(0, Global.Parameter.LoadMechanism.ballscrew.BallscrewInertiaMoment);
+
+            New();
+            screw = BallScrew("tbMassOfLoad", "10");
+
+            Assert.Equal(10, Global.ProjectFile.LoadMechanism.val.param0);
+            Assert.Equal(0, Global.ProjectFile.LoadMechanism.val.param4);
+            Assert.Equal(0, Global.Parameter.LoadMechanism.ballscrew.BallscrewInertiaMoment);
+            Dialogs.With<Inertia>(() => R.Click(R.F<Control>(screw, "btnInertia")), dialog =>
+            {
+                Assert.Empty(R.F<Control>(dialog, "ScrollableControl").Controls);
+                R.Click(R.F<Control>(dialog, "btnCancel"));
+            });
         });
 
         // Job 4: cancelling Open leaves the project as it was.

@@ -49,7 +49,49 @@ namespace smartSizer.Tests
             gear.Update();
         }
 
-        private double RequiredSpeed() { return ShowResult().First().EquipmentRequiredSpeed; }
+        private string[] Rows() { return ShowResult().Select(r => r.MotorModel + " " + r.InertiaMomentRatio + " " + r.EquipmentRequiredSpeed).ToArray(); }
+
+        private static void Preset(int stage, int item)
+        {
+            Ui.Pump(100);
+            R.ItemClick(R.F<object[]>(MainForm.sttTransmission.obj[stage].formCoupling, "btnDefInertia")[item]);
+        }
+
+        // Job 6: a removed stage's values leave the Result, and the stages after it move with their own values, which their
+        // forms show and still commit.
+        [Fact]
+        public void RemovingAStageKeepsTheOthersValues() => Ui.Run(() =>
+        {
+            CouplingAndGear();
+            Preset(0, 9);
+            AddStage("Coupling");
+            Preset(2, 10);
+
+            Select(1);
+            C<SimpleButton>("btnRemove").PerformClick();
+
+            Assert.Equal(new[] { "Gear reducer", "Coupling" }, Stages());
+            FormExtGearReducer gear = MainForm.sttTransmission.obj[0].formExtGear;
+            Assert.Equal("5", R.F<Control>(gear, "tbExtRedGearRatio").Text);
+            Assert.Equal("9.50000", R.F<Control>(MainForm.sttTransmission.obj[1].formCoupling, "dropBtnInertia").Text);
+            R.Text(gear, "tbExtRedGearRatio", "4");
+            gear.Update();
+            string[] removed = Rows();
+
+            // The same project built without the removed stage: a 1:4 gear reducer and a D80 coupling.
+            New();
+            BallScrew("tbLeadOfBallscrew", "10");
+            Profile("100", "1", "0.1", "0.1");
+            Tab("xTabStep2");
+            AddStage("Gear reducer");
+            Ui.Pump(100);
+            R.Text(MainForm.sttTransmission.obj[0].formExtGear, "tbExtRedGearRatio", "4");
+            MainForm.sttTransmission.obj[0].formExtGear.Update();
+            AddStage("Coupling");
+            Preset(1, 10);
+            Assert.NotEmpty(removed);
+            Assert.Equal(Rows(), removed);
+        });
 
         // Job 6: a fourth stage is refused with a message.
         [Fact]
@@ -66,17 +108,49 @@ namespace smartSizer.Tests
             Assert.Equal(new[] { "Coupling", "Gear reducer", "Coupling" }, Stages());
         });
 
-        /// <summary>Drives an Inertia dialog: one solid cylinder of 100 x 100 mm, density 0.0078, then Reflect.</summary>
-        private static void SolidCylinder(Inertia dialog)
+        /// <summary>Adds a shape to an Inertia dialog through its Add menu item, fills the given boxes and a density of 0.0078, and calculates it.</summary>
+        private static void AddShape<T>(Inertia dialog, string item, params string[] boxAndText) where T : Control
         {
-            R.ItemClick(R.F<object>(dialog, "btnInertiaSolidCylinder"));
-            FormSolidCylinder shape = R.F<Control>(dialog, "panelInertia").Controls.OfType<FormSolidCylinder>().Single();
-            R.Text(shape, "tbOuterDiameter", "100");
-            R.Text(shape, "tbLength", "100");
+            R.ItemClick(R.F<object>(dialog, item));
+            T shape = R.F<Control>(dialog, "panelInertia").Controls.OfType<T>().Single();
+            for (int i = 0; i < boxAndText.Length; i += 2) R.Text(shape, boxAndText[i], boxAndText[i + 1]);
             R.Text(shape, "tbDensity", "0.0078");
             R.Click(R.F<Control>(shape, "btnApply"));
+        }
+
+        /// <summary>Drives an Inertia dialog: one solid cylinder of 100 x 100 mm, density 0.0078, then Reflect.</summary>
+        internal static void SolidCylinder(Inertia dialog)
+        {
+            AddShape<FormSolidCylinder>(dialog, "btnInertiaSolidCylinder", "tbOuterDiameter", "100", "tbLength", "100");
             R.Click(R.F<Control>(dialog, "btnReflect"));
         }
+
+        // Job 6: a removed calculator shape leaves the total, and the shapes after it move with their own sizes, in their
+        // forms and in what Reflect and Save As read.
+        [Fact]
+        public void RemovingACalculatorShapeKeepsTheOthersSizes() => Ui.Run(() =>
+        {
+            FormBallScrew screw = BallScrew();
+            Dialogs.With<Inertia>(() => R.Click(R.F<Control>(screw, "btnInertia")), dialog =>
+            {
+                AddShape<FormSolidCylinder>(dialog, "btnInertiaSolidCylinder", "tbOuterDiameter", "20", "tbLength", "500");
+                AddShape<FormHollowCylinder>(dialog, "btnInertiaHollowCylinder", "tbOuterDiameter", "40", "tbInnerDiameter", "20", "tbLength", "100");
+                AddShape<FormRectangularSolid>(dialog, "btnInertiaRectangularSolid", "tbVertical", "50", "tbHorizontal", "20", "tbHeight", "100");
+                R.F<Control>(dialog, "ScrollableControl").Controls.OfType<SimpleButton>().Single(b => b.Name == "2").PerformClick();
+                R.Click(R.F<Control>(dialog, "btnRemove"));
+
+                FormRectangularSolid moved = R.F<Control>(dialog, "panelInertia").Controls.OfType<FormRectangularSolid>().Single();
+                Assert.Equal(new[] { "50", "20", "100" }, new[] { "tbVertical", "tbHorizontal", "tbHeight" }.Select(n => R.F<Control>(moved, n).Text));
+                R.Click(R.F<Control>(dialog, "btnReflect"));
+            });
+
+            // 0.61261 (solid) + 1.885 (rectangle) kg·cm²
+            Assert.Equal(2.49761, Convert.ToDouble(R.F<Control>(screw, "tbBallscrewInertiaMoment").Text), 5);
+            Assert.Equal(2, Global.Parameter.InertiaNums);
+            Global.Parameter.Inertia rect = Global.Parameter.arryInertia[0, 0, 1];
+            Assert.Equal(Global.Type.Inertia.RectangularSolid, rect.InertiaType);
+            Assert.Equal(new[] { 50.0, 20, 100 }, new[] { rect.inertiaRectangularSolid.Vertical, rect.inertiaRectangularSolid.Horizontal, rect.inertiaRectangularSolid.Height });
+        });
 
         // Job 6: the V-belt form's calculator buttons open the Inertia dialog and its result reaches the form.
         [Fact]

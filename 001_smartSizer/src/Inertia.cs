@@ -205,6 +205,12 @@ namespace smartSizer
 		{
 			short objCount = (short)sInertia.objIndex;
 			
+			if( 3 <= sInertia.objIndex )
+			{
+				MessageBox.Show("No more can be added!!","Error",MessageBoxButtons.OK,MessageBoxIcon.Error);
+				return;
+			}
+
 			if( (selectedObj != 0) && (objCount > selectedObj) )
 			{
 				ushort endPos = (ushort)(objCount - selectedObj);
@@ -213,13 +219,8 @@ namespace smartSizer
 				{
 					ushort movePos = (ushort)(objCount - i);
 					
-					Global.Type.Inertia modType = (Global.Type.Inertia)sInertia.obj[objCount-1 - i].btnObjType;
-						
-					ModifyInertiaObject(movePos, modType);
+					MoveInertiaObject((ushort)(movePos - 1), movePos);
 				}
-				
-				ScrollableControl.Controls.Remove(sInertia.obj[selectedObj].button);
-				sInertia.obj[selectedObj].button.Dispose();
 
 				ModifyInertiaObject(selectedObj, type);
 				
@@ -227,12 +228,6 @@ namespace smartSizer
 			}
 			else
 			{
-				if( 3 <= sInertia.objIndex )
-				{
-					MessageBox.Show("No more can be added!!","Error",MessageBoxButtons.OK,MessageBoxIcon.Error);
-					return;
-				}
-
 				sInertia.obj[sInertia.objIndex].btnObjType = System.Convert.ToUInt16(type);
 
 				sInertia.obj[sInertia.objIndex].button			= new DevExpress.XtraEditors.SimpleButton();
@@ -395,6 +390,19 @@ namespace smartSizer
 			ScrollableControl.Controls.Add(sInertia.obj[objIdx].button);
 		}
 
+		// A shape that moves keeps its button and its form with its sizes and result; only its
+		// position changes. The place it leaves is empty.
+		private void MoveInertiaObject(ushort fromIdx, ushort objIdx)
+		{
+			sInertia.obj[objIdx] = sInertia.obj[fromIdx];
+			sInertia.obj[fromIdx] = new sttInertia.sttObj();
+
+			sInertia.obj[objIdx].button.Name = System.Convert.ToString(objIdx+1);
+			sInertia.obj[objIdx].button.Location = new System.Drawing.Point(objIdx*100 + 10,0);
+
+			ShowInertiaWindow((ushort)(objIdx+1));
+		}
+
 		private void DeleteInertiaObject(ushort selectedObj)
 		{
 			if( 0 < selectedObj )
@@ -433,11 +441,7 @@ namespace smartSizer
 				{
 					ushort moveObj = (ushort)(selectedObj - 1 + i);
 					
-					ushort modType = (ushort)(sInertia.obj[selectedObj + i].btnObjType);
-						
-					ModifyInertiaObject(moveObj,(Global.Type.Inertia)modType);
-					ScrollableControl.Controls.Remove(sInertia.obj[selectedObj + i].button);
-					sInertia.obj[selectedObj + i].button.Dispose();
+					MoveInertiaObject((ushort)(selectedObj + i), moveObj);
 				}
 			}
 			

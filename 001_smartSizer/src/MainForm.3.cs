@@ -128,11 +128,8 @@ namespace smartSizer
                 for (ushort idx = 0; idx < offset; idx++)
                 {
                     ushort objIdx = (ushort)(objectIdx - idx);
-                    Type.Transmission type2 = (Type.Transmission)sttTransmission.obj[objectIdx - 1 - idx].btnObjType;
-                    ModifyTransmissionObject(objIdx, type2);
+                    MoveTransmissionObject((ushort)(objIdx - 1), objIdx);
                 }
-                ScrollableControl.Controls.Remove(sttTransmission.obj[selectedObj].button);
-                sttTransmission.obj[selectedObj].button.Dispose();
 
                 ModifyTransmissionObject((ushort)(selectedObj), type);
                 sttTransmission.objIndex++;
@@ -292,6 +289,31 @@ namespace smartSizer
             ScrollableControl.Controls.Add(sttTransmission.obj[(int)objIdx].button);
         }
 
+        // A stage that moves keeps its button, its form with its calculators and its values; only its
+        // position changes. The place it leaves is empty.
+        private void MoveTransmissionObject(ushort fromIdx, ushort objIdx)
+        {
+            sttTransmission.obj[objIdx] = sttTransmission.obj[fromIdx];
+            sttTransmission.obj[fromIdx] = new sttTransmission.sttObj();
+            Parameter.arryTransmission[objIdx] = Parameter.arryTransmission[fromIdx];
+            Parameter.arryTransmission[fromIdx] = new Parameter.Transmission();
+            switch ((Type.Transmission)sttTransmission.obj[objIdx].btnObjType)
+            {
+                case Type.Transmission.Coupling:
+                    sttTransmission.obj[objIdx].formCoupling.mPos = sttTransmission.obj[objIdx].formCoupling.inertia.arrPosModel = objIdx;
+                    break;
+                case Type.Transmission.ExtGearReducer:
+                    sttTransmission.obj[objIdx].formExtGear.mPos = sttTransmission.obj[objIdx].formExtGear.inertia1.arrPosModel = sttTransmission.obj[objIdx].formExtGear.inertia2.arrPosModel = objIdx;
+                    break;
+                case Type.Transmission.VbeltPulley:
+                    sttTransmission.obj[objIdx].formVbelt.mPos = sttTransmission.obj[objIdx].formVbelt.inertia1.arrPosModel = sttTransmission.obj[objIdx].formVbelt.inertia2.arrPosModel = objIdx;
+                    break;
+            }
+            sttTransmission.obj[objIdx].button.Name = Convert.ToString(objIdx + 1);
+            sttTransmission.obj[objIdx].button.Location = new System.Drawing.Point(100 * (int)objIdx + 10, 0);
+            ShowTransmissionWindow((ushort)(objIdx + 1));
+        }
+
         private void DeleteTransmissionObject(ushort selectedObj)
         {
             if(selectedObj <= 0)
@@ -313,6 +335,7 @@ namespace smartSizer
                     sttTransmission.obj[selectedObj - 1].formVbelt.Dispose();
                     break;
             }
+            Parameter.arryTransmission[selectedObj - 1] = new Parameter.Transmission();
             ushort idxObject = (ushort)sttTransmission.objIndex;
             if(idxObject >= selectedObj)
             {
@@ -320,10 +343,7 @@ namespace smartSizer
                 for (ushort idx = 0; idx < objOffset; idx++)
                 {
                     ushort objIdx = (ushort)((selectedObj - 1) + idx);
-                    Type.Transmission type = (Type.Transmission)sttTransmission.obj[selectedObj + idx].btnObjType;
-                    ModifyTransmissionObject(objIdx, type);
-                    ScrollableControl.Controls.Remove(sttTransmission.obj[selectedObj + idx].button);
-                    sttTransmission.obj[selectedObj + idx].button.Dispose();
+                    MoveTransmissionObject((ushort)(selectedObj + idx), objIdx);
                 }
             }
             sttTransmission.objIndex--;

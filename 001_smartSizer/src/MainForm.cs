@@ -91,6 +91,18 @@ namespace smartSizer
         {
             ClearInstanceBeforeLoad();
             Global.bIsLoadFile = false;
+            // The mechanism forms live for the whole run and keep their inertia boxes and their
+            // calculators' shapes, so each is built anew, as at start-up.
+            foreach (Form form in new Form[] { Global.Form.LoadMechanism.Ballscrew, Global.Form.LoadMechanism.Timingbelt,
+                Global.Form.LoadMechanism.RackAndPinion, Global.Form.LoadMechanism.Rotary, Global.Form.LoadMechanism.RollFeed,
+                Global.Form.LoadMechanism.ThrustForce, Global.Form.LoadMechanism.Wheel }) { form.Dispose(); }
+            Global.Form.LoadMechanism.Ballscrew = new FormBallScrew();
+            Global.Form.LoadMechanism.Timingbelt = new FormTimingBelt();
+            Global.Form.LoadMechanism.RackAndPinion = new FormRackAndPinion();
+            Global.Form.LoadMechanism.Rotary = new FormRotary();
+            Global.Form.LoadMechanism.RollFeed = new FormRollFeed();
+            Global.Form.LoadMechanism.ThrustForce = new FormThrustForce();
+            Global.Form.LoadMechanism.Wheel = new FormWheel();
             SetDefaultInputValue();
             xTabCtrl.SelectedTabPage = xTabStep1;
         }
