@@ -21,14 +21,18 @@ namespace smartSizer.Tests
             Assert.Equal(-1, new Sinewave().GenerateSinewave(5.0, 0.005, 10, ref samples, ref buffer));
         }
 
-        // The 10 ms timer calls the registered callback on every tick until it is stopped (through the winmm stand-in).
+        // The 10 ms timer calls the registered callback on every tick until it is stopped (through the winmm stand-in);
+        // a second timer running beside it keeps its own callback.
         [Fact]
         public void TickTimerTicksUntilStopped()
         {
-            int calls = 0;
+            int calls = 0, otherCalls = 0;
             TickTimer timer = new TickTimer();
+            TickTimer other = new TickTimer();
             timer.RegisterTimer(() => Interlocked.Increment(ref calls));
             timer.TimerStart(10);
+            other.RegisterTimer(() => Interlocked.Increment(ref otherCalls));
+            other.TimerStart(20);
             Thread.Sleep(1000);
             int running = timer.GetTickCount();
             Thread.Sleep(200);
@@ -40,6 +44,8 @@ namespace smartSizer.Tests
             Assert.InRange(running, 50, 150);
             Assert.Equal(stopped, timer.GetTickCount());
             Assert.Equal(stopped, calls);
+            other.TimerStop();
+            Assert.Equal(other.GetTickCount(), otherCalls);
         }
     }
 }

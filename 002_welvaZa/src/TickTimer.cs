@@ -27,8 +27,8 @@ namespace welvaZa
         //  The definition of Delegate.
         public delegate void TimerEventHandler(uint id, uint msg, ref int userCtx, int rsv1, int rsv2);
         public delegate void OnTickTime();
-        private static TimerEventHandler hTimerEvt;
-        private static OnTickTime _callback;
+        private TimerEventHandler hTimerEvt;
+        private OnTickTime _callback;
         // 
         // copied from the multimedia timer library.
         //   WinMM.LIB
@@ -51,6 +51,7 @@ namespace welvaZa
         {
             start = DateTime.Now;
             count = 0;
+            if (timer != 0) timeKillEvent(timer);
             hTimerEvt = new TimerEventHandler(tickHandler);
             int temp = 0;
             timer = timeSetEvent(interval, interval, hTimerEvt, ref temp, 1);
