@@ -188,6 +188,39 @@ namespace smartSizer.Tests
             });
         });
 
+        // Job 4: a stage calculator's saved shapes come back with one button each, and removing one leaves a working rest.
+        [Fact]
+        public void OpenedCalculatorShowsEachSavedShapeOnce() => Ui.Run(() =>
+        {
+            string path = TempProject("smartSizer_calculator");
+            AddStage("Coupling");
+            AddStage("Coupling");
+            Ui.Pump(100);
+            Dialogs.With<Inertia>(() => R.Click(R.F<Control>(MainForm.sttTransmission.obj[1].formCoupling, "btnInertia")), dialog =>
+            {
+                TransmissionTests.AddShape<FormSolidCylinder>(dialog, "btnInertiaSolidCylinder", "tbOuterDiameter", "20", "tbLength", "500");
+                TransmissionTests.AddShape<FormRectangularSolid>(dialog, "btnInertiaRectangularSolid", "tbVertical", "50", "tbHorizontal", "20", "tbHeight", "100");
+                R.Click(R.F<Control>(dialog, "btnReflect"));
+            });
+            SaveAs(path);
+            New();
+            Open(path);
+
+            FormCoupling coupling = MainForm.sttTransmission.obj[1].formCoupling;
+            Dialogs.With<Inertia>(() => R.Click(R.F<Control>(coupling, "btnInertia")), dialog =>
+            {
+                Control strip = R.F<Control>(dialog, "ScrollableControl");
+                Assert.Equal(new[] { "Solid Cylinder", "Rectangular Solid" }, strip.Controls.OfType<SimpleButton>().Select(b => b.Text));
+                strip.Controls.OfType<SimpleButton>().First().PerformClick();
+                R.Click(R.F<Control>(dialog, "btnRemove"));
+                strip.Controls.OfType<SimpleButton>().Single().PerformClick();
+                Assert.Equal(50, Convert.ToDouble(R.F<Control>(R.F<Control>(dialog, "panelInertia").Controls.OfType<FormRectangularSolid>().Single(), "tbVertical").Text));
+                R.Click(R.F<Control>(dialog, "btnReflect"));
+            });
+            Assert.Equal(1.885, Convert.ToDouble(R.F<Control>(coupling, "tbInertiaMoment").Text), 5);
+            File.Delete(path);
+        });
+
         // Job 4: cancelling Open leaves the project as it was.
         [Fact]
         public void CancelledOpenChangesNothing() => Ui.Run(() =>

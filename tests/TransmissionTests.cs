@@ -93,7 +93,7 @@ namespace smartSizer.Tests
             Assert.Equal(Rows(), removed);
         });
 
-        // Job 6: a fourth stage is refused with a message.
+        // Job 6: a fourth stage is refused with a message, appended or inserted after a selected one.
         [Fact]
         public void FourthStageIsRefused() => Ui.Run(() =>
         {
@@ -101,15 +101,17 @@ namespace smartSizer.Tests
             AddStage("Gear reducer");
             AddStage("Coupling");
 
-            Dialogs d = Dialogs.Drive(() => AddStage("V belt, pulley"));
+            Dialogs appended = Dialogs.Drive(() => AddStage("V belt, pulley"));
+            Select(1);
+            Dialogs inserted = Dialogs.Drive(() => AddStage("V belt, pulley"));
 
-            Assert.Equal(new[] { "Error" }, d.Captions);
+            Assert.Equal(new[] { "Error", "Error" }, appended.Captions.Concat(inserted.Captions));
             Assert.Equal(3, Global.Parameter.TransmissionNums);
             Assert.Equal(new[] { "Coupling", "Gear reducer", "Coupling" }, Stages());
         });
 
         /// <summary>Adds a shape to an Inertia dialog through its Add menu item, fills the given boxes and a density of 0.0078, and calculates it.</summary>
-        private static void AddShape<T>(Inertia dialog, string item, params string[] boxAndText) where T : Control
+        internal static void AddShape<T>(Inertia dialog, string item, params string[] boxAndText) where T : Control
         {
             R.ItemClick(R.F<object>(dialog, item));
             T shape = R.F<Control>(dialog, "panelInertia").Controls.OfType<T>().Single();
@@ -125,18 +127,26 @@ namespace smartSizer.Tests
             R.Click(R.F<Control>(dialog, "btnReflect"));
         }
 
-        // Job 6: a removed calculator shape leaves the total, and the shapes after it move with their own sizes, in their
-        // forms and in what Reflect and Save As read.
+        // Job 6: a shape inserted after the selected one or removed moves the shapes after it with their own sizes, in
+        // their forms and in what Reflect and Save As read; a fourth shape is refused.
         [Fact]
-        public void RemovingACalculatorShapeKeepsTheOthersSizes() => Ui.Run(() =>
+        public void InsertingOrRemovingACalculatorShapeKeepsTheOthersSizes() => Ui.Run(() =>
         {
             FormBallScrew screw = BallScrew();
             Dialogs.With<Inertia>(() => R.Click(R.F<Control>(screw, "btnInertia")), dialog =>
             {
+                Func<string, SimpleButton> button = name => R.F<Control>(dialog, "ScrollableControl").Controls.OfType<SimpleButton>().Single(b => b.Name == name);
                 AddShape<FormSolidCylinder>(dialog, "btnInertiaSolidCylinder", "tbOuterDiameter", "20", "tbLength", "500");
-                AddShape<FormHollowCylinder>(dialog, "btnInertiaHollowCylinder", "tbOuterDiameter", "40", "tbInnerDiameter", "20", "tbLength", "100");
                 AddShape<FormRectangularSolid>(dialog, "btnInertiaRectangularSolid", "tbVertical", "50", "tbHorizontal", "20", "tbHeight", "100");
-                R.F<Control>(dialog, "ScrollableControl").Controls.OfType<SimpleButton>().Single(b => b.Name == "2").PerformClick();
+                button("1").PerformClick();
+                AddShape<FormHollowCylinder>(dialog, "btnInertiaHollowCylinder", "tbOuterDiameter", "40", "tbInnerDiameter", "20", "tbLength", "100");
+                button("3").PerformClick();
+                Assert.Equal("50", R.F<Control>(R.F<Control>(dialog, "panelInertia").Controls.OfType<FormRectangularSolid>().Single(), "tbVertical").Text);
+                button("1").PerformClick();
+                Assert.Equal(new[] { "Error" }, Dialogs.Drive(() => R.ItemClick(R.F<object>(dialog, "btnInertiaSolidCylinder"))).Captions);
+                Assert.Equal(new[] { "Solid Cylinder", "Hollow Cylinder", "Rectangular Solid" },
+                    new[] { "1", "2", "3" }.Select(n => button(n).Text));
+                button("2").PerformClick();
                 R.Click(R.F<Control>(dialog, "btnRemove"));
 
                 FormRectangularSolid moved = R.F<Control>(dialog, "panelInertia").Controls.OfType<FormRectangularSolid>().Single();

@@ -127,6 +127,7 @@ namespace smartSizer
 
 				sInertia.obj[i].btnObjType = type;
 			
+				sInertia.obj[i].button.Dispose();
 				sInertia.obj[i].button			= new DevExpress.XtraEditors.SimpleButton();
 				
 				string strText="";
