@@ -26,8 +26,8 @@ namespace smartSizer.Tests
             Assert.Equal(1.0 - 0.3, Global.Parameter.velProfile.ContinuousTime, 9);
         });
 
-        // Output rules: a vertical timing belt lifts the whole weight, whatever the angle unit; a roll feed's load inertia
-        // counts its two rolls.
+        // Output rules: a vertical timing belt lifts the whole weight, whatever the angle unit, and a vertical ball screw
+        // lifts it through its drive efficiency; a roll feed's load inertia counts its two rolls.
         [Fact]
         public void VerticalTimingBeltAndRollFeedOutputs() => Ui.Run(() =>
         {
@@ -44,6 +44,10 @@ namespace smartSizer.Tests
             Assert.Equal(90.0, Global.Parameter.LoadMechanism.timingBelt.InclineAngle);
             R.Call(M, "CalculateOutput");
             Assert.Equal(10 * 9.8 * 100 / (2000 * Math.PI), Global.Output.value.LoadTorque, 9);
+
+            BallScrew("tbMassOfLoad", "10", "tbMassOfTable", "0", "tbLeadOfBallscrew", "100", "tbDriveEfficiency", "0.8", "dropBtnAngle", "Verticality");
+            R.Call(M, "CalculateOutput");
+            Assert.Equal(10 * 9.8 * 100 / (2000 * Math.PI * 0.8), Global.Output.value.LoadTorque, 9);
 
             Global.Parameter.LoadMechanism.MechanismType = Global.Type.LoadMechanism.RollFeed;
             Global.Parameter.LoadMechanism.rollFeed.OutsideDiameterOfFeedRoll = 50;

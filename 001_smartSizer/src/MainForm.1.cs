@@ -615,7 +615,7 @@ namespace smartSizer
 					else
 					{
 						Global.Output.value.LoadTorque = (local_BallScrew_MovingMass +
-							local_BallScrew_LoadMass) * local_gravitationalAccleration * local_BallScrew_RotationalSpeed / (2000 * Math.PI);
+							local_BallScrew_LoadMass) * local_gravitationalAccleration * local_BallScrew_RotationalSpeed / (2000 * Math.PI * local_efficiency);
 					}
 					//구동효율
 					Global.Output.value.DriveEfficiency = Global.Parameter.LoadMechanism.ballscrew.DriveEfficiency;
