@@ -59,17 +59,20 @@ namespace smartSizer.Tests
             Assert.Equal(2 * roll, Global.Output.value.TotalLoadInertia, 9);
         });
 
-        // Unit rule: each sub-unit factor converts to the base unit (mm, mm/s, mm/s², kg/cm³).
+        // Unit rule: each sub-unit factor converts to the base unit (mm, mm/s, mm/s², kg/cm³, N, kg·cm²).
         [Fact]
         public void SubUnitFactorsConvertToTheBaseUnits() => Ui.Run(() =>
         {
             Global.ConvertUnit.conversion[] units = Global.ConvertUnit.arryConversion;
             try
             {
-                units[1].unitSubIndex = 1; units[2].unitSubIndex = 1; units[3].unitSubIndex = 1; units[15].unitSubIndex = 0;
+                units[1].unitSubIndex = 1; units[2].unitSubIndex = 1; units[3].unitSubIndex = 1; units[15].unitSubIndex = 0; units[12].unitSubIndex = 0;
                 R.Call(M, "UpdateUnitConversion", Global.ConvertUnit.Measure.US);
                 Assert.Equal(new[] { 304.8, 304.8, 304.8 }, new[] { units[1].unitSubConver, units[2].unitSubConver, units[3].unitSubConver });
                 Assert.Equal(0.453592 / 16.387064, units[15].unitSubConver, 6);
+                // lbf → N; lbf·in·s² → kg·cm²
+                Assert.Equal(4.448222, units[11].unitSubConver, 6);
+                Assert.Equal(1129.848, units[12].unitSubConver, 3);
 
                 units[3].unitSubIndex = 2;
                 R.Call(M, "UpdateUnitConversion", Global.ConvertUnit.Measure.SI);

@@ -1345,7 +1345,7 @@ namespace smartSizer
             public static double[] unitSubConv_InertiaMoment_SI = { 1.0, ConvertUnit.inertia_kgm2_To_kgcm2 };
 
             public static string[] unitStr_InertiaMoment_US = { "lb-in-s²", "oz-in-s²" };
-            public static double[] unitSubConv_InertiaMoment_US = { 2.9263965343, 0.18289978339375 };
+            public static double[] unitSubConv_InertiaMoment_US = { 1129.848290276167, 70.61551814226044 };   // 1 lbf·in·s² = 1129.848 kg·cm², 1 ozf·in·s² = 70.616 kg·cm²
 
             public static string[] unitStr_Torque_SI = { "N·m" };
             public static double[] unitSubConv_Torque_SI = { 1.0 };
@@ -1368,7 +1368,7 @@ namespace smartSizer
             public static string[] unitStr_Efficiency = { "-" };
 
             public static string[] unitStr_Pressure_SI = { "Pa", "mmAq" };
-            public static double[] unitSubConv_Pressure_SI = { 1.0, 1.0 };
+            public static double[] unitSubConv_Pressure_SI = { 1.0, 9.80665 };   // 1 mmAq = 9.80665 Pa
 
             public static string[] unitStr_Pressure_US = { "psi" };
             public static double[] unitSubConv_Pressure_US = { ConvertUnit.psi_To_Pa };

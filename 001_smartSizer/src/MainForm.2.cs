@@ -132,8 +132,8 @@ namespace smartSizer
                     ConvertUnit.arryConversion[10].unitSubConver = Global.Setting.unitSubConv_Mass_US[ConvertUnit.arryConversion[10].unitSubIndex];
 
                     ConvertUnit.arryConversion[11].unitSet = Global.Setting.unitStr_Force_US;
-                    ConvertUnit.arryConversion[11].unitConver = 4.44332;
-                    ConvertUnit.arryConversion[11].unitSubConver = 1d;
+                    ConvertUnit.arryConversion[11].unitConver = ConvertUnit.force_lbf_N;
+                    ConvertUnit.arryConversion[11].unitSubConver = Global.Setting.unitSubConv_Force_US[ConvertUnit.arryConversion[11].unitSubIndex];
 
                     ConvertUnit.arryConversion[12].unitSet = Global.Setting.unitStr_InertiaMoment_US;
                     ConvertUnit.arryConversion[12].unitConver = 0.0112985;
@@ -141,7 +141,7 @@ namespace smartSizer
 
                     ConvertUnit.arryConversion[13].unitSet = Global.Setting.unitStr_Torque_US;
                     ConvertUnit.arryConversion[13].unitConver = 0.112985;
-                    ConvertUnit.arryConversion[13].unitSubConver = 1d;
+                    ConvertUnit.arryConversion[13].unitSubConver = Global.Setting.unitSubConv_Torque_US[ConvertUnit.arryConversion[13].unitSubIndex];
 
                     ConvertUnit.arryConversion[14].unitSet = Global.Setting.unitStr_Temperature_US;
                     ConvertUnit.arryConversion[14].unitConver = -17.222222;

@@ -399,8 +399,8 @@ namespace smartSizer
 				Global.ConvertUnit.arryConversion[11].unitSet = Global.Setting.unitStr_Force_SI;
 				Global.ConvertUnit.arryConversion[11].unitConver = 1.0;
 				Global.ConvertUnit.arryConversion[11].unitSubIndex = this.cbUnit_Force.SelectedIndex;
-				// Force, torque, temperature and pressure have no sub-conversion table in either
-				// case; their unitSubConver is always 1.0.
+				// Force and torque have the one unit N and N·m here; temperature and pressure keep
+				// unitSubConver 1.0 in either case.
 				Global.ConvertUnit.arryConversion[11].unitSubConver = 1.0;
 				Global.ConvertUnit.arryConversion[12].unitSet = Global.Setting.unitStr_InertiaMoment_SI;
 				Global.ConvertUnit.arryConversion[12].unitConver = 1.0;
@@ -458,9 +458,9 @@ namespace smartSizer
 				Global.ConvertUnit.arryConversion[10].unitSubIndex = this.cbUnit_Mass.SelectedIndex;
 				Global.ConvertUnit.arryConversion[10].unitSubConver = Global.Setting.unitSubConv_Mass_US[this.cbUnit_Mass.SelectedIndex];
 				Global.ConvertUnit.arryConversion[11].unitSet = Global.Setting.unitStr_Force_US;
-				Global.ConvertUnit.arryConversion[11].unitConver = 4.44332;
+				Global.ConvertUnit.arryConversion[11].unitConver = 4.4482216152605;
 				Global.ConvertUnit.arryConversion[11].unitSubIndex = this.cbUnit_Force.SelectedIndex;
-				Global.ConvertUnit.arryConversion[11].unitSubConver = 1.0;
+				Global.ConvertUnit.arryConversion[11].unitSubConver = Global.Setting.unitSubConv_Force_US[this.cbUnit_Force.SelectedIndex];
 				Global.ConvertUnit.arryConversion[12].unitSet = Global.Setting.unitStr_InertiaMoment_US;
 				Global.ConvertUnit.arryConversion[12].unitConver = 0.0112985;
 				Global.ConvertUnit.arryConversion[12].unitSubIndex = this.cbUnit_InertiaMoment.SelectedIndex;
@@ -468,7 +468,7 @@ namespace smartSizer
 				Global.ConvertUnit.arryConversion[13].unitSet = Global.Setting.unitStr_Torque_US;
 				Global.ConvertUnit.arryConversion[13].unitConver = 0.112985;
 				Global.ConvertUnit.arryConversion[13].unitSubIndex = this.cbUnit_Torque.SelectedIndex;
-				Global.ConvertUnit.arryConversion[13].unitSubConver = 1.0;
+				Global.ConvertUnit.arryConversion[13].unitSubConver = Global.Setting.unitSubConv_Torque_US[this.cbUnit_Torque.SelectedIndex];
 				Global.ConvertUnit.arryConversion[14].unitSet = Global.Setting.unitStr_Temperature_US;
 				Global.ConvertUnit.arryConversion[14].unitConver = -17.222222;
 				Global.ConvertUnit.arryConversion[14].unitSubIndex = this.cbUnit_Temperature.SelectedIndex;
