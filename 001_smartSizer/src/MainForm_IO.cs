@@ -390,6 +390,7 @@ namespace smartSizer {
 
 
 
+            gridResult.RowCellClick -= new RowCellClickEventHandler(gridResult_RowCellClick);
             gridResult.RowCellClick += new RowCellClickEventHandler(gridResult_RowCellClick);
 
             // グリッドの表題行の設定
@@ -466,6 +467,7 @@ namespace smartSizer {
             gridFormatRule3.Rule = colorScaleFormatRule3;
             gridResult.FormatRules.Add(gridFormatRule3);
 
+            (gridCtrlResult.MainView as DevExpress.XtraGrid.Views.Grid.GridView).RowCellStyle -= new RowCellStyleEventHandler(this.gridResult_RowCellStyle);
             (gridCtrlResult.MainView as DevExpress.XtraGrid.Views.Grid.GridView).RowCellStyle += new RowCellStyleEventHandler(this.gridResult_RowCellStyle);
             // 表示して、各列の幅を調整
             gridResult.BestFitColumns();
