@@ -187,5 +187,26 @@ namespace smartSizer.Tests
             Assert.Equal(new[] { "Warning" }, d.Captions);
             Assert.Equal(0, d.FileDialogs);
         });
+
+        // Job 4: a project with EtherCAT and full closed loop, opened while the window shows the same options, keeps full
+        // closed loop.
+        [Fact]
+        public void OpenOverEtherCATWithFullClosedLoopKeepsIt() => Ui.Run(() =>
+        {
+            string path = Path.Combine(Path.GetTempPath(), "smartSizer_fullclosedloop.ssp");
+            File.Delete(path);
+            Project();
+            C<RadioButton>("rbEtherCAT").Checked = true;
+            C<CheckBox>("cbFullClosedLoop").Checked = true;
+            Assert.Equal(new[] { "Success" }, Dialogs.Drive(() => R.Call(M, "barButtonItem_SaveAs_ItemClick", null, null), path).Captions);
+
+            Dialogs.Drive(() => R.Call(M, "barButtonItem_Load_ItemClick", null, null), path);
+            Ui.Pump(200);
+
+            Assert.True(C<RadioButton>("rbEtherCAT").Checked);
+            Assert.True(C<CheckBox>("cbFullClosedLoop").Checked);
+            Assert.Equal(1, Global.Result.opt.FullClosedLoop);
+            File.Delete(path);
+        });
     }
 }
