@@ -211,9 +211,8 @@ namespace smartSizer
             double dValue = 0;
             double unitInertia = Global.ConvertUnit.arryConversion[12].unitSubConver;
             // The ratio has no unit and is stored as typed.
-            if (tbExtRedGearRatio.Text != "")
+            if (double.TryParse(tbExtRedGearRatio.Text, out dValue))
             {
-                dValue = Convert.ToDouble(tbExtRedGearRatio.Text);
                 Global.Parameter.arryTransmission[(int)mPos].extGearReducer.GearRatio = Global.Parameter.extGearReducer.GearRatio = dValue;
             }
             if (tbExtRedGearInertia.Text != "")

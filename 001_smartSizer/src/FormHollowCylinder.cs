@@ -155,27 +155,23 @@ namespace smartSizer
             double dconverUnit_Do = Global.ConvertUnit.arryConversion[1].unitSubConver;
             double dconverUnit_RPM = Global.ConvertUnit.arryConversion[15].unitSubConver;
 
-            if (this.tbOuterDiameter.Text != "")
+            if (double.TryParse(this.tbOuterDiameter.Text, out DisplayVal))
             {
-                DisplayVal = Convert.ToDouble(this.tbOuterDiameter.Text);
                 OuterDiameter = DisplayVal * dconverUnit_Do;
             }
 
-            if (this.tbInnerDiameter.Text != "")
+            if (double.TryParse(this.tbInnerDiameter.Text, out DisplayVal))
             {
-                DisplayVal = Convert.ToDouble(this.tbInnerDiameter.Text);
                 InnerDiameter = DisplayVal * dconverUnit_Do;
             }
 
-            if (this.tbLength.Text != "")
+            if (double.TryParse(this.tbLength.Text, out DisplayVal))
             {
-                DisplayVal = Convert.ToDouble(this.tbLength.Text);
                 length = DisplayVal * dconverUnit_Do;
             }
 
-            if (this.tbDensity.Text != "")
+            if (double.TryParse(this.tbDensity.Text, out DisplayVal))
             {
-                DisplayVal = Convert.ToDouble(this.tbDensity.Text);
                 // Density is scaled by entry 15's factor, held in dconverUnit_RPM.
                 density = DisplayVal * dconverUnit_RPM;
             }

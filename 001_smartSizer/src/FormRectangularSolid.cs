@@ -145,10 +145,10 @@ namespace smartSizer
             double iSubUnitConver_L = Global.ConvertUnit.arryConversion[1].unitSubConver;
             double iSubUnitConver_P = Global.ConvertUnit.arryConversion[15].unitSubConver;
 
-            if (tbVertical.Text != "") { fValue = Convert.ToDouble(tbVertical.Text); vertical = fValue * iSubUnitConver_L; }
-            if (tbHorizontal.Text != "") { fValue = Convert.ToDouble(tbHorizontal.Text); horizontal = fValue * iSubUnitConver_L; }
-            if (tbHeight.Text != "") { fValue = Convert.ToDouble(tbHeight.Text); height = fValue * iSubUnitConver_L; }
-            if (tbDensity.Text != "") { fValue = Convert.ToDouble(tbDensity.Text); density = fValue * iSubUnitConver_P; }
+            if (double.TryParse(tbVertical.Text, out fValue)) { vertical = fValue * iSubUnitConver_L; }
+            if (double.TryParse(tbHorizontal.Text, out fValue)) { horizontal = fValue * iSubUnitConver_L; }
+            if (double.TryParse(tbHeight.Text, out fValue)) { height = fValue * iSubUnitConver_L; }
+            if (double.TryParse(tbDensity.Text, out fValue)) { density = fValue * iSubUnitConver_P; }
         }
         private void CalculateInertia()
         {

@@ -136,21 +136,18 @@ namespace smartSizer
             double lengthConver = Global.ConvertUnit.arryConversion[1].unitSubConver;
             double densityConver = Global.ConvertUnit.arryConversion[15].unitSubConver;
 
-            if (tbOuterDiameter.Text != "")
+            if (double.TryParse(tbOuterDiameter.Text, out doubleValue))
             {
-                doubleValue = Convert.ToDouble(tbOuterDiameter.Text);
                 outerDiameter = (doubleValue * lengthConver);
             }
 
-            if (tbLength.Text != "")
+            if (double.TryParse(tbLength.Text, out doubleValue))
             {
-                doubleValue = Convert.ToDouble(tbLength.Text);
                 length = (doubleValue * lengthConver);
             }
 
-            if (tbDensity.Text != "")
+            if (double.TryParse(tbDensity.Text, out doubleValue))
             {
-                doubleValue = Convert.ToDouble(tbDensity.Text);
                 density = (doubleValue * densityConver);
             }
         }
