@@ -194,5 +194,48 @@ namespace smartSizer.Tests
                 Assert.Equal(12.5, Global.Parameter.resultInertia);
             }
         });
+
+        // Job 6: a calculator's small inertia shown in kg·m² reaches the gear reducer at full precision, not at the
+        // drop button's five decimals; a box left holding a lone point keeps the value before it, in the gear reducer
+        // and in the calculator shapes.
+        [Fact]
+        public void SmallInertiaAndPartialNumbersKeepTheirValues() => Ui.Run(() =>
+        {
+            FormExtGearReducer gear = null;
+            InSubUnit(12, 1, () =>
+            {
+                AddStage("Gear reducer");
+                Ui.Pump(100);
+                gear = MainForm.sttTransmission.obj[0].formExtGear;
+                Dialogs.With<Inertia>(() => R.Click(R.F<Control>(gear, "btnInertia")), SolidCylinder);
+                gear.Update();
+            });
+            Assert.Equal(76.57632, Global.Parameter.arryTransmission[0].extGearReducer.GearInertia, 5);
+
+            R.Text(gear, "tbExtRedGearRatio", "5");
+            gear.Update();
+            R.Text(gear, "tbExtRedGearRatio", ".");
+            gear.Update();
+            Assert.Equal(5, Global.Parameter.arryTransmission[0].extGearReducer.GearRatio);
+
+            Dialogs.With<Inertia>(() => R.Click(R.F<Control>(BallScrew(), "btnInertia")), dialog =>
+            {
+                Action lonePoint = () =>
+                {
+                    Form shape = R.F<Control>(dialog, "panelInertia").Controls.OfType<Form>().Single();
+                    string inertia = R.F<Control>(shape, "tbInertiaMoment").Text;
+                    R.Text(shape, "tbDensity", ".");
+                    R.Click(R.F<Control>(shape, "btnApply"));
+                    Assert.Equal(inertia, R.F<Control>(shape, "tbInertiaMoment").Text);
+                };
+                AddShape<FormSolidCylinder>(dialog, "btnInertiaSolidCylinder", "tbOuterDiameter", "100", "tbLength", "100");
+                lonePoint();
+                AddShape<FormHollowCylinder>(dialog, "btnInertiaHollowCylinder", "tbOuterDiameter", "40", "tbInnerDiameter", "20", "tbLength", "100");
+                lonePoint();
+                AddShape<FormRectangularSolid>(dialog, "btnInertiaRectangularSolid", "tbVertical", "50", "tbHorizontal", "20", "tbHeight", "100");
+                lonePoint();
+                R.Click(R.F<Control>(dialog, "btnCancel"));
+            });
+        });
     }
 }

@@ -178,7 +178,7 @@ namespace smartSizer
                 Global.Parameter.arryTransmission[this.mPos].coupling.Inertia = Inertia;
             }
 
-            if (dropBtnInertia.Text != "")
+            if (dropBtnInertia.Text != "" && dropBtnInertia.Text != (Inertia / JA).ToString("N5"))
             {
                 userInput = Convert.ToDouble(dropBtnInertia.Text);
                 Inertia = (userInput) * JA;

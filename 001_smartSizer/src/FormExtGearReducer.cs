@@ -222,8 +222,9 @@ namespace smartSizer
             }
 
             // The drop button is read after the hidden text box, so when both hold text its value
-            // is the one left in GearInertia. Example: factor 10 and text 0.45000 store 4.5.
-            if (dropBtnInertia.Text != "")
+            // is the one left in GearInertia, unless it only shows that value at five decimals.
+            // Example: factor 10 and text 0.45000 store 4.5.
+            if (dropBtnInertia.Text != "" && dropBtnInertia.Text != (Global.Parameter.arryTransmission[(int)mPos].extGearReducer.GearInertia / unitInertia).ToString("N5"))
             {
                 dValue = (double)Convert.ToDouble(dropBtnInertia.Text);
                 Global.Parameter.arryTransmission[(int)mPos].extGearReducer.GearInertia = Global.Parameter.extGearReducer.GearInertia = dValue * unitInertia;
