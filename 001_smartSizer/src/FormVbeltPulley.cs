@@ -430,10 +430,10 @@ namespace smartSizer
 
         private void btn12_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // Same steps for the last item, index 12, but the value is read from defJC_Value.
+            // Same steps for the last item, index 12.
             UInt16 nRef = 12;
             double Unit = Global.ConvertUnit.arryConversion[12].unitSubConver;
-            double Value = Global.Parameter.Transmission.defJC_Value[nRef] / Unit;
+            double Value = Global.Parameter.Transmission.defJB_Value[nRef] / Unit;
             dropBtnInertia.Text = Value.ToString("N5");
 
             UpdateValueToGlobal();
