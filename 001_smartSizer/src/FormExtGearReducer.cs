@@ -2,7 +2,7 @@
  * Edits the external reducer's ratio, gear inertia and other-parts inertia for the drive axis
  * given by pos. Inertias are stored in the base unit of conversion entry 12. They are shown
  * divided by its unitSubConver factor and multiplied back by the same factor on commit.
- * UpdateValueToGlobal is the single commit path: it writes each non-empty field both to this
+ * UpdateValueToGlobal is the single commit path: it writes each field holding a number both to this
  * axis's entry in arryTransmission and to the shared Global.Parameter.extGearReducer. Edits turn
  * the Apply button orange and set Global.Apply.IsDone.GearReducer; the Enter key, the Apply click
  * and Update commit and clear both.
