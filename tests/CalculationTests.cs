@@ -87,5 +87,31 @@ namespace smartSizer.Tests
                 R.Call(M, "UpdateUnitConversion", Global.ConvertUnit.Measure.SI);
             }
         });
+
+        // Partial numbers: Enter in a mechanism form whose box holds only a decimal point skips that box and commits
+        // the others.
+        [Fact]
+        public void PartialNumberIsSkippedWhenAMechanismFormCommits() => Ui.Run(() =>
+        {
+            var cases = new (string button, Func<Form> form, string partial, string box, Func<double> value)[]
+            {
+                ("btnBallScrew", () => Global.Form.LoadMechanism.Ballscrew, "tbMassOfLoad", "tbLeadOfBallscrew", () => Global.Parameter.LoadMechanism.ballscrew.LeadofBallscrew),
+                ("btnRackAndPinion", () => Global.Form.LoadMechanism.RackAndPinion, "tbMassOfLoad", "tbDiameterOfPinion", () => Global.Parameter.LoadMechanism.rackAndPinion.DiameterOfPinion),
+                ("btnRotary", () => Global.Form.LoadMechanism.Rotary, "tbMassOfLoad", "tbDiameterOfRotaryTable", () => Global.Parameter.LoadMechanism.rotor.DiameterOfRotaryTable),
+                ("btnRollFeed", () => Global.Form.LoadMechanism.RollFeed, "tbTension", "tbOutsideDiameterOfFeedRoll", () => Global.Parameter.LoadMechanism.rollFeed.OutsideDiameterOfFeedRoll),
+                ("btnTimingBelt", () => Global.Form.LoadMechanism.Timingbelt, "tbMassOfLoad", "tbDiameterOfRoll", () => Global.Parameter.LoadMechanism.timingBelt.DiameterOfRoll),
+                ("btnWheel", () => Global.Form.LoadMechanism.Wheel, "tbNumberOfDrivewheel", "tbDiameterOfDrivewheel", () => Global.Parameter.LoadMechanism.wheel.DiameterOfDrivewheel),
+                ("btnThrustForce", () => Global.Form.LoadMechanism.ThrustForce, "tbMassOfLoad", "tbLeadOfBallscrew", () => Global.Parameter.LoadMechanism.thrustForce.LeadOfBallscrew),
+            };
+            foreach (var c in cases)
+            {
+                R.ItemClick(C<object>(c.button));
+                Form form = c.form();
+                R.Text(form, c.partial, ".");
+                R.Text(form, c.box, "7");
+                R.Call(form, "lbEventKeyUp", R.F<Control>(form, c.partial), new KeyEventArgs(Keys.Enter));
+                Assert.Equal(7.0, c.value());
+            }
+        });
     }
 }

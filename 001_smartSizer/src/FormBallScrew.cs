@@ -930,55 +930,48 @@ namespace smartSizer
             double unit_theta = Global.ConvertUnit.arryConversion[(int)Global.BallScrew.Theta].unitSubConver;
             double unit_inertia = Global.ConvertUnit.arryConversion[(int)Global.BallScrew.JB].unitSubConver;
 
-            if (tbMassOfLoad.Text != "")
+            if (double.TryParse(tbMassOfLoad.Text, out Value))
             {
-                Value = Convert.ToDouble(tbMassOfLoad.Text);
                 Value = Value * unit_weight;
                 Global.Parameter.LoadMechanism.ballscrew.MassofLoad = Value;
                 Global.ProjectFile.LoadMechanism.val.param0 = Global.Parameter.LoadMechanism.ballscrew.MassofLoad;
             }
 
-            if (tbMassOfTable.Text != "")
+            if (double.TryParse(tbMassOfTable.Text, out Value))
             {
-                Value = Convert.ToDouble(tbMassOfTable.Text);
                 Value = Value * unit_weight;
                 Global.Parameter.LoadMechanism.ballscrew.MassofTable = Value;
                 Global.ProjectFile.LoadMechanism.val.param1 = Global.Parameter.LoadMechanism.ballscrew.MassofTable;
             }
 
-            if (tbCounterWeightMass.Text != "")
+            if (double.TryParse(tbCounterWeightMass.Text, out Value))
             {
-                Value = Convert.ToDouble(tbCounterWeightMass.Text);
                 Global.Parameter.LoadMechanism.ballscrew.CounterWeightMass = Value;
                 Global.ProjectFile.LoadMechanism.val.param2 = Global.Parameter.LoadMechanism.ballscrew.CounterWeightMass;
             }
 
-            if (tbLeadOfBallscrew.Text != "")
+            if (double.TryParse(tbLeadOfBallscrew.Text, out Value))
             {
-                Value = Convert.ToDouble(tbLeadOfBallscrew.Text);
                 Value = Value * unit_lead;
                 Global.Parameter.LoadMechanism.ballscrew.LeadofBallscrew = Value;
                 Global.ProjectFile.LoadMechanism.val.param3 = Global.Parameter.LoadMechanism.ballscrew.LeadofBallscrew;
             }
 
-            if (tbBallscrewInertiaMoment.Text != "")
+            if (double.TryParse(tbBallscrewInertiaMoment.Text, out Value))
             {
-                Value = Convert.ToDouble(tbBallscrewInertiaMoment.Text);
                 Value = Value * unit_inertia;
                 Global.Parameter.LoadMechanism.ballscrew.BallscrewInertiaMoment = Value;
                 Global.ProjectFile.LoadMechanism.val.param4 = Global.Parameter.LoadMechanism.ballscrew.BallscrewInertiaMoment;
             }
 
-            if (tbDriveCoefficientOfFriction.Text != "")
+            if (double.TryParse(tbDriveCoefficientOfFriction.Text, out Value))
             {
-                Value = Convert.ToDouble(tbDriveCoefficientOfFriction.Text);
                 Global.Parameter.LoadMechanism.ballscrew.DriveCoefficientOfFriction = Value;
                 Global.ProjectFile.LoadMechanism.val.param5 = Global.Parameter.LoadMechanism.ballscrew.DriveCoefficientOfFriction;
             }
 
-            if (tbDriveEfficiency.Text != "")
+            if (double.TryParse(tbDriveEfficiency.Text, out Value))
             {
-                Value = Convert.ToDouble(tbDriveEfficiency.Text);
                 Global.Parameter.LoadMechanism.ballscrew.DriveEfficiency = Value;
                 Global.ProjectFile.LoadMechanism.val.param6 = Global.Parameter.LoadMechanism.ballscrew.DriveEfficiency;
             }

@@ -108,39 +108,33 @@ namespace smartSizer
             dUnit2 = Global.ConvertUnit.arryConversion[(int)VarUnitConversion.widthOfBelt].unitSubConver;
             dUnit3 = Global.ConvertUnit.arryConversion[(int)VarUnitConversion.massMomentOfMotor].unitSubConver;
 
-            if(tbMassOfLoad.Text != "")
+            if (double.TryParse(tbMassOfLoad.Text, out dTemp))
             {
-                dTemp = Convert.ToDouble(tbMassOfLoad.Text);
                 Global.Parameter.LoadMechanism.rackAndPinion.MassofLoad = dTemp * dUnit1;
                 Global.ProjectFile.LoadMechanism.val.param0 = Global.Parameter.LoadMechanism.rackAndPinion.MassofLoad;
             }
-            if (tbMassOfRack.Text != "")
+            if (double.TryParse(tbMassOfRack.Text, out dTemp))
             {
-                dTemp = Convert.ToDouble(tbMassOfRack.Text);
                 Global.Parameter.LoadMechanism.rackAndPinion.MassofRack = dTemp * dUnit1;
                 Global.ProjectFile.LoadMechanism.val.param1 = Global.Parameter.LoadMechanism.rackAndPinion.MassofRack;
             }
-            if (tbDiameterOfPinion.Text != "")
+            if (double.TryParse(tbDiameterOfPinion.Text, out dTemp))
             {
-                dTemp = Convert.ToDouble(tbDiameterOfPinion.Text);
                 Global.Parameter.LoadMechanism.rackAndPinion.DiameterOfPinion = dTemp * dUnit2;
                 Global.ProjectFile.LoadMechanism.val.param2 = Global.Parameter.LoadMechanism.rackAndPinion.DiameterOfPinion;
             }
-            if (tbInertiaOfPinion.Text != "")
+            if (double.TryParse(tbInertiaOfPinion.Text, out dTemp))
             {
-                dTemp = Convert.ToDouble(tbInertiaOfPinion.Text);
                 Global.Parameter.LoadMechanism.rackAndPinion.InertiaOfPinion = dTemp * dUnit3;
                 Global.ProjectFile.LoadMechanism.val.param3 = Global.Parameter.LoadMechanism.rackAndPinion.InertiaOfPinion;
             }
-            if (tbDriveCoefficientOfFriction.Text != "")
+            if (double.TryParse(tbDriveCoefficientOfFriction.Text, out dTemp))
             {
-                dTemp = Convert.ToDouble(tbDriveCoefficientOfFriction.Text);
                 Global.Parameter.LoadMechanism.rackAndPinion.DriveCoefficientOfFriction = dTemp;
                 Global.ProjectFile.LoadMechanism.val.param4 = Global.Parameter.LoadMechanism.rackAndPinion.DriveCoefficientOfFriction;
             }
-            if (tbDriveEfficiency.Text != "")
+            if (double.TryParse(tbDriveEfficiency.Text, out dTemp))
             {
-                dTemp = Convert.ToDouble(tbDriveEfficiency.Text);
                 Global.Parameter.LoadMechanism.rackAndPinion.DriveEfficiency = dTemp;
                 Global.ProjectFile.LoadMechanism.val.param5 = Global.Parameter.LoadMechanism.rackAndPinion.DriveEfficiency;
             }

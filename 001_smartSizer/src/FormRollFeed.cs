@@ -123,57 +123,48 @@ namespace smartSizer
             double DensityUnitConver = ConvertUnit.arryConversion[17].unitSubConver;
             double InertiaUnitConver = ConvertUnit.arryConversion[12].unitSubConver;
 
-            if (tbTension.Text != "")
+            if (double.TryParse(tbTension.Text, out tmpValue))
             {
-                tmpValue = (double)Convert.ToDouble(tbTension.Text);
                 Parameter.LoadMechanism.rollFeed.Tension = tmpValue * ForceUnitConver;
                 ProjectFile.LoadMechanism.val.param0 = Parameter.LoadMechanism.rollFeed.Tension;
             }
-            if (tbOutsideDiameterOfFeedRoll.Text != "")
+            if (double.TryParse(tbOutsideDiameterOfFeedRoll.Text, out tmpValue))
             {
-                tmpValue = (double)Convert.ToDouble(tbOutsideDiameterOfFeedRoll.Text);
                 Parameter.LoadMechanism.rollFeed.OutsideDiameterOfFeedRoll = tmpValue * DistanceUnitConver;
                 ProjectFile.LoadMechanism.val.param1 = Parameter.LoadMechanism.rollFeed.OutsideDiameterOfFeedRoll;
             }
-            if (tbLengthOfFeedroll.Text != "")
+            if (double.TryParse(tbLengthOfFeedroll.Text, out tmpValue))
             {
-                tmpValue = (double)Convert.ToDouble(tbLengthOfFeedroll.Text);
                 Parameter.LoadMechanism.rollFeed.LengthOfFeedroll = tmpValue * DistanceUnitConver;
                 ProjectFile.LoadMechanism.val.param2 = Parameter.LoadMechanism.rollFeed.LengthOfFeedroll;
             }
-            if (tbDensity.Text != "")
+            if (double.TryParse(tbDensity.Text, out tmpValue))
             {
-                tmpValue = (double)Convert.ToDouble(tbDensity.Text);
                 Parameter.LoadMechanism.rollFeed.FeedrollDensity = tmpValue * MassUnitConver;
                 ProjectFile.LoadMechanism.val.param3 = Parameter.LoadMechanism.rollFeed.FeedrollDensity;
             }
-            if (tbShaftDiamterOfFeedRollConnect.Text != "")
+            if (double.TryParse(tbShaftDiamterOfFeedRollConnect.Text, out tmpValue))
             {
-                tmpValue = (double)Convert.ToDouble(tbShaftDiamterOfFeedRollConnect.Text);
                 Parameter.LoadMechanism.rollFeed.ShaftDiameterOfFeedRollConnect = tmpValue * DistanceUnitConver;
                 ProjectFile.LoadMechanism.val.param4 = Parameter.LoadMechanism.rollFeed.ShaftDiameterOfFeedRollConnect;
             }
-            if (tbNipPressure.Text != "")
+            if (double.TryParse(tbNipPressure.Text, out tmpValue))
             {
-                tmpValue = (double)Convert.ToDouble(tbNipPressure.Text);
                 Parameter.LoadMechanism.rollFeed.NipPressure = tmpValue * DensityUnitConver;
                 ProjectFile.LoadMechanism.val.param5 = Parameter.LoadMechanism.rollFeed.NipPressure;
             }
-            if (tbInertiaOfRoller.Text != "")
+            if (double.TryParse(tbInertiaOfRoller.Text, out tmpValue))
             {
-                tmpValue = (double)Convert.ToDouble(tbInertiaOfRoller.Text);
                 Parameter.LoadMechanism.rollFeed.InertiaOfRoller = tmpValue * InertiaUnitConver;
                 ProjectFile.LoadMechanism.val.param6 = Parameter.LoadMechanism.rollFeed.InertiaOfRoller;
             }
-            if (tbDriveCoefficientOfFriction.Text != "")
+            if (double.TryParse(tbDriveCoefficientOfFriction.Text, out tmpValue))
             {
-                tmpValue = (double)Convert.ToDouble(tbDriveCoefficientOfFriction.Text);
                 Parameter.LoadMechanism.rollFeed.DriveCoefficientOfFriction = tmpValue;
                 ProjectFile.LoadMechanism.val.param7 = Parameter.LoadMechanism.rollFeed.DriveCoefficientOfFriction;
             }
-            if (tbDriveEfficiency.Text != "")
+            if (double.TryParse(tbDriveEfficiency.Text, out tmpValue))
             {
-                tmpValue = (double)Convert.ToDouble(tbDriveEfficiency.Text);
                 Parameter.LoadMechanism.rollFeed.DriveEfficiency = tmpValue;
                 ProjectFile.LoadMechanism.val.param8 = Parameter.LoadMechanism.rollFeed.DriveEfficiency;
             }

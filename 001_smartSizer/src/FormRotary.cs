@@ -202,73 +202,64 @@ namespace smartSizer
             double iINT = Global.ConvertUnit.arryConversion[(int)eConversion.eInertia].unitSubConver;
 
 
-            if (tbMassOfLoad.Text != "")
+            if (double.TryParse(tbMassOfLoad.Text, out dValue))
             {
-                dValue = Convert.ToDouble(tbMassOfLoad.Text);
                 Global.Parameter.LoadMechanism.rotor.MassofLoad = dValue * iWT;
                 Global.ProjectFile.LoadMechanism.val.param0 = Global.Parameter.LoadMechanism.rotor.MassofLoad;
             }
 
 
-            if (tbMassOfTable.Text != "")
+            if (double.TryParse(tbMassOfTable.Text, out dValue))
             {
-                dValue = Convert.ToDouble(tbMassOfTable.Text);
                 Global.Parameter.LoadMechanism.rotor.MassofTable = dValue * iWT;
                 Global.ProjectFile.LoadMechanism.val.param1 = Global.Parameter.LoadMechanism.rotor.MassofTable;
             }
 
 
-            if (tbDiameterOfRotaryTable.Text != "")
+            if (double.TryParse(tbDiameterOfRotaryTable.Text, out dValue))
             {
-                dValue = Convert.ToDouble(tbDiameterOfRotaryTable.Text);
                 Global.Parameter.LoadMechanism.rotor.DiameterOfRotaryTable = dValue * iLEN;
                 Global.ProjectFile.LoadMechanism.val.param2 = Global.Parameter.LoadMechanism.rotor.DiameterOfRotaryTable;
             }
 
 
-            if (tbDiameterOfSupportPart.Text != "")
+            if (double.TryParse(tbDiameterOfSupportPart.Text, out dValue))
             {
-                dValue = Convert.ToDouble(tbDiameterOfSupportPart.Text);
                 Global.Parameter.LoadMechanism.rotor.DiameterOfSupportPart = dValue * iLEN;
                 Global.ProjectFile.LoadMechanism.val.param3 = Global.Parameter.LoadMechanism.rotor.DiameterOfSupportPart;
             }
 
 
-            if (tbPositionOfLoadCenter.Text != "")
+            if (double.TryParse(tbPositionOfLoadCenter.Text, out dValue))
             {
-                dValue = Convert.ToDouble(tbPositionOfLoadCenter.Text);
                 Global.Parameter.LoadMechanism.rotor.PositionOfLoadCenter = dValue * iLEN;
                 Global.ProjectFile.LoadMechanism.val.param4 = Global.Parameter.LoadMechanism.rotor.PositionOfLoadCenter;
             }
 
 
-            if (tbInertiaOfMainShaft.Text != "")
+            if (double.TryParse(tbInertiaOfMainShaft.Text, out dValue))
             {
-                dValue = Convert.ToDouble(tbInertiaOfMainShaft.Text);
                 Global.Parameter.LoadMechanism.rotor.InertiaOfMainShaft = dValue * iINT;
                 Global.ProjectFile.LoadMechanism.val.param5 = Global.Parameter.LoadMechanism.rotor.InertiaOfMainShaft;
             }
 
 
-            if (tbInertiaOfLoadOnTable.Text != "")
+            if (double.TryParse(tbInertiaOfLoadOnTable.Text, out dValue))
             {
-                dValue = Convert.ToDouble(tbInertiaOfLoadOnTable.Text);
                 Global.Parameter.LoadMechanism.rotor.InertiaOfLoadOnTable = dValue * iINT;
                 Global.ProjectFile.LoadMechanism.val.param6 = Global.Parameter.LoadMechanism.rotor.InertiaOfLoadOnTable;
             }
 
 
-            if (tbDriveCoefficientOfFriction.Text != "")
+            if (double.TryParse(tbDriveCoefficientOfFriction.Text, out dValue))
             {
-                dValue = Convert.ToDouble(tbDriveCoefficientOfFriction.Text);
                 Global.Parameter.LoadMechanism.rotor.DriveCoefficientOfFriction = dValue;
                 Global.ProjectFile.LoadMechanism.val.param7 = Global.Parameter.LoadMechanism.rotor.DriveCoefficientOfFriction;
             }
 
 
-            if (tbDriveEfficiency.Text != "")
+            if (double.TryParse(tbDriveEfficiency.Text, out dValue))
             {
-                dValue = Convert.ToDouble(tbDriveEfficiency.Text);
                 Global.Parameter.LoadMechanism.rotor.DriveEfficiency = dValue;
                 Global.ProjectFile.LoadMechanism.val.param8 = Global.Parameter.LoadMechanism.rotor.DriveEfficiency;
             }

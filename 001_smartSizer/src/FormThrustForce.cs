@@ -103,44 +103,38 @@ namespace smartSizer
             double cfBL = Global.ConvertUnit.arryConversion[1].unitSubConver;
             double cfJB = Global.ConvertUnit.arryConversion[12].unitSubConver;
 
-            if (tbMassOfLoad.Text != "")
+            if (double.TryParse(tbMassOfLoad.Text, out value))
             {
-                value = Convert.ToDouble(tbMassOfLoad.Text);
                 Global.Parameter.LoadMechanism.thrustForce.MassofLoad = value * cfWL;
                 Global.ProjectFile.LoadMechanism.val.param0 = Global.Parameter.LoadMechanism.thrustForce.MassofLoad;
             }
 
-            if (tbImpellentForce.Text != "")
+            if (double.TryParse(tbImpellentForce.Text, out value))
             {
-                value = Convert.ToDouble(tbImpellentForce.Text);
                 Global.Parameter.LoadMechanism.thrustForce.ImpellentForce = value * cfF;
                 Global.ProjectFile.LoadMechanism.val.param1 = Global.Parameter.LoadMechanism.thrustForce.ImpellentForce;
             }
 
-            if (tbLeadOfBallscrew.Text != "")
+            if (double.TryParse(tbLeadOfBallscrew.Text, out value))
             {
-                value = Convert.ToDouble(tbLeadOfBallscrew.Text);
                 Global.Parameter.LoadMechanism.thrustForce.LeadOfBallscrew = value * cfBL;
                 Global.ProjectFile.LoadMechanism.val.param2 = Global.Parameter.LoadMechanism.thrustForce.LeadOfBallscrew;
             }
 
-            if (tbInertiaOfBallscrew.Text != "")
+            if (double.TryParse(tbInertiaOfBallscrew.Text, out value))
             {
-                value = Convert.ToDouble(tbInertiaOfBallscrew.Text);
                 Global.Parameter.LoadMechanism.thrustForce.InertiaOfBallscrew = value * cfJB;
                 Global.ProjectFile.LoadMechanism.val.param3 = Global.Parameter.LoadMechanism.thrustForce.InertiaOfBallscrew;
             }
 
-            if (tbDriveCoefficientOfFriction.Text != "")
+            if (double.TryParse(tbDriveCoefficientOfFriction.Text, out value))
             {
-                value = Convert.ToDouble(tbDriveCoefficientOfFriction.Text);
                 Global.Parameter.LoadMechanism.thrustForce.DriveCoefficientOfFriction = value;
                 Global.ProjectFile.LoadMechanism.val.param4 = Global.Parameter.LoadMechanism.thrustForce.DriveCoefficientOfFriction;
             }
 
-            if (tbDriveEfficiency.Text != "")
+            if (double.TryParse(tbDriveEfficiency.Text, out value))
             {
-                value = Convert.ToDouble(tbDriveEfficiency.Text);
                 Global.Parameter.LoadMechanism.thrustForce.DriveEfficiency = value;
                 Global.ProjectFile.LoadMechanism.val.param5 = Global.Parameter.LoadMechanism.thrustForce.DriveEfficiency;
             }

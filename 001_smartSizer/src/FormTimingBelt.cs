@@ -154,51 +154,44 @@ namespace smartSizer
             double uintsubconum_INERTIA  = Global.ConvertUnit.arryConversion[12].unitSubConver;
 
             //------------------------------------
-            if (tbMassOfLoad.Text != "")
+            if (double.TryParse(tbMassOfLoad.Text, out temp))
             {
-                temp = Convert.ToDouble(tbMassOfLoad.Text);
                 Global.Parameter.LoadMechanism.timingBelt.MassofLoad = temp * uintsubconum_WEIGHT;
                 Global.ProjectFile.LoadMechanism.val.param0 = Global.Parameter.LoadMechanism.timingBelt.MassofLoad;
             }
 
-            if (tbMassOfMovingPart.Text != "")
+            if (double.TryParse(tbMassOfMovingPart.Text, out temp))
             {
-                temp = Convert.ToDouble(tbMassOfMovingPart.Text);
                 Global.Parameter.LoadMechanism.timingBelt.MassofMovingPart = temp * uintsubconum_WEIGHT;
                 Global.ProjectFile.LoadMechanism.val.param1 = Global.Parameter.LoadMechanism.timingBelt.MassofMovingPart;
             }
 
-            if (tbDiameterOfRoll.Text != "")
+            if (double.TryParse(tbDiameterOfRoll.Text, out temp))
             {
-                temp = Convert.ToDouble(tbDiameterOfRoll.Text);
                 Global.Parameter.LoadMechanism.timingBelt.DiameterOfRoll = temp * uintsubconum_LENGTH;
                 Global.ProjectFile.LoadMechanism.val.param2 = Global.Parameter.LoadMechanism.timingBelt.DiameterOfRoll;
             }
 
-            if (tbInertiaOfRoll.Text != "")
+            if (double.TryParse(tbInertiaOfRoll.Text, out temp))
             {
-                temp = Convert.ToDouble(tbInertiaOfRoll.Text);
                 Global.Parameter.LoadMechanism.timingBelt.InertiaOfRoll = temp * uintsubconum_INERTIA;
                 Global.ProjectFile.LoadMechanism.val.param3 = Global.Parameter.LoadMechanism.timingBelt.InertiaOfRoll;
             }
 
-            if (tbNumberOfRolls.Text != "")
+            if (double.TryParse(tbNumberOfRolls.Text, out temp))
             {
-                temp = Convert.ToDouble(tbNumberOfRolls.Text);
                 Global.Parameter.LoadMechanism.timingBelt.NumberOfRolls = temp;
                 Global.ProjectFile.LoadMechanism.val.param4 = Global.Parameter.LoadMechanism.timingBelt.NumberOfRolls;
             }
 
-            if (tbDriveCoefficientOfFriction.Text != "")
+            if (double.TryParse(tbDriveCoefficientOfFriction.Text, out temp))
             {
-                temp = Convert.ToDouble(tbDriveCoefficientOfFriction.Text);
                 Global.Parameter.LoadMechanism.timingBelt.DriveCoefficientOfFriction = temp;
                 Global.ProjectFile.LoadMechanism.val.param5 = Global.Parameter.LoadMechanism.timingBelt.DriveCoefficientOfFriction;
             }
 
-            if (tbDriveEfficiency.Text != "")
+            if (double.TryParse(tbDriveEfficiency.Text, out temp))
             {
-                temp = Convert.ToDouble(tbDriveEfficiency.Text);
                 Global.Parameter.LoadMechanism.timingBelt.DriveEfficiency = temp;
                 Global.ProjectFile.LoadMechanism.val.param6 = Global.Parameter.LoadMechanism.timingBelt.DriveEfficiency;
             }

@@ -144,44 +144,38 @@ namespace smartSizer
             double lengthunit = ConvertUnit.arryConversion[1].unitSubConver; // mm
             double JWunit = ConvertUnit.arryConversion[12].unitSubConver; // kg․㎠
 
-            if (tbMassOfLoad.Text != "")
+            if (double.TryParse(tbMassOfLoad.Text, out Value))
             {
-                Value = Convert.ToDouble(tbMassOfLoad.Text);
                 Parameter.LoadMechanism.wheel.MassofLoad = Value * massunit;
                 ProjectFile.LoadMechanism.val.param0 = Parameter.LoadMechanism.wheel.MassofLoad;
             }
 
-            if (tbMassOfCart.Text != "")
+            if (double.TryParse(tbMassOfCart.Text, out Value))
             {
-                Value = Convert.ToDouble(tbMassOfCart.Text);
                 Parameter.LoadMechanism.wheel.MassofCart = Value * massunit;
                 ProjectFile.LoadMechanism.val.param1 = Parameter.LoadMechanism.wheel.MassofCart;
             }
 
-            if (tbDiameterOfDrivewheel.Text != "")
+            if (double.TryParse(tbDiameterOfDrivewheel.Text, out Value))
             {
-                Value = Convert.ToDouble(tbDiameterOfDrivewheel.Text);
                 Parameter.LoadMechanism.wheel.DiameterOfDrivewheel = Value * lengthunit;
                 ProjectFile.LoadMechanism.val.param2 = Parameter.LoadMechanism.wheel.DiameterOfDrivewheel;
             }
 
-            if (tbWeightOfWheel.Text != "")
+            if (double.TryParse(tbWeightOfWheel.Text, out Value))
             {
-                Value = Convert.ToDouble(tbWeightOfWheel.Text);
                 Parameter.LoadMechanism.wheel.WeightOfDrivewheel  = Value * massunit;
                 ProjectFile.LoadMechanism.val.param3 = Parameter.LoadMechanism.wheel.WeightOfDrivewheel;
             }
 
-            if (tbRadiusOfWheel.Text != "")
+            if (double.TryParse(tbRadiusOfWheel.Text, out Value))
             {
-                Value = Convert.ToDouble(tbRadiusOfWheel.Text);
                 Parameter.LoadMechanism.wheel.RadiusOfDrivewheel = Value * lengthunit;
                 ProjectFile.LoadMechanism.val.param4 = Parameter.LoadMechanism.wheel.RadiusOfDrivewheel;
             }
 
-            if (tbNumberOfDrivewheel.Text != "")
+            if (ushort.TryParse(tbNumberOfDrivewheel.Text, out ushort UValue))
             {
-                ushort UValue = Convert.ToUInt16(tbNumberOfDrivewheel.Text);
                 Parameter.LoadMechanism.wheel.NumberOfDrivewheel = UValue;
                 ProjectFile.LoadMechanism.val.param5 = Parameter.LoadMechanism.wheel.NumberOfDrivewheel;
             }
@@ -193,23 +187,20 @@ namespace smartSizer
             double InertiaOfWheel = Parameter.LoadMechanism.wheel.InertiaOfWheel;
 
             tbInertiaOfWheel.Text = (InertiaOfWheel / JWunit).ToString("N3");
-            if (tbInertiaOfWheel.Text != "")
+            if (double.TryParse(tbInertiaOfWheel.Text, out Value))
             {
-                Value = Convert.ToDouble(tbInertiaOfWheel.Text);
                 Parameter.LoadMechanism.wheel.InertiaOfWheel = Value * JWunit;
                 ProjectFile.LoadMechanism.val.param6 = Parameter.LoadMechanism.wheel.InertiaOfWheel;
             }
 
-            if (tbDriveCoefficientOfFriction.Text != "")
+            if (double.TryParse(tbDriveCoefficientOfFriction.Text, out Value))
             {
-                Value = Convert.ToDouble(tbDriveCoefficientOfFriction.Text);
                 Parameter.LoadMechanism.wheel.DriveCoefficientOfFriction = Value;
                 ProjectFile.LoadMechanism.val.param7 = Parameter.LoadMechanism.wheel.DriveCoefficientOfFriction;
             }
 
-            if (tbDriveEfficiency.Text != "")
+            if (double.TryParse(tbDriveEfficiency.Text, out Value))
             {
-                Value = Convert.ToDouble(tbDriveEfficiency.Text);
                 Parameter.LoadMechanism.wheel.DriveEfficiency = Value;
                 ProjectFile.LoadMechanism.val.param8 = Parameter.LoadMechanism.wheel.DriveEfficiency;
             }
