@@ -926,6 +926,7 @@ namespace smartSizer
             double Value = 0;
 
             double unit_weight = Global.ConvertUnit.arryConversion[(int)Global.BallScrew.WL].unitSubConver;
+            double unit_counter_weight = Global.ConvertUnit.arryConversion[(int)Global.BallScrew.FG].unitSubConver;
             double unit_lead = Global.ConvertUnit.arryConversion[(int)Global.BallScrew.BL].unitSubConver;
             double unit_theta = Global.ConvertUnit.arryConversion[(int)Global.BallScrew.Theta].unitSubConver;
             double unit_inertia = Global.ConvertUnit.arryConversion[(int)Global.BallScrew.JB].unitSubConver;
@@ -946,6 +947,7 @@ namespace smartSizer
 
             if (double.TryParse(tbCounterWeightMass.Text, out Value))
             {
+                Value = Value * unit_counter_weight;
                 Global.Parameter.LoadMechanism.ballscrew.CounterWeightMass = Value;
                 Global.ProjectFile.LoadMechanism.val.param2 = Global.Parameter.LoadMechanism.ballscrew.CounterWeightMass;
             }
