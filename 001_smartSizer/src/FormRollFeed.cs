@@ -82,7 +82,7 @@ namespace smartSizer
                 tbDensity.Text = (this.FeedrollDensity / MassUnitConver).ToString("N5");
                 tbShaftDiamterOfFeedRollConnect.Text = (this.ShaftDiameterOfFeedRollConnect / LengthUnitConver).ToString("N5");
                 tbInertiaOfRoller.Text = (InertiaOfRoller / InertiaUnitConver).ToString("N5");
-                tbNipPressure.Text = (this.NipPressure / DensityUnitConver).ToString("N5");
+                tbNipPressure.Text = (this.NipPressure / ForceUnitConver).ToString("N5");
                 tbDriveCoefficientOfFriction.Text = (this.DriveCoefficientOfFriction).ToString("N5");
                 tbDriveEfficiency.Text = (this.DriveEfficiency).ToString("N3");
             }
@@ -150,7 +150,7 @@ namespace smartSizer
             }
             if (double.TryParse(tbNipPressure.Text, out tmpValue))
             {
-                Parameter.LoadMechanism.rollFeed.NipPressure = tmpValue * DensityUnitConver;
+                Parameter.LoadMechanism.rollFeed.NipPressure = tmpValue * ForceUnitConver;
                 ProjectFile.LoadMechanism.val.param5 = Parameter.LoadMechanism.rollFeed.NipPressure;
             }
             if (double.TryParse(tbInertiaOfRoller.Text, out tmpValue))
