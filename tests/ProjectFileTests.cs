@@ -239,5 +239,24 @@ namespace smartSizer.Tests
             Assert.Equal(step3, Step3Texts());
             Assert.Equal(options, Checked());
         });
+
+        // Job 4: a ball screw project saved again right after Open, still on Step1, keeps its values.
+        [Fact]
+        public void BallScrewProjectSavedRightAfterOpenKeepsItsValues() => Ui.Run(() =>
+        {
+            string path = TempProject("smartSizer_screw_first"), again = TempProject("smartSizer_screw_again");
+            BallScrew("tbMassOfLoad", "5", "tbLeadOfBallscrew", "20");
+            SaveAs(path);
+            New();
+            Open(path);
+            SaveAs(again);
+            New();
+            Open(again);
+
+            Assert.Equal(new[] { 5.0, 20 }, new[] { "tbMassOfLoad", "tbLeadOfBallscrew" }
+                .Select(n => Convert.ToDouble(R.F<Control>(Global.Form.LoadMechanism.Ballscrew, n).Text)));
+            File.Delete(path);
+            File.Delete(again);
+        });
     }
 }

@@ -889,6 +889,9 @@ namespace smartSizer
                     _directangle = "Verticality";
                 }
                 dropBtnAngle.Text = _directangle;
+
+                // tbInclineAngle's TextChanged above committed the defaults; commit the loaded values over them
+                UpdateValueToGlobal();
             }
         }
 
