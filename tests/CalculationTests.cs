@@ -113,5 +113,21 @@ namespace smartSizer.Tests
                 Assert.Equal(7.0, c.value());
             }
         });
+
+        // Wheel rule: the committed wheel inertia is Ww·(Dw/20)²/2·Nw kg·cm², also in kg·m², where the box shows it as 0.000.
+        [Fact]
+        public void WheelInertiaKeepsItsValueInACoarseUnit() => Ui.Run(() =>
+        {
+            InSubUnit(12, 1, () =>
+            {
+                R.ItemClick(C<object>("btnWheel"));
+                FormWheel wheel = Global.Form.LoadMechanism.Wheel;
+                R.Text(wheel, "tbWeightOfWheel", "1");
+                R.Text(wheel, "tbDiameterOfDrivewheel", "50");
+                R.Text(wheel, "tbNumberOfDrivewheel", "1");
+                wheel.Update();
+            });
+            Assert.Equal(3.125, Global.Parameter.LoadMechanism.wheel.InertiaOfWheel, 9);
+        });
     }
 }

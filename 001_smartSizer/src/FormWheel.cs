@@ -189,7 +189,7 @@ namespace smartSizer
             tbInertiaOfWheel.Text = (InertiaOfWheel / JWunit).ToString("N3");
             if (double.TryParse(tbInertiaOfWheel.Text, out Value))
             {
-                Parameter.LoadMechanism.wheel.InertiaOfWheel = Value * JWunit;
+                Parameter.LoadMechanism.wheel.InertiaOfWheel = InertiaOfWheel;
                 ProjectFile.LoadMechanism.val.param6 = Parameter.LoadMechanism.wheel.InertiaOfWheel;
             }
 
