@@ -129,5 +129,25 @@ namespace smartSizer.Tests
             });
             Assert.Equal(3.125, Global.Parameter.LoadMechanism.wheel.InertiaOfWheel, 9);
         });
+
+        // Commit rule: Enter in the roll feed's density box and in the rotary's load-on-table inertia box commits them,
+        // as in the other boxes.
+        [Fact]
+        public void EnterCommitsRollFeedDensityAndRotaryLoadInertia() => Ui.Run(() =>
+        {
+            var cases = new (string button, Func<Form> form, string box, Func<double> value)[]
+            {
+                ("btnRollFeed", () => Global.Form.LoadMechanism.RollFeed, "tbDensity", () => Global.Parameter.LoadMechanism.rollFeed.FeedrollDensity),
+                ("btnRotary", () => Global.Form.LoadMechanism.Rotary, "tbInertiaOfLoadOnTable", () => Global.Parameter.LoadMechanism.rotor.InertiaOfLoadOnTable),
+            };
+            foreach (var c in cases)
+            {
+                R.ItemClick(C<object>(c.button));
+                TextBox box = R.F<TextBox>(c.form(), c.box);
+                box.Text = "0.0078";
+                R.Call(box, "OnKeyUp", new KeyEventArgs(Keys.Enter));
+                Assert.Equal(0.0078, c.value());
+            }
+        });
     }
 }

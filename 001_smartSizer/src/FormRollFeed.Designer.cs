@@ -466,6 +466,8 @@ namespace smartSizer
             this.tbDensity.TabIndex = 4;
             this.tbDensity.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbDensity.Enter += new System.EventHandler(this.tbDensity_Enter);
+            this.tbDensity.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.lbEventKeyPressed);
+            this.tbDensity.KeyUp += new System.Windows.Forms.KeyEventHandler(this.lbEventKeyUp);
             // 
             // lbP
             // 

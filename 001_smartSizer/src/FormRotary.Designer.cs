@@ -441,6 +441,8 @@ namespace smartSizer
             this.tbInertiaOfLoadOnTable.TabIndex = 230;
             this.tbInertiaOfLoadOnTable.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbInertiaOfLoadOnTable.Enter += new System.EventHandler(this.tbInertiaOfLoadOnTable_Enter);
+            this.tbInertiaOfLoadOnTable.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.lbEventKeyPressed);
+            this.tbInertiaOfLoadOnTable.KeyUp += new System.Windows.Forms.KeyEventHandler(this.lbEventKeyUp);
             // 
             // lbUnit_JT
             // 
