@@ -1004,7 +1004,7 @@ namespace smartSizer
         private void btnInertia_Click(object sender, EventArgs e)
         {
             inertia.StartPosition = FormStartPosition.CenterScreen;
-            inertia.ShowDialog();
+            if (inertia.ShowDialog() != DialogResult.OK) return;
 
             double unit_inertia = Global.ConvertUnit.arryConversion[(int)Global.BallScrew.JB].unitSubConver;
             double value = Global.Parameter.resultInertia / unit_inertia;

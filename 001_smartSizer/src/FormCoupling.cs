@@ -89,7 +89,7 @@ namespace smartSizer
         private void btnInertia_Click(object sender, EventArgs e)
         {
             inertia.StartPosition = FormStartPosition.CenterScreen;
-            inertia.ShowDialog();
+            if (inertia.ShowDialog() != DialogResult.OK) return;
 
             Inertia = Global.Parameter.resultInertia;
 

@@ -130,7 +130,7 @@ namespace smartSizer
         private void btnInertia_Click_1(object sender, EventArgs e)
         {
             inertia1.StartPosition = FormStartPosition.CenterScreen;
-            inertia1.ShowDialog();
+            if (inertia1.ShowDialog() != DialogResult.OK) return;
             // ShowDialog blocks until the calculator closes. The result goes only into the shared
             // extGearReducer; the axis entry gets it at the next commit. Example: a result of 4.5
             // with factor 10 shows 0.45 in the hidden box and 0.45000 on the drop button.
@@ -144,7 +144,7 @@ namespace smartSizer
         private void btnInertiaOfTheOthers_Click(object sender, EventArgs e)
         {
             inertia2.StartPosition = FormStartPosition.CenterScreen;
-            inertia2.ShowDialog();
+            if (inertia2.ShowDialog() != DialogResult.OK) return;
             Global.Parameter.extGearReducer.InertiaOfTheOthers = Global.Parameter.resultInertia;
             double unitInertia = Global.ConvertUnit.arryConversion[12].unitSubConver;
             double convResult = Global.Parameter.extGearReducer.InertiaOfTheOthers / unitInertia;

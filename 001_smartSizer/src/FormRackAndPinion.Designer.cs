@@ -147,7 +147,7 @@ namespace smartSizer
         private void btnInertia_Click(object sender, EventArgs e)
         {
             inertia.StartPosition = FormStartPosition.CenterScreen;
-            inertia.ShowDialog();
+            if (inertia.ShowDialog() != DialogResult.OK) return;
             double dUnit;
             double dlv;
 

@@ -181,7 +181,7 @@ namespace smartSizer
         private void btnInertia_Click(object sender, EventArgs e)
         {
             inertia.StartPosition = FormStartPosition.CenterScreen;
-            inertia.ShowDialog();
+            if (inertia.ShowDialog() != DialogResult.OK) return;
 
             double InertiaConver = ConvertUnit.arryConversion[12].unitSubConver;
 

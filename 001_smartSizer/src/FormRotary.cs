@@ -284,7 +284,7 @@ namespace smartSizer
         private void btnInertia_Click(object sender, EventArgs e)
         {
             inertia.StartPosition = FormStartPosition.CenterScreen;
-            inertia.ShowDialog();
+            if (inertia.ShowDialog() != DialogResult.OK) return;
 
             double convert = Global.ConvertUnit.arryConversion[(int)eConversion.eInertia].unitSubConver;
             double resultValue = Global.Parameter.resultInertia / convert;

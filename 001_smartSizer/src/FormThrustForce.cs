@@ -152,7 +152,7 @@ namespace smartSizer
         private void btnInertia_Click(object sender, EventArgs e)
         {
             inertia.StartPosition = FormStartPosition.CenterScreen;
-            inertia.ShowDialog();
+            if (inertia.ShowDialog() != DialogResult.OK) return;
 
             double cfJB = Global.ConvertUnit.arryConversion[12].unitSubConver;
             double result = Global.Parameter.resultInertia / cfJB;

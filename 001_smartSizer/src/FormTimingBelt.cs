@@ -214,7 +214,7 @@ namespace smartSizer
         private void btnInertia_Click(object sender, EventArgs e)
         {
             inertia.StartPosition = FormStartPosition.CenterScreen;
-            inertia.ShowDialog();
+            if (inertia.ShowDialog() != DialogResult.OK) return;
 
             double uintsubconum_INERTIA1 = Global.ConvertUnit.arryConversion[12].unitSubConver;
             double resultInertia = Global.Parameter.resultInertia / uintsubconum_INERTIA1;

@@ -145,7 +145,7 @@ namespace smartSizer
         private void btnInertia_Click_1(object sender, EventArgs e)
         {
             inertia1.StartPosition = FormStartPosition.CenterScreen;
-            inertia1.ShowDialog();
+            if (inertia1.ShowDialog() != DialogResult.OK) return;
             Global.Parameter.vbeltPulley.GearInertia = Global.Parameter.resultInertia;
             double Unit = Global.ConvertUnit.arryConversion[12].unitSubConver;
             // Example: a dialog result of 3.0 with a factor of 1.5 displays 2.
@@ -167,7 +167,7 @@ namespace smartSizer
         private void btnInertiaOfTheOthers_Click(object sender, EventArgs e)
         {
             inertia2.StartPosition = FormStartPosition.CenterScreen;
-            inertia2.ShowDialog();
+            if (inertia2.ShowDialog() != DialogResult.OK) return;
             Global.Parameter.vbeltPulley.InertiaOfTheOthers = Global.Parameter.resultInertia;
             double Unit = Global.ConvertUnit.arryConversion[12].unitSubConver;
             double Value = Global.Parameter.vbeltPulley.InertiaOfTheOthers / Unit;

@@ -215,7 +215,7 @@ namespace smartSizer
         private void btnInertia_Click(object sender, EventArgs e)
         {
             inertia.StartPosition = FormStartPosition.CenterScreen;
-            inertia.ShowDialog();
+            if (inertia.ShowDialog() != DialogResult.OK) return;
 
             double JWunit = ConvertUnit.arryConversion[12].unitSubConver; // kg․㎠
             double ieratia = Global.Parameter.resultInertia / JWunit;

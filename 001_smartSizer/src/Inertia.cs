@@ -607,6 +607,7 @@ namespace smartSizer
 				Global.Parameter.arryInertia[arrPosModel, arrPosKinds, i].InertiaType = (Global.Type.Inertia)sInertia.obj[i].btnObjType;
 			}
 			
+			DialogResult = DialogResult.OK;
 			base.Close();
 		}
 
