@@ -86,6 +86,7 @@ namespace smartSizer.Tests
         public static Dialogs Drive(Action handler, params string[] files)
         {
             Dialogs d = new Dialogs();
+            List<Form> shown = new List<Form>();
             Queue<string> answers = new Queue<string>(files);
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) =>
@@ -95,6 +96,7 @@ namespace smartSizer.Tests
                 Form box = forms.FirstOrDefault(f => f.GetType().FullName == "System.Windows.Forms.MessageBox+MessageBoxForm");
                 if (box != null)
                 {
+                    shown.Add(box);
                     d.Captions.Add(box.Text);
                     Press(box, "OK", "Yes");
                     return;
@@ -103,6 +105,7 @@ namespace smartSizer.Tests
                 {
                     if (f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm" && f.Visible)
                     {
+                        shown.Add(f);
                         d.FileDialogs++;
                         string path = answers.Count > 0 ? answers.Dequeue() : null;
                         if (path == null) { Press(f, "Cancel"); return; }
@@ -114,7 +117,7 @@ namespace smartSizer.Tests
             };
             timer.Start();
             try { handler(); }
-            finally { timer.Stop(); timer.Dispose(); }
+            finally { timer.Stop(); timer.Dispose(); Unown(shown); }
             return d;
         }
 
@@ -123,6 +126,7 @@ namespace smartSizer.Tests
         {
             Exception error = null;
             bool seen = false;
+            List<Form> shown = new List<Form>();
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
@@ -130,14 +134,24 @@ namespace smartSizer.Tests
                 try { f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible && x.Modal); } catch (InvalidOperationException) { return; }
                 if (f == null || seen) return;
                 seen = true;
+                shown.Add(f);
                 timer.Stop();
                 try { drive(f); } catch (Exception ex) { error = ex; f.Close(); }
             };
             timer.Start();
             try { handler(); }
-            finally { timer.Stop(); timer.Dispose(); }
+            finally { timer.Stop(); timer.Dispose(); Unown(shown); }
             Assert.True(seen, typeof(T).Name + " dialog was not shown");
             if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
+        }
+
+        /// <summary>
+        /// Mono's ShowDialog makes the active window the dialog's owner and keeps it; the finalizer of a dialog
+        /// that is never disposed then lays out that owner after its fonts are freed, and crashes the run at exit.
+        /// </summary>
+        private static void Unown(List<Form> dialogs)
+        {
+            foreach (Form f in dialogs) if (!f.IsDisposed) f.Owner = null;
         }
 
         private static void Press(Form f, params string[] texts)
