@@ -183,24 +183,23 @@ namespace smartSizer.Tests
             Assert.Equal(cylinder, Convert.ToDouble(R.F<Control>(vbelt, "tbInertiaOfTheOthers").Text), 5);
         });
 
-        // Job 1: a calculator closed with Cancel leaves the inertia the user typed; Reflect brings its total.
+        // Job 1: Reflect brings the calculator's total to the rotary's shaft inertia; a calculator closed with Cancel leaves it.
         [Fact]
-        public void CancelledCalculatorLeavesTheTypedInertia() => Ui.Run(() =>
+        public void CancelledCalculatorLeavesTheShaftInertia() => Ui.Run(() =>
         {
             R.ItemClick(C<object>("btnRotary"));
             FormRotary rotary = Global.Form.LoadMechanism.Rotary;
-            R.Text(rotary, "tbInertiaOfMainShaft", "5");
-            rotary.Update();
+            Dialogs.With<Inertia>(() => R.Click(R.F<Control>(rotary, "btnInertia")), SolidCylinder);
+            string reflected = R.F<Control>(rotary, "tbInertiaOfMainShaft").Text;
             Dialogs.With<Inertia>(() => R.Click(R.F<Control>(rotary, "btnInertia")), dialog =>
             {
-                AddShape<FormSolidCylinder>(dialog, "btnInertiaSolidCylinder", "tbOuterDiameter", "100", "tbLength", "100");
+                AddShape<FormRectangularSolid>(dialog, "btnInertiaRectangularSolid", "tbVertical", "50", "tbHorizontal", "20", "tbHeight", "100");
                 Ui.Pump(300);
                 R.Click(R.F<Control>(dialog, "btnCancel"));
             });
 
-            Assert.Equal("5", R.F<Control>(rotary, "tbInertiaOfMainShaft").Text);
-            Assert.Equal(5, Global.Parameter.LoadMechanism.rotor.InertiaOfMainShaft);
-            Dialogs.With<Inertia>(() => R.Click(R.F<Control>(rotary, "btnInertia")), dialog => R.Click(R.F<Control>(dialog, "btnReflect")));
+            Assert.Equal(76.57632, Convert.ToDouble(reflected), 5);
+            Assert.Equal(reflected, R.F<Control>(rotary, "tbInertiaOfMainShaft").Text);
             Assert.Equal(76.57632, Global.Parameter.LoadMechanism.rotor.InertiaOfMainShaft, 5);
         });
 

@@ -70,7 +70,9 @@ namespace smartSizer
 			timer.Tick += new EventHandler(timer_Tick);
 			timer.Interval = 100;
 			timer.Start();
-			
+
+			// Each showing starts without a result; only Reflect answers OK.
+			Load += delegate { DialogResult = DialogResult.None; };
 		}
 		private void InitControl()
 		{
