@@ -458,7 +458,7 @@ namespace smartSizer
 				Global.ConvertUnit.arryConversion[10].unitSubIndex = this.cbUnit_Mass.SelectedIndex;
 				Global.ConvertUnit.arryConversion[10].unitSubConver = Global.Setting.unitSubConv_Mass_US[this.cbUnit_Mass.SelectedIndex];
 				Global.ConvertUnit.arryConversion[11].unitSet = Global.Setting.unitStr_Force_US;
-				Global.ConvertUnit.arryConversion[11].unitConver = 4.4482216152605;
+				Global.ConvertUnit.arryConversion[11].unitConver = Global.ConvertUnit.force_lbf_N;
 				Global.ConvertUnit.arryConversion[11].unitSubIndex = this.cbUnit_Force.SelectedIndex;
 				Global.ConvertUnit.arryConversion[11].unitSubConver = Global.Setting.unitSubConv_Force_US[this.cbUnit_Force.SelectedIndex];
 				Global.ConvertUnit.arryConversion[12].unitSet = Global.Setting.unitStr_InertiaMoment_US;
