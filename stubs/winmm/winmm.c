@@ -4,7 +4,7 @@
  * timeKillEvent. Each timer is a thread that sleeps to the next multiple of its delay and calls the
  * handler, once or (event type 1) periodically, until it is killed.
  * Build: gcc -shared -fPIC -pthread -o libwinmm.so winmm.c ; Mono finds it through the dllmap in
- * 002_welvaZa/welvaZa.dll.config.
+ * welvaZa/welvaZa.dll.config.
  */
 #include <pthread.h>
 #include <stdlib.h>
