@@ -23,7 +23,7 @@ namespace smartSizer
 
         private welvaZa.Ini solvofenIni = new welvaZa.Ini();
         // Slots of Global.ConvertUnit.arryConversion.
-        enum VarUnitConversion { widthOfBelt = Global.Setting.unitIndex_Length, widthOfBase = Global.Setting.unitIndex_Mass, massMomentOfMotor = Global.Setting.unitIndex_InertiaMoment, Dummy = Global.ConvertUnit.unitItemNums }
+        enum VarUnitConversion { length = Global.Setting.unitIndex_Length, mass = Global.Setting.unitIndex_Mass, inertiaMoment = Global.Setting.unitIndex_InertiaMoment, Dummy = Global.ConvertUnit.unitItemNums }
         Inertia inertia = new Inertia(0, 0);
         public FormRackAndPinion()
         {
@@ -48,10 +48,10 @@ namespace smartSizer
             lbSymbol_DF.Text = "μ";
             lbSymbol_DE.Text = "ηL";
            
-            lbUnit_WL.Text = Global.ConvertUnit.arryConversion[(int)VarUnitConversion.widthOfBase].unitSet[Global.ConvertUnit.arryConversion[(int)VarUnitConversion.widthOfBase].unitSubIndex];
-            lbUnit_WR.Text = Global.ConvertUnit.arryConversion[(int)VarUnitConversion.widthOfBase].unitSet[Global.ConvertUnit.arryConversion[(int)VarUnitConversion.widthOfBase].unitSubIndex];
-            lbUnit_DP.Text = Global.ConvertUnit.arryConversion[(int)VarUnitConversion.widthOfBelt].unitSet[Global.ConvertUnit.arryConversion[(int)VarUnitConversion.widthOfBelt].unitSubIndex];
-            lbUnit_JP.Text = Global.ConvertUnit.arryConversion[(int)VarUnitConversion.massMomentOfMotor].unitSet[Global.ConvertUnit.arryConversion[(int)VarUnitConversion.massMomentOfMotor].unitSubIndex];
+            lbUnit_WL.Text = Global.ConvertUnit.arryConversion[(int)VarUnitConversion.mass].unitSet[Global.ConvertUnit.arryConversion[(int)VarUnitConversion.mass].unitSubIndex];
+            lbUnit_WR.Text = Global.ConvertUnit.arryConversion[(int)VarUnitConversion.mass].unitSet[Global.ConvertUnit.arryConversion[(int)VarUnitConversion.mass].unitSubIndex];
+            lbUnit_DP.Text = Global.ConvertUnit.arryConversion[(int)VarUnitConversion.length].unitSet[Global.ConvertUnit.arryConversion[(int)VarUnitConversion.length].unitSubIndex];
+            lbUnit_JP.Text = Global.ConvertUnit.arryConversion[(int)VarUnitConversion.inertiaMoment].unitSet[Global.ConvertUnit.arryConversion[(int)VarUnitConversion.inertiaMoment].unitSubIndex];
             lbUnit_u.Text = "";
             lbUnit_nL.Text = ""; 
 
@@ -65,9 +65,9 @@ namespace smartSizer
             {
                 double dUnit1, dUnit2, dUnit3;
 
-                dUnit1 = Global.ConvertUnit.arryConversion[(int)VarUnitConversion.widthOfBase].unitSubConver;
-                dUnit2 = Global.ConvertUnit.arryConversion[(int)VarUnitConversion.widthOfBelt].unitSubConver;
-                dUnit3 = Global.ConvertUnit.arryConversion[(int)VarUnitConversion.massMomentOfMotor].unitSubConver;
+                dUnit1 = Global.ConvertUnit.arryConversion[(int)VarUnitConversion.mass].unitSubConver;
+                dUnit2 = Global.ConvertUnit.arryConversion[(int)VarUnitConversion.length].unitSubConver;
+                dUnit3 = Global.ConvertUnit.arryConversion[(int)VarUnitConversion.inertiaMoment].unitSubConver;
 
                 tbMassOfLoad.Text = (MassOfLoad / dUnit1).ToString("N5");
                 tbMassOfRack.Text = (MassOfRack / dUnit1).ToString("N5");
@@ -104,9 +104,9 @@ namespace smartSizer
             Double dTemp = 0;
             double dUnit1, dUnit2, dUnit3;
 
-            dUnit1 = Global.ConvertUnit.arryConversion[(int)VarUnitConversion.widthOfBase].unitSubConver;
-            dUnit2 = Global.ConvertUnit.arryConversion[(int)VarUnitConversion.widthOfBelt].unitSubConver;
-            dUnit3 = Global.ConvertUnit.arryConversion[(int)VarUnitConversion.massMomentOfMotor].unitSubConver;
+            dUnit1 = Global.ConvertUnit.arryConversion[(int)VarUnitConversion.mass].unitSubConver;
+            dUnit2 = Global.ConvertUnit.arryConversion[(int)VarUnitConversion.length].unitSubConver;
+            dUnit3 = Global.ConvertUnit.arryConversion[(int)VarUnitConversion.inertiaMoment].unitSubConver;
 
             if (double.TryParse(tbMassOfLoad.Text, out dTemp))
             {
@@ -151,7 +151,7 @@ namespace smartSizer
             double dUnit;
             double dlv;
 
-            dUnit = Global.ConvertUnit.arryConversion[(int)VarUnitConversion.massMomentOfMotor].unitSubConver;
+            dUnit = Global.ConvertUnit.arryConversion[(int)VarUnitConversion.inertiaMoment].unitSubConver;
             dlv = Global.Parameter.resultInertia / dUnit;
 
             Global.Parameter.LoadMechanism.rackAndPinion.InertiaOfPinion = Global.Parameter.resultInertia;
