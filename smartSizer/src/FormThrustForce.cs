@@ -47,10 +47,10 @@ namespace smartSizer
             lbSymbol_DF.Text = "μ";
             lbSymbol_DE.Text = "ηL";
 
-            lbUnit_WL.Text = Global.ConvertUnit.arryConversion[10].unitSet[Global.ConvertUnit.arryConversion[10].unitSubIndex];
-            lbUnit_F.Text = Global.ConvertUnit.arryConversion[11].unitSet[Global.ConvertUnit.arryConversion[11].unitSubIndex];
-            lbUnit_BL.Text = Global.ConvertUnit.arryConversion[1].unitSet[Global.ConvertUnit.arryConversion[1].unitSubIndex];
-            lbUnit_JB.Text = Global.ConvertUnit.arryConversion[12].unitSet[Global.ConvertUnit.arryConversion[12].unitSubIndex];
+            lbUnit_WL.Text = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Mass].unitSet[Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Mass].unitSubIndex];
+            lbUnit_F.Text = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Force].unitSet[Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Force].unitSubIndex];
+            lbUnit_BL.Text = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSet[Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSubIndex];
+            lbUnit_JB.Text = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSet[Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubIndex];
             lbUnit_u.Text = "";
             lbUnit_nL.Text = "";
 
@@ -61,10 +61,10 @@ namespace smartSizer
             tbDriveEfficiency.Text = "0.9";
             if (Global.bIsLoadFile)
             {
-                double CFWL = Global.ConvertUnit.arryConversion[10].unitSubConver;
-                double CFF = Global.ConvertUnit.arryConversion[11].unitSubConver;
-                double CFBL = Global.ConvertUnit.arryConversion[1].unitSubConver;
-                Global.ConvertUnit.conversion CFJB = Global.ConvertUnit.arryConversion[12];
+                double CFWL = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Mass].unitSubConver;
+                double CFF = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Force].unitSubConver;
+                double CFBL = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSubConver;
+                Global.ConvertUnit.conversion CFJB = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment];
 
                 tbMassOfLoad.Text = (MassOfLoad / CFWL).ToString("N5");
                 tbImpellentForce.Text = (ImpellentForce / CFF).ToString("N5");
@@ -79,7 +79,7 @@ namespace smartSizer
         {
             string SettingFile = System.Windows.Forms.Application.StartupPath + "\\Setting.ini";
 
-            for (int i = 0; i < 22; i++)
+            for (int i = 0; i < Global.ConvertUnit.unitItemNums; i++)
             {
                 string strNumber = Convert.ToString(i);
                 string str = solvofenIni.Read("subunitindex", strNumber, SettingFile);
@@ -98,10 +98,10 @@ namespace smartSizer
         private void UpdateValueToGlobal()
         {
             double value = 0.0;
-            double cfWL = Global.ConvertUnit.arryConversion[10].unitSubConver;
-            double cfF = Global.ConvertUnit.arryConversion[11].unitSubConver;
-            double cfBL = Global.ConvertUnit.arryConversion[1].unitSubConver;
-            double cfJB = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double cfWL = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Mass].unitSubConver;
+            double cfF = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Force].unitSubConver;
+            double cfBL = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSubConver;
+            double cfJB = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
 
             if (double.TryParse(tbMassOfLoad.Text, out value))
             {
@@ -154,7 +154,7 @@ namespace smartSizer
             inertia.StartPosition = FormStartPosition.CenterScreen;
             if (inertia.ShowDialog() != DialogResult.OK) return;
 
-            double cfJB = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double cfJB = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
             double result = Global.Parameter.resultInertia / cfJB;
             Global.Parameter.LoadMechanism.thrustForce.InertiaOfBallscrew = Global.Parameter.resultInertia;
             tbInertiaOfBallscrew.Text = Convert.ToString(result);
