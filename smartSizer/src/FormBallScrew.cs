@@ -903,7 +903,7 @@ namespace smartSizer
             string configFilePath;
             configFilePath = Application.StartupPath + "\\Setting.ini";
 
-            for (int i = 0; i < 22; i++)
+            for (int i = 0; i < Global.ConvertUnit.unitItemNums; i++)
             {
                 string idx = Convert.ToString(i);
                 string Value = tscIni.Read("subunitindex", idx, configFilePath);
