@@ -96,15 +96,15 @@ namespace smartSizer
             //------------------------------------
             if (Global.bIsLoadFile)
             {
-                double uintsubconum_WEIGHT = Global.ConvertUnit.arryConversion[10].unitSubConver;
-                double uintsubconum_LENGTH = Global.ConvertUnit.arryConversion[1].unitSubConver;
-                double uintsubconum_DEGREE = Global.ConvertUnit.arryConversion[9].unitSubConver;
-                double uintsubconum_INERTIA = Global.ConvertUnit.arryConversion[12].unitSubConver;
+                double unitSubConver_WEIGHT = Global.ConvertUnit.arryConversion[10].unitSubConver;
+                double unitSubConver_LENGTH = Global.ConvertUnit.arryConversion[1].unitSubConver;
+                double unitSubConver_DEGREE = Global.ConvertUnit.arryConversion[9].unitSubConver;
+                double unitSubConver_INERTIA = Global.ConvertUnit.arryConversion[12].unitSubConver;
 
-                tbMassOfLoad.Text = (MassOfLoad / uintsubconum_WEIGHT).ToString("N5");
-                tbMassOfMovingPart.Text = (MassOfMovingPart / uintsubconum_WEIGHT).ToString("N5");
-                tbDiameterOfRoll.Text = (DiameterOfRoll / uintsubconum_LENGTH).ToString("N5");
-                tbInertiaOfRoll.Text = (InertiaOfRoll / uintsubconum_INERTIA).ToString("N5");
+                tbMassOfLoad.Text = (MassOfLoad / unitSubConver_WEIGHT).ToString("N5");
+                tbMassOfMovingPart.Text = (MassOfMovingPart / unitSubConver_WEIGHT).ToString("N5");
+                tbDiameterOfRoll.Text = (DiameterOfRoll / unitSubConver_LENGTH).ToString("N5");
+                tbInertiaOfRoll.Text = (InertiaOfRoll / unitSubConver_INERTIA).ToString("N5");
                 tbNumberOfRolls.Text = NumberOfRolls.ToString("D");
                 tbDriveCoefficientOfFriction.Text = DriveCoefficientOfFriction.ToString("N5");
                 tbDriveEfficiency.Text = DriveEfficiency1.ToString("N5");
@@ -148,33 +148,33 @@ namespace smartSizer
         private void UpdateValueToGlobal()
         {
             double temp = 0.0f;
-            double uintsubconum_WEIGHT   = Global.ConvertUnit.arryConversion[10].unitSubConver;
-            double uintsubconum_LENGTH   = Global.ConvertUnit.arryConversion[1].unitSubConver;
-            double uintsubconum_DEGREE   = Global.ConvertUnit.arryConversion[9].unitSubConver;
-            double uintsubconum_INERTIA  = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double unitSubConver_WEIGHT   = Global.ConvertUnit.arryConversion[10].unitSubConver;
+            double unitSubConver_LENGTH   = Global.ConvertUnit.arryConversion[1].unitSubConver;
+            double unitSubConver_DEGREE   = Global.ConvertUnit.arryConversion[9].unitSubConver;
+            double unitSubConver_INERTIA  = Global.ConvertUnit.arryConversion[12].unitSubConver;
 
             //------------------------------------
             if (double.TryParse(tbMassOfLoad.Text, out temp))
             {
-                Global.Parameter.LoadMechanism.timingBelt.MassofLoad = temp * uintsubconum_WEIGHT;
+                Global.Parameter.LoadMechanism.timingBelt.MassofLoad = temp * unitSubConver_WEIGHT;
                 Global.ProjectFile.LoadMechanism.val.param0 = Global.Parameter.LoadMechanism.timingBelt.MassofLoad;
             }
 
             if (double.TryParse(tbMassOfMovingPart.Text, out temp))
             {
-                Global.Parameter.LoadMechanism.timingBelt.MassofMovingPart = temp * uintsubconum_WEIGHT;
+                Global.Parameter.LoadMechanism.timingBelt.MassofMovingPart = temp * unitSubConver_WEIGHT;
                 Global.ProjectFile.LoadMechanism.val.param1 = Global.Parameter.LoadMechanism.timingBelt.MassofMovingPart;
             }
 
             if (double.TryParse(tbDiameterOfRoll.Text, out temp))
             {
-                Global.Parameter.LoadMechanism.timingBelt.DiameterOfRoll = temp * uintsubconum_LENGTH;
+                Global.Parameter.LoadMechanism.timingBelt.DiameterOfRoll = temp * unitSubConver_LENGTH;
                 Global.ProjectFile.LoadMechanism.val.param2 = Global.Parameter.LoadMechanism.timingBelt.DiameterOfRoll;
             }
 
             if (double.TryParse(tbInertiaOfRoll.Text, out temp))
             {
-                Global.Parameter.LoadMechanism.timingBelt.InertiaOfRoll = temp * uintsubconum_INERTIA;
+                Global.Parameter.LoadMechanism.timingBelt.InertiaOfRoll = temp * unitSubConver_INERTIA;
                 Global.ProjectFile.LoadMechanism.val.param3 = Global.Parameter.LoadMechanism.timingBelt.InertiaOfRoll;
             }
 
@@ -216,8 +216,8 @@ namespace smartSizer
             inertia.StartPosition = FormStartPosition.CenterScreen;
             if (inertia.ShowDialog() != DialogResult.OK) return;
 
-            double uintsubconum_INERTIA1 = Global.ConvertUnit.arryConversion[12].unitSubConver;
-            double resultInertia = Global.Parameter.resultInertia / uintsubconum_INERTIA1;
+            double unitSubConver_INERTIA = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double resultInertia = Global.Parameter.resultInertia / unitSubConver_INERTIA;
             Global.Parameter.LoadMechanism.timingBelt.InertiaOfRoll = Global.Parameter.resultInertia;
             tbInertiaOfRoll.Text = Convert.ToString(resultInertia);
             Update();
@@ -314,9 +314,9 @@ namespace smartSizer
 
         private void btn00_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            double uintsubconum_DEGREE = Global.ConvertUnit.arryConversion[9].unitSubConver;
+            double unitSubConver_DEGREE = Global.ConvertUnit.arryConversion[9].unitSubConver;
             double tempAngle = 0.0f;
-            double result = tempAngle / uintsubconum_DEGREE;
+            double result = tempAngle / unitSubConver_DEGREE;
 
             dropBtnAngle.Text = "Horizontal";
             UpdateValueToGlobal();
@@ -324,9 +324,9 @@ namespace smartSizer
 
         private void btn01_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            double uintsubconum_DEGREE = Global.ConvertUnit.arryConversion[9].unitSubConver;
+            double unitSubConver_DEGREE = Global.ConvertUnit.arryConversion[9].unitSubConver;
             double tempAngle = 90.0f;
-            double result = tempAngle / uintsubconum_DEGREE;
+            double result = tempAngle / unitSubConver_DEGREE;
 
             dropBtnAngle.Text = "Verticality";
             UpdateValueToGlobal();
