@@ -71,15 +71,15 @@ namespace smartSizer
 
             if (Global.bIsLoadFile == true)
             {
-                double MassUnitConver = ConvertUnit.arryConversion[15].unitSubConver;
+                double DensityUnitConver = ConvertUnit.arryConversion[15].unitSubConver;
                 double LengthUnitConver = ConvertUnit.arryConversion[1].unitSubConver;
-                double DensityUnitConver = ConvertUnit.arryConversion[17].unitSubConver;
+                double PressureUnitConver = ConvertUnit.arryConversion[17].unitSubConver;
                 double InertiaUnitConver = ConvertUnit.arryConversion[12].unitSubConver;
                 double ForceUnitConver = ConvertUnit.arryConversion[11].unitSubConver;
                 tbTension.Text = (this.Tension / ForceUnitConver).ToString("N5");
                 tbOutsideDiameterOfFeedRoll.Text = (this.OutsideDiameterOfFeedRoll / LengthUnitConver).ToString("N5");
                 tbLengthOfFeedroll.Text = (this.LengthOfFeedroll / LengthUnitConver).ToString("N5");
-                tbDensity.Text = (this.FeedrollDensity / MassUnitConver).ToString("N5");
+                tbDensity.Text = (this.FeedrollDensity / DensityUnitConver).ToString("N5");
                 tbShaftDiamterOfFeedRollConnect.Text = (this.ShaftDiameterOfFeedRollConnect / LengthUnitConver).ToString("N5");
                 tbInertiaOfRoller.Text = (InertiaOfRoller / InertiaUnitConver).ToString("N5");
                 tbNipPressure.Text = (this.NipPressure / ForceUnitConver).ToString("N5");
@@ -119,8 +119,8 @@ namespace smartSizer
             double tmpValue = 0;
             double ForceUnitConver = ConvertUnit.arryConversion[11].unitSubConver;
             double DistanceUnitConver = ConvertUnit.arryConversion[1].unitSubConver;
-            double MassUnitConver = ConvertUnit.arryConversion[15].unitSubConver;
-            double DensityUnitConver = ConvertUnit.arryConversion[17].unitSubConver;
+            double DensityUnitConver = ConvertUnit.arryConversion[15].unitSubConver;
+            double PressureUnitConver = ConvertUnit.arryConversion[17].unitSubConver;
             double InertiaUnitConver = ConvertUnit.arryConversion[12].unitSubConver;
 
             if (double.TryParse(tbTension.Text, out tmpValue))
@@ -140,7 +140,7 @@ namespace smartSizer
             }
             if (double.TryParse(tbDensity.Text, out tmpValue))
             {
-                Parameter.LoadMechanism.rollFeed.FeedrollDensity = tmpValue * MassUnitConver;
+                Parameter.LoadMechanism.rollFeed.FeedrollDensity = tmpValue * DensityUnitConver;
                 ProjectFile.LoadMechanism.val.param3 = Parameter.LoadMechanism.rollFeed.FeedrollDensity;
             }
             if (double.TryParse(tbShaftDiamterOfFeedRollConnect.Text, out tmpValue))
