@@ -218,9 +218,9 @@ namespace smartSizer
             if (inertia.ShowDialog() != DialogResult.OK) return;
 
             double JWunit = ConvertUnit.arryConversion[12].unitSubConver; // kg․㎠
-            double ieratia = Global.Parameter.resultInertia / JWunit;
+            double resultInertia = Global.Parameter.resultInertia / JWunit;
             Global.Parameter.LoadMechanism.wheel.InertiaOfWheel = Global.Parameter.resultInertia;
-            tbInertiaOfWheel.Text = Convert.ToString(ieratia);
+            tbInertiaOfWheel.Text = Convert.ToString(resultInertia);
 
             Update();
         }
