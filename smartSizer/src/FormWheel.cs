@@ -182,8 +182,7 @@ namespace smartSizer
 
             double radius = Parameter.LoadMechanism.wheel.DiameterOfDrivewheel / 2;
             double t_weight = Parameter.LoadMechanism.wheel.WeightOfDrivewheel;
-            ushort num = Parameter.LoadMechanism.wheel.NumberOfDrivewheel;
-            Parameter.LoadMechanism.wheel.InertiaOfWheel = t_weight * Math.Pow(radius / 10, 2) / 2 * num;
+            Parameter.LoadMechanism.wheel.InertiaOfWheel = t_weight * Math.Pow(radius / 10, 2) / 2 * Parameter.LoadMechanism.wheel.NumberOfDrivewheel;
             double InertiaOfWheel = Parameter.LoadMechanism.wheel.InertiaOfWheel;
 
             tbInertiaOfWheel.Text = (InertiaOfWheel / JWunit).ToString("N3");
