@@ -91,7 +91,7 @@ namespace smartSizer
         private void GetSettingValue()
         {
             string path = Application.StartupPath + "\\Setting.ini";
-            for (var i = 0; i < 22; i++)
+            for (var i = 0; i < ConvertUnit.unitItemNums; i++)
             {
                 string idx = Convert.ToString(i);
                 string str = tscIni.Read("subunitindex", idx, path);

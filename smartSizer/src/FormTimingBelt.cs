@@ -126,7 +126,7 @@ namespace smartSizer
             string strEntry;
             string strSetting;
 
-            for (int i = 0; i < 22; i++)
+            for (int i = 0; i < Global.ConvertUnit.unitItemNums; i++)
             {
                 strEntry = Convert.ToString(i);
                 strSetting = tscIni.Read(strGroup, strEntry, strFilename);

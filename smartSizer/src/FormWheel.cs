@@ -114,7 +114,7 @@ namespace smartSizer
             // Setting.ini 파일 경로
             string strFilePath = System.Windows.Forms.Application.StartupPath + "\\" + "Setting.ini";
 
-            for (int i = 0; i < 22; i++)
+            for (int i = 0; i < ConvertUnit.unitItemNums; i++)
             {
                 string strIdx = Convert.ToString(i);
 
