@@ -166,7 +166,7 @@ namespace smartSizer
         }
         private void lbEventKeyPressed(object sender, KeyPressEventArgs e)
         {
-            // Keys are filtered through tsCommonLib before the panel is marked pending; the
+            // Keys are filtered through tscMisc before the panel is marked pending; the
             // marking runs on every key press whatever the filter decides.
             tscMisc.TypingOnlyNumber(sender, e, true, false);
             this.btnApply.Appearance.BackColor = System.Drawing.Color.OrangeRed;
@@ -213,27 +213,27 @@ namespace smartSizer
             // The ratio has no unit and is stored as typed.
             if (double.TryParse(tbExtRedGearRatio.Text, out dValue))
             {
-                Global.Parameter.arryTransmission[(int)mPos].extGearReducer.GearRatio = Global.Parameter.extGearReducer.GearRatio = dValue;
+                Global.Parameter.arryTransmission[mPos].extGearReducer.GearRatio = Global.Parameter.extGearReducer.GearRatio = dValue;
             }
             if (tbExtRedGearInertia.Text != "")
             {
                 dValue = Convert.ToDouble(tbExtRedGearInertia.Text);
-                Global.Parameter.arryTransmission[(int)mPos].extGearReducer.GearInertia = Global.Parameter.extGearReducer.GearInertia = dValue * unitInertia;
+                Global.Parameter.arryTransmission[mPos].extGearReducer.GearInertia = Global.Parameter.extGearReducer.GearInertia = dValue * unitInertia;
             }
 
             // The drop button is read after the hidden text box, so when both hold text its value
             // is the one left in GearInertia, unless it only shows that value at five decimals.
             // Example: factor 10 and text 0.45000 store 4.5.
-            if (dropBtnInertia.Text != "" && dropBtnInertia.Text != (Global.Parameter.arryTransmission[(int)mPos].extGearReducer.GearInertia / unitInertia).ToString("N5"))
+            if (dropBtnInertia.Text != "" && dropBtnInertia.Text != (Global.Parameter.arryTransmission[mPos].extGearReducer.GearInertia / unitInertia).ToString("N5"))
             {
-                dValue = (double)Convert.ToDouble(dropBtnInertia.Text);
-                Global.Parameter.arryTransmission[(int)mPos].extGearReducer.GearInertia = Global.Parameter.extGearReducer.GearInertia = dValue * unitInertia;
+                dValue = Convert.ToDouble(dropBtnInertia.Text);
+                Global.Parameter.arryTransmission[mPos].extGearReducer.GearInertia = Global.Parameter.extGearReducer.GearInertia = dValue * unitInertia;
             }
 
             if (tbInertiaOfTheOthers.Text != "")
             {
                 dValue = Convert.ToDouble(tbInertiaOfTheOthers.Text);
-                Global.Parameter.arryTransmission[(int)mPos].extGearReducer.InertiaOfTheOthers = Global.Parameter.extGearReducer.InertiaOfTheOthers = dValue * unitInertia;
+                Global.Parameter.arryTransmission[mPos].extGearReducer.InertiaOfTheOthers = Global.Parameter.extGearReducer.InertiaOfTheOthers = dValue * unitInertia;
             }
         }
 
