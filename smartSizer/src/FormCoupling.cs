@@ -20,7 +20,7 @@ namespace smartSizer
         /// Coupling Type별 Inertia 값들
         DevExpress.XtraBars.BarManager			barManger;
         DevExpress.XtraBars.PopupMenu			popup;
-        DevExpress.XtraBars.BarButtonItem[]		btnDefInertia = new DevExpress.XtraBars.BarButtonItem[13];
+        DevExpress.XtraBars.BarButtonItem[]		btnDefInertia = new DevExpress.XtraBars.BarButtonItem[Global.Parameter.Transmission.DefJCNum];
         #endregion
 
         public FormCoupling(ushort pos)
@@ -46,7 +46,7 @@ namespace smartSizer
             barManger.Form = this;
             popup = new DevExpress.XtraBars.PopupMenu(barManger);
 
-            for (int i = 0; i < 13; i++)
+            for (int i = 0; i < Global.Parameter.Transmission.DefJCNum; i++)
             {
                 btnDefInertia[i] = new DevExpress.XtraBars.BarButtonItem(barManger, Global.Parameter.Transmission.defJC_Text[i]);
                 popup.AddItem(btnDefInertia[i]);

@@ -50,7 +50,7 @@ namespace smartSizer
         /// One popup entry per standard gear type; entry i takes defJG_Text[i], and handler btn0i
         /// reads defJG_Value[i], so the order must stay aligned.
         /// </summary>
-        private BarButtonItem[] btnDefInertia = new BarButtonItem[8];
+        private BarButtonItem[] btnDefInertia = new BarButtonItem[Global.Parameter.Transmission.DefJGNum];
 
         public FormExtGearReducer(UInt16 pos)
         {
@@ -79,7 +79,7 @@ namespace smartSizer
             popup = new PopupMenu(barManger);
 
             // Requires defJG_Text to hold at least eight entries.
-            for (int i = 0; i < 8; i++)
+            for (int i = 0; i < Global.Parameter.Transmission.DefJGNum; i++)
             {
                 btnDefInertia[i] = new
                     BarButtonItem(barManger,

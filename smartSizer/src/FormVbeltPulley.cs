@@ -58,7 +58,7 @@ namespace smartSizer
         /// Size 13 must match the loop bound in InitControl and the preset indices 0 to 12 used by
         /// the item handlers.
         /// </summary>
-        DevExpress.XtraBars.BarButtonItem[] btnDefInertia = new DevExpress.XtraBars.BarButtonItem[13];
+        DevExpress.XtraBars.BarButtonItem[] btnDefInertia = new DevExpress.XtraBars.BarButtonItem[Global.Parameter.Transmission.DefJBNum];
 
         /// <summary>
         /// The dialogs are created before InitializeComponent, so they already exist when any
@@ -89,7 +89,7 @@ namespace smartSizer
             barManger.Form = this;
             popup = new PopupMenu(barManger);
 
-            for (int i = 0; i < 13; i++)
+            for (int i = 0; i < Global.Parameter.Transmission.DefJBNum; i++)
             {
                 // Captions come from defJB_Text in order, so item i is handled by the
                 // btnNN_ItemClick whose nRef is i.
