@@ -163,13 +163,13 @@ namespace smartSizer
         {
             double userInput = 0.0;
 
-            double JA = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double unitInertia = Global.ConvertUnit.arryConversion[12].unitSubConver;
 
 
             if (tbInertiaMoment.Text != "" )
             {
                 userInput = Convert.ToDouble(tbInertiaMoment.Text);
-                Inertia = (userInput) * JA;
+                Inertia = (userInput) * unitInertia;
 
                 //변수에 전역변수로 사용자 입력값 반영 (화면에 표출되는 값은 Selected Unit에 따른 Unit 값이 표출)(Global에는 환산이 안된 값이 들어감)
                 Global.Parameter.coupling.Inertia = Inertia;
@@ -178,10 +178,10 @@ namespace smartSizer
                 Global.Parameter.arryTransmission[this.mPos].coupling.Inertia = Inertia;
             }
 
-            if (dropBtnInertia.Text != "" && dropBtnInertia.Text != (Inertia / JA).ToString("N5"))
+            if (dropBtnInertia.Text != "" && dropBtnInertia.Text != (Inertia / unitInertia).ToString("N5"))
             {
                 userInput = Convert.ToDouble(dropBtnInertia.Text);
-                Inertia = (userInput) * JA;
+                Inertia = (userInput) * unitInertia;
 
                 //변수에 전역변수로 사용자 입력값 반영 (화면에 표출되는 값은 Selected Unit에 따른 Unit 값이 표출)(Global에는 환산이 안된 값이 들어감)
                 Global.Parameter.coupling.Inertia = Inertia;
@@ -197,8 +197,8 @@ namespace smartSizer
         private void btn00_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             ushort idx = 0;
-            double JA = Global.ConvertUnit.arryConversion[12].unitSubConver;
-            double jA = Global.Parameter.Transmission.defJC_Value[idx] / JA;
+            double unitInertia = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double jA = Global.Parameter.Transmission.defJC_Value[idx] / unitInertia;
             dropBtnInertia.Text = jA.ToString("N5");
 
             UpdateValueToGlobal();
@@ -208,8 +208,8 @@ namespace smartSizer
         private void btn01_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             ushort idx = 1;
-            double JA = Global.ConvertUnit.arryConversion[12].unitSubConver;
-            double jA = Global.Parameter.Transmission.defJC_Value[idx] / JA;
+            double unitInertia = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double jA = Global.Parameter.Transmission.defJC_Value[idx] / unitInertia;
             dropBtnInertia.Text = jA.ToString("N5");
 
             UpdateValueToGlobal();
@@ -219,8 +219,8 @@ namespace smartSizer
         private void btn02_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             ushort idx = 2;
-            double JA = Global.ConvertUnit.arryConversion[12].unitSubConver;
-            double jA = Global.Parameter.Transmission.defJC_Value[idx] / JA;
+            double unitInertia = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double jA = Global.Parameter.Transmission.defJC_Value[idx] / unitInertia;
             dropBtnInertia.Text = jA.ToString("N5");
 
             UpdateValueToGlobal();
@@ -230,8 +230,8 @@ namespace smartSizer
         private void btn03_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             ushort idx = 3;
-            double JA = Global.ConvertUnit.arryConversion[12].unitSubConver;
-            double jA = Global.Parameter.Transmission.defJC_Value[idx] / JA;
+            double unitInertia = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double jA = Global.Parameter.Transmission.defJC_Value[idx] / unitInertia;
             dropBtnInertia.Text = jA.ToString("N5");
 
             UpdateValueToGlobal();
@@ -241,8 +241,8 @@ namespace smartSizer
         private void btn04_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             ushort idx = 4;
-            double JA = Global.ConvertUnit.arryConversion[12].unitSubConver;
-            double jA = Global.Parameter.Transmission.defJC_Value[idx] / JA;
+            double unitInertia = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double jA = Global.Parameter.Transmission.defJC_Value[idx] / unitInertia;
             dropBtnInertia.Text = jA.ToString("N5");
 
             UpdateValueToGlobal();
@@ -252,8 +252,8 @@ namespace smartSizer
         private void btn05_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             ushort idx = 5;
-            double JA = Global.ConvertUnit.arryConversion[12].unitSubConver;
-            double jA = Global.Parameter.Transmission.defJC_Value[idx] / JA;
+            double unitInertia = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double jA = Global.Parameter.Transmission.defJC_Value[idx] / unitInertia;
             dropBtnInertia.Text = jA.ToString("N5");
 
             UpdateValueToGlobal();
@@ -263,8 +263,8 @@ namespace smartSizer
         private void btn06_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             ushort idx = 6;
-            double JA = Global.ConvertUnit.arryConversion[12].unitSubConver;
-            double jA = Global.Parameter.Transmission.defJC_Value[idx] / JA;
+            double unitInertia = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double jA = Global.Parameter.Transmission.defJC_Value[idx] / unitInertia;
             dropBtnInertia.Text = jA.ToString("N5");
 
             UpdateValueToGlobal();
@@ -274,8 +274,8 @@ namespace smartSizer
         private void btn07_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             ushort idx = 7;
-            double JA = Global.ConvertUnit.arryConversion[12].unitSubConver;
-            double jA = Global.Parameter.Transmission.defJC_Value[idx] / JA;
+            double unitInertia = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double jA = Global.Parameter.Transmission.defJC_Value[idx] / unitInertia;
             dropBtnInertia.Text = jA.ToString("N5");
 
             UpdateValueToGlobal();
@@ -285,8 +285,8 @@ namespace smartSizer
         private void btn08_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             ushort idx = 8;
-            double JA = Global.ConvertUnit.arryConversion[12].unitSubConver;
-            double jA = Global.Parameter.Transmission.defJC_Value[idx] / JA;
+            double unitInertia = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double jA = Global.Parameter.Transmission.defJC_Value[idx] / unitInertia;
             dropBtnInertia.Text = jA.ToString("N5");
 
             UpdateValueToGlobal();
@@ -296,8 +296,8 @@ namespace smartSizer
         private void btn09_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             ushort idx = 9;
-            double JA = Global.ConvertUnit.arryConversion[12].unitSubConver;
-            double jA = Global.Parameter.Transmission.defJC_Value[idx] / JA;
+            double unitInertia = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double jA = Global.Parameter.Transmission.defJC_Value[idx] / unitInertia;
             dropBtnInertia.Text = jA.ToString("N5");
 
             UpdateValueToGlobal();
@@ -307,8 +307,8 @@ namespace smartSizer
         private void btn10_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             ushort idx = 10;
-            double JA = Global.ConvertUnit.arryConversion[12].unitSubConver;
-            double jA = Global.Parameter.Transmission.defJC_Value[idx] / JA;
+            double unitInertia = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double jA = Global.Parameter.Transmission.defJC_Value[idx] / unitInertia;
             dropBtnInertia.Text = jA.ToString("N5");
 
             UpdateValueToGlobal();
@@ -319,8 +319,8 @@ namespace smartSizer
         private void btn11_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             ushort idx = 11;
-            double JA = Global.ConvertUnit.arryConversion[12].unitSubConver;
-            double jA = Global.Parameter.Transmission.defJC_Value[idx] / JA;
+            double unitInertia = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double jA = Global.Parameter.Transmission.defJC_Value[idx] / unitInertia;
             dropBtnInertia.Text = jA.ToString("N5");
 
             UpdateValueToGlobal();
@@ -330,8 +330,8 @@ namespace smartSizer
         private void btn12_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             ushort idx = 12;
-            double JA = Global.ConvertUnit.arryConversion[12].unitSubConver;
-            double jA = Global.Parameter.Transmission.defJC_Value[idx] / JA;
+            double unitInertia = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double jA = Global.Parameter.Transmission.defJC_Value[idx] / unitInertia;
             dropBtnInertia.Text = jA.ToString("N5");
 
             UpdateValueToGlobal();
