@@ -602,7 +602,7 @@ namespace smartSizer
 			CalculateTotalInertia();
 			Global.Parameter.resultInertia = sInertia.resultInertia;
 
-			Global.Parameter.arryTransmission[arrPosModel].TotalInertiaNums = Global.Parameter.InertiaNums = System.Convert.ToUInt16(sInertia.objIndex);
+			Global.Parameter.arryTransmission[arrPosModel].TotalInertiaNums = Global.Parameter.InertiaNums = sInertia.objIndex;
 
 			for(int i=0; i < sInertia.objIndex; i++)
 			{
