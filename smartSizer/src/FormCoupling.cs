@@ -74,14 +74,14 @@ namespace smartSizer
 
             lbSymbol_CI.Text = "Jᴄ";
 
-            lbUnit_JT.Text = Global.ConvertUnit.arryConversion[12].unitSet
-                [Global.ConvertUnit.arryConversion[12].unitSubIndex];
+            lbUnit_JT.Text = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSet
+                [Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubIndex];
                 
             //Project File Open 했을때 화면에 표시
             if (Global.bIsLoadFile)
             {
-                tbInertiaMoment.Text = (Inertia / Global.ConvertUnit.arryConversion[12].unitSubConver).ToString("N5");
-                dropBtnInertia.Text = (Inertia / Global.ConvertUnit.arryConversion[12].unitSubConver).ToString("N5");
+                tbInertiaMoment.Text = (Inertia / Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver).ToString("N5");
+                dropBtnInertia.Text = (Inertia / Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver).ToString("N5");
             }
         }
 
@@ -93,7 +93,7 @@ namespace smartSizer
 
             Inertia = Global.Parameter.resultInertia;
 
-            double unitTemp = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double unitTemp = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
 
             double jA = Inertia / unitTemp;
                  
@@ -163,7 +163,7 @@ namespace smartSizer
         {
             double userInput = 0.0;
 
-            double unitInertia = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double unitInertia = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
 
 
             if (tbInertiaMoment.Text != "" )
@@ -197,7 +197,7 @@ namespace smartSizer
         private void btn00_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             ushort idx = 0;
-            double unitInertia = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double unitInertia = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
             double jA = Global.Parameter.Transmission.defJC_Value[idx] / unitInertia;
             dropBtnInertia.Text = jA.ToString("N5");
 
@@ -208,7 +208,7 @@ namespace smartSizer
         private void btn01_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             ushort idx = 1;
-            double unitInertia = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double unitInertia = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
             double jA = Global.Parameter.Transmission.defJC_Value[idx] / unitInertia;
             dropBtnInertia.Text = jA.ToString("N5");
 
@@ -219,7 +219,7 @@ namespace smartSizer
         private void btn02_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             ushort idx = 2;
-            double unitInertia = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double unitInertia = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
             double jA = Global.Parameter.Transmission.defJC_Value[idx] / unitInertia;
             dropBtnInertia.Text = jA.ToString("N5");
 
@@ -230,7 +230,7 @@ namespace smartSizer
         private void btn03_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             ushort idx = 3;
-            double unitInertia = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double unitInertia = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
             double jA = Global.Parameter.Transmission.defJC_Value[idx] / unitInertia;
             dropBtnInertia.Text = jA.ToString("N5");
 
@@ -241,7 +241,7 @@ namespace smartSizer
         private void btn04_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             ushort idx = 4;
-            double unitInertia = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double unitInertia = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
             double jA = Global.Parameter.Transmission.defJC_Value[idx] / unitInertia;
             dropBtnInertia.Text = jA.ToString("N5");
 
@@ -252,7 +252,7 @@ namespace smartSizer
         private void btn05_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             ushort idx = 5;
-            double unitInertia = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double unitInertia = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
             double jA = Global.Parameter.Transmission.defJC_Value[idx] / unitInertia;
             dropBtnInertia.Text = jA.ToString("N5");
 
@@ -263,7 +263,7 @@ namespace smartSizer
         private void btn06_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             ushort idx = 6;
-            double unitInertia = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double unitInertia = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
             double jA = Global.Parameter.Transmission.defJC_Value[idx] / unitInertia;
             dropBtnInertia.Text = jA.ToString("N5");
 
@@ -274,7 +274,7 @@ namespace smartSizer
         private void btn07_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             ushort idx = 7;
-            double unitInertia = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double unitInertia = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
             double jA = Global.Parameter.Transmission.defJC_Value[idx] / unitInertia;
             dropBtnInertia.Text = jA.ToString("N5");
 
@@ -285,7 +285,7 @@ namespace smartSizer
         private void btn08_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             ushort idx = 8;
-            double unitInertia = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double unitInertia = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
             double jA = Global.Parameter.Transmission.defJC_Value[idx] / unitInertia;
             dropBtnInertia.Text = jA.ToString("N5");
 
@@ -296,7 +296,7 @@ namespace smartSizer
         private void btn09_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             ushort idx = 9;
-            double unitInertia = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double unitInertia = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
             double jA = Global.Parameter.Transmission.defJC_Value[idx] / unitInertia;
             dropBtnInertia.Text = jA.ToString("N5");
 
@@ -307,7 +307,7 @@ namespace smartSizer
         private void btn10_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             ushort idx = 10;
-            double unitInertia = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double unitInertia = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
             double jA = Global.Parameter.Transmission.defJC_Value[idx] / unitInertia;
             dropBtnInertia.Text = jA.ToString("N5");
 
@@ -319,7 +319,7 @@ namespace smartSizer
         private void btn11_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             ushort idx = 11;
-            double unitInertia = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double unitInertia = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
             double jA = Global.Parameter.Transmission.defJC_Value[idx] / unitInertia;
             dropBtnInertia.Text = jA.ToString("N5");
 
@@ -330,7 +330,7 @@ namespace smartSizer
         private void btn12_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             ushort idx = 12;
-            double unitInertia = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double unitInertia = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
             double jA = Global.Parameter.Transmission.defJC_Value[idx] / unitInertia;
             dropBtnInertia.Text = jA.ToString("N5");
 

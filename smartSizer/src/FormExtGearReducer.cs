@@ -110,8 +110,8 @@ namespace smartSizer
             
             // Both unit labels show the selected sub-unit name of conversion entry 12, the same
             // entry whose factor scales every inertia on this form.
-            lbUnit_J1.Text = Global.ConvertUnit.arryConversion[12].unitSet[Global.ConvertUnit.arryConversion[12].unitSubIndex];
-            lbUnit_J2.Text = Global.ConvertUnit.arryConversion[12].unitSet[Global.ConvertUnit.arryConversion[12].unitSubIndex];
+            lbUnit_J1.Text = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSet[Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubIndex];
+            lbUnit_J2.Text = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSet[Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubIndex];
 
             if (Global.bIsLoadFile)
             {
@@ -121,9 +121,9 @@ namespace smartSizer
                 tbExtRedGearRatio.Text = Ratio.ToString();
                 // N5 shows five decimals, so 0.45 appears as 0.45000. Setting this hidden box
                 // raises its TextChanged, which leaves the panel marked pending after a file load.
-                tbExtRedGearInertia.Text = (Inertia / Global.ConvertUnit.arryConversion[12].unitSubConver).ToString("N5");
-                dropBtnInertia.Text = (Inertia / Global.ConvertUnit.arryConversion[12].unitSubConver).ToString("N5");
-                tbInertiaOfTheOthers.Text = (InertiaOfOthers / Global.ConvertUnit.arryConversion[12].unitSubConver).ToString("N5");
+                tbExtRedGearInertia.Text = (Inertia / Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver).ToString("N5");
+                dropBtnInertia.Text = (Inertia / Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver).ToString("N5");
+                tbInertiaOfTheOthers.Text = (InertiaOfOthers / Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver).ToString("N5");
             }
         }
 
@@ -135,7 +135,7 @@ namespace smartSizer
             // extGearReducer; the axis entry gets it at the next commit. Example: a result of 4.5
             // with factor 10 shows 0.45 in the hidden box and 0.45000 on the drop button.
             Global.Parameter.extGearReducer.GearInertia = Global.Parameter.resultInertia;
-            double unitInertia = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double unitInertia = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
             double convResult = Global.Parameter.extGearReducer.GearInertia / unitInertia;
             tbExtRedGearInertia.Text = Convert.ToString(convResult);
             dropBtnInertia.Text = convResult.ToString("N5");
@@ -146,7 +146,7 @@ namespace smartSizer
             inertia2.StartPosition = FormStartPosition.CenterScreen;
             if (inertia2.ShowDialog() != DialogResult.OK) return;
             Global.Parameter.extGearReducer.InertiaOfTheOthers = Global.Parameter.resultInertia;
-            double unitInertia = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double unitInertia = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
             double convResult = Global.Parameter.extGearReducer.InertiaOfTheOthers / unitInertia;
             tbInertiaOfTheOthers.Text = Convert.ToString(convResult);
             // This resolves to the class's own Update, not Control.Update, so the value is
@@ -209,7 +209,7 @@ namespace smartSizer
         private void UpdateValueToGlobal()
         {
             double dValue = 0;
-            double unitInertia = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double unitInertia = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
             // The ratio has no unit and is stored as typed.
             if (double.TryParse(tbExtRedGearRatio.Text, out dValue))
             {
@@ -246,7 +246,7 @@ namespace smartSizer
             // the preset at display precision. The drop button has no TextChanged handler, so a
             // preset commits without changing the pending mark.
             UInt16 type = 0;
-            double unitInertia = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double unitInertia = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
             var convResult = Global.Parameter.Transmission.defJG_Value[type] / unitInertia;
             dropBtnInertia.Text = convResult.ToString("N5");
 
@@ -257,7 +257,7 @@ namespace smartSizer
         private void btn01_ItemClick(object sender, ItemClickEventArgs e)
         {
             UInt16 type = 1;
-            double unitInertia = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double unitInertia = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
             var convResult = Global.Parameter.Transmission.defJG_Value[type] / unitInertia;
             dropBtnInertia.Text = convResult.ToString("N5");
 
@@ -268,7 +268,7 @@ namespace smartSizer
         private void btn02_ItemClick(object sender, ItemClickEventArgs e)
         {
             UInt16 type = 2;
-            double unitInertia = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double unitInertia = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
             var convResult = Global.Parameter.Transmission.defJG_Value[type] / unitInertia;
             dropBtnInertia.Text = convResult.ToString("N5");
 
@@ -279,7 +279,7 @@ namespace smartSizer
         private void btn03_ItemClick(object sender, ItemClickEventArgs e)
         {
             UInt16 type = 3;
-            double unitInertia = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double unitInertia = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
             var convResult = Global.Parameter.Transmission.defJG_Value[type] / unitInertia;
             dropBtnInertia.Text = convResult.ToString("N5");
 
@@ -290,7 +290,7 @@ namespace smartSizer
         private void btn04_ItemClick(object sender, ItemClickEventArgs e)
         {
             UInt16 type = 4;
-            double unitInertia = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double unitInertia = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
             var convResult = Global.Parameter.Transmission.defJG_Value[type] / unitInertia;
             dropBtnInertia.Text = convResult.ToString("N5");
 
@@ -301,7 +301,7 @@ namespace smartSizer
         private void btn05_ItemClick(object sender, ItemClickEventArgs e)
         {
             UInt16 type = 5;
-            double unitInertia = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double unitInertia = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
             var convResult = Global.Parameter.Transmission.defJG_Value[type] / unitInertia;
             dropBtnInertia.Text = convResult.ToString("N5");
 
@@ -312,7 +312,7 @@ namespace smartSizer
         private void btn06_ItemClick(object sender, ItemClickEventArgs e)
         {
             UInt16 type =6;
-            double unitInertia = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double unitInertia = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
             var convResult = Global.Parameter.Transmission.defJG_Value[type] / unitInertia;
             dropBtnInertia.Text = convResult.ToString("N5");
 
@@ -323,7 +323,7 @@ namespace smartSizer
         private void btn07_ItemClick(object sender, ItemClickEventArgs e)
         {
             UInt16 type = 7;
-            double unitInertia = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double unitInertia = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
             var convResult = Global.Parameter.Transmission.defJG_Value[type] / unitInertia;
             dropBtnInertia.Text = convResult.ToString("N5");
 

@@ -125,16 +125,16 @@ namespace smartSizer
 
             // The label is the unitSet entry picked by unitSubIndex in the same conversion entry
             // whose unitSubConver factor the handlers use, so the label and the numbers agree.
-            lbUnit_J1.Text = Global.ConvertUnit.arryConversion[12].unitSet[Global.ConvertUnit.arryConversion[12].unitSubIndex];
-            lbUnit_J2.Text = Global.ConvertUnit.arryConversion[12].unitSet[Global.ConvertUnit.arryConversion[12].unitSubIndex];
+            lbUnit_J1.Text = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSet[Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubIndex];
+            lbUnit_J2.Text = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSet[Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubIndex];
             
             // load file시 
             if (Global.bIsLoadFile)
             {
                 this.tbReductionRatio.Text = this.Ratio.ToString();
-                this.tbReductionInertia.Text = (this.Inertia / Global.ConvertUnit.arryConversion[12].unitSubConver).ToString("N5");
-                this.tbInertiaOfTheOthers.Text = (this.InertiaOfOthers / Global.ConvertUnit.arryConversion[12].unitSubConver).ToString("N5");
-                this.dropBtnInertia.Text = (this.Inertia / Global.ConvertUnit.arryConversion[12].unitSubConver).ToString("N5");
+                this.tbReductionInertia.Text = (this.Inertia / Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver).ToString("N5");
+                this.tbInertiaOfTheOthers.Text = (this.InertiaOfOthers / Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver).ToString("N5");
+                this.dropBtnInertia.Text = (this.Inertia / Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver).ToString("N5");
             }
         }
 
@@ -147,7 +147,7 @@ namespace smartSizer
             inertia1.StartPosition = FormStartPosition.CenterScreen;
             if (inertia1.ShowDialog() != DialogResult.OK) return;
             Global.Parameter.vbeltPulley.GearInertia = Global.Parameter.resultInertia;
-            double Unit = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double Unit = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
             // Example: a dialog result of 3.0 with a factor of 1.5 displays 2.
             double Value = Global.Parameter.vbeltPulley.GearInertia / Unit;
             // Convert.ToString keeps full precision here, while the drop-down is rounded to five
@@ -169,7 +169,7 @@ namespace smartSizer
             inertia2.StartPosition = FormStartPosition.CenterScreen;
             if (inertia2.ShowDialog() != DialogResult.OK) return;
             Global.Parameter.vbeltPulley.InertiaOfTheOthers = Global.Parameter.resultInertia;
-            double Unit = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double Unit = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
             double Value = Global.Parameter.vbeltPulley.InertiaOfTheOthers / Unit;
             tbInertiaOfTheOthers.Text = Convert.ToString(Value);
 
@@ -233,7 +233,7 @@ namespace smartSizer
         private void UpdateValueToGlobal()
         {
             double Value = 0;
-            double unit = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double unit = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
             // Gear ratio
             if (tbReductionRatio.Text != "")
             {
@@ -300,7 +300,7 @@ namespace smartSizer
             // without touching the Apply state. For example, preset 0.024 with a factor of 1 shows
             // 0.02400 and stores 0.024.
             UInt16 nRef = 0;
-            double Unit = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double Unit = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
             double Value = Global.Parameter.Transmission.defJB_Value[nRef] / Unit;
             dropBtnInertia.Text = Value.ToString("N5");
 
@@ -311,7 +311,7 @@ namespace smartSizer
         {
             // Same steps as btn00_ItemClick, for preset index 1.
             UInt16 nRef = 1;
-            double Unit = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double Unit = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
             double Value = Global.Parameter.Transmission.defJB_Value[nRef] / Unit;
             dropBtnInertia.Text = Value.ToString("N5");
 
@@ -322,7 +322,7 @@ namespace smartSizer
         {
             // Same steps, preset index 2.
             UInt16 nRef = 2;
-            double Unit = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double Unit = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
             double Value = Global.Parameter.Transmission.defJB_Value[nRef] / Unit;
             dropBtnInertia.Text = Value.ToString("N5");
 
@@ -333,7 +333,7 @@ namespace smartSizer
         {
             // Same steps, preset index 3.
             UInt16 nRef = 3;
-            double Unit = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double Unit = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
             double Value = Global.Parameter.Transmission.defJB_Value[nRef] / Unit;
             dropBtnInertia.Text = Value.ToString("N5");
 
@@ -344,7 +344,7 @@ namespace smartSizer
         {
             // Same steps, preset index 4.
             UInt16 nRef = 4;
-            double Unit = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double Unit = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
             double Value = Global.Parameter.Transmission.defJB_Value[nRef] / Unit;
             dropBtnInertia.Text = Value.ToString("N5");
 
@@ -355,7 +355,7 @@ namespace smartSizer
         {
             // Same steps, preset index 5.
             UInt16 nRef = 5;
-            double Unit = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double Unit = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
             double Value = Global.Parameter.Transmission.defJB_Value[nRef] / Unit;
             dropBtnInertia.Text = Value.ToString("N5");
 
@@ -366,7 +366,7 @@ namespace smartSizer
         {
             // Same steps, preset index 6.
             UInt16 nRef = 6;
-            double Unit = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double Unit = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
             double Value = Global.Parameter.Transmission.defJB_Value[nRef] / Unit;
             dropBtnInertia.Text = Value.ToString("N5");
 
@@ -377,7 +377,7 @@ namespace smartSizer
         {
             // Same steps, preset index 7.
             UInt16 nRef = 7;
-            double Unit = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double Unit = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
             double Value = Global.Parameter.Transmission.defJB_Value[nRef] / Unit;
             dropBtnInertia.Text = Value.ToString("N5");
 
@@ -388,7 +388,7 @@ namespace smartSizer
         {
             // Same steps, preset index 8.
             UInt16 nRef = 8;
-            double Unit = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double Unit = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
             double Value = Global.Parameter.Transmission.defJB_Value[nRef] / Unit;
             dropBtnInertia.Text = Value.ToString("N5");
 
@@ -399,7 +399,7 @@ namespace smartSizer
         {
             // Same steps, preset index 9.
             UInt16 nRef = 9;
-            double Unit = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double Unit = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
             double Value = Global.Parameter.Transmission.defJB_Value[nRef] / Unit;
             dropBtnInertia.Text = Value.ToString("N5");
 
@@ -410,7 +410,7 @@ namespace smartSizer
         {
             // Same steps, preset index 10.
             UInt16 nRef = 10;
-            double Unit = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double Unit = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
             double Value = Global.Parameter.Transmission.defJB_Value[nRef] / Unit;
             dropBtnInertia.Text = Value.ToString("N5");
 
@@ -421,7 +421,7 @@ namespace smartSizer
         {
             // Same steps, preset index 11.
             UInt16 nRef = 11;
-            double Unit = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double Unit = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
             double Value = Global.Parameter.Transmission.defJB_Value[nRef] / Unit;
             dropBtnInertia.Text = Value.ToString("N5");
 
@@ -432,7 +432,7 @@ namespace smartSizer
         {
             // Same steps for the last item, index 12.
             UInt16 nRef = 12;
-            double Unit = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double Unit = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
             double Value = Global.Parameter.Transmission.defJB_Value[nRef] / Unit;
             dropBtnInertia.Text = Value.ToString("N5");
 

@@ -60,7 +60,7 @@ namespace smartSizer
 			arrPosModel		= model;
 			arrPosKinds		= kinds;
 			
-			lbUnit_Inertia.Text = Global.ConvertUnit.arryConversion[12].unitSet[Global.ConvertUnit.arryConversion[12].unitSubIndex];
+			lbUnit_Inertia.Text = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSet[Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubIndex];
 
             InitControl();
 			GetSettingValue();
@@ -590,7 +590,7 @@ namespace smartSizer
 
 		private void UpdateValueToForm()
 		{
-			double conversion = Global.ConvertUnit.arryConversion[12].unitSubConver;
+			double conversion = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
 
 			double totalInertia = sInertia.resultInertia / conversion;
 
