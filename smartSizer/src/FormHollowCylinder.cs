@@ -153,7 +153,7 @@ namespace smartSizer
             double DisplayVal = 0.0f;
 
             double dconverUnit_Do = Global.ConvertUnit.arryConversion[1].unitSubConver;
-            double dconverUnit_RPM = Global.ConvertUnit.arryConversion[15].unitSubConver;
+            double dconverUnit_P = Global.ConvertUnit.arryConversion[15].unitSubConver;
 
             if (double.TryParse(this.tbOuterDiameter.Text, out DisplayVal))
             {
@@ -172,8 +172,8 @@ namespace smartSizer
 
             if (double.TryParse(this.tbDensity.Text, out DisplayVal))
             {
-                // Density is scaled by entry 15's factor, held in dconverUnit_RPM.
-                density = DisplayVal * dconverUnit_RPM;
+                // Density is scaled by entry 15's factor, held in dconverUnit_P.
+                density = DisplayVal * dconverUnit_P;
             }
         }
 
