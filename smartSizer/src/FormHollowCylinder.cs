@@ -139,13 +139,13 @@ namespace smartSizer
 
             // The displayed value is the stored result divided by the selected unit's factor.
             // Convert.ToString prints full precision, not the N5 format used on load.
-            double dDisplayInertia = this.result_Inertia / DconverUnit_Inertia;
-            this.tbInertiaMoment.Text = Convert.ToString(dDisplayInertia);
+            double dDisplayValue = this.result_Inertia / DconverUnit_Inertia;
+            this.tbInertiaMoment.Text = Convert.ToString(dDisplayValue);
 
             double DconvertUnit_Mass = Global.ConvertUnit.arryConversion[10].unitSubConver;
 
-            dDisplayInertia = this.result_Mass / DconvertUnit_Mass;
-            this.tbMass.Text = Convert.ToString(dDisplayInertia);
+            dDisplayValue = this.result_Mass / DconvertUnit_Mass;
+            this.tbMass.Text = Convert.ToString(dDisplayValue);
         }
 
         private void UpdateValueToGlobal()
