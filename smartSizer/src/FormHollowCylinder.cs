@@ -192,7 +192,7 @@ namespace smartSizer
             // Inertia is m·(Ro² + Ri²)/2, with each radius taken as diameter/1000/2 and the result
             // scaled by 10000. For the mass above, 4.5946·(0.05² + 0.025²)/2·10000 = 4.5946·15.625
             // ≈ 71.79.
-            double dInertia = dMass * ((Math.Pow((da / 1000 / 2), 2) + Math.Pow((di / 1000 / 2), 2)) / 2) * 10000;
+            double dInertia = dMass * ((Math.Pow((da / Global.ConvertUnit.m_To_mm / 2), 2) + Math.Pow((di / Global.ConvertUnit.m_To_mm / 2), 2)) / 2) * Global.ConvertUnit.inertia_kgm2_To_kgcm2;
 
             // Results are rounded to five decimals before storing, so display conversion starts
             // from the rounded value.

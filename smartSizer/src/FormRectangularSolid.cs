@@ -164,7 +164,7 @@ namespace smartSizer
             // the height enters only through the mass. Lengths are divided by 1000 before squaring
             // and the result is multiplied by 10000. Continuing the example, 7.8 × (0.01 + 0.01) /
             // 12 × 10000 = 130, and the factor of 1 leaves it unchanged.
-            double dResultInertia = (dMass * (Math.Pow(fV / 1000, 2) + Math.Pow(fH / 1000, 2)) / 12) * fCalibration_Factor * 10000;
+            double dResultInertia = (dMass * (Math.Pow(fV / Global.ConvertUnit.m_To_mm, 2) + Math.Pow(fH / Global.ConvertUnit.m_To_mm, 2)) / 12) * fCalibration_Factor * Global.ConvertUnit.inertia_kgm2_To_kgcm2;
 
             // Rounding to five decimals can flatten small blocks. The 1 × 1 × 1 default gives a
             // mass of 0.0000078, stored as 0.00001, and an inertia of about 1.3e-8, stored as 0.

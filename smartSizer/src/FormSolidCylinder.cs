@@ -166,7 +166,7 @@ namespace smartSizer
 
             double unitConv = 1.0;
             double calMass = (((Math.PI * Math.Pow((diameter / 2), 2) * length) / (1000)) * density) * unitConv;
-            double calInertia = calMass * Math.Pow(diameter / 1000 / 2, 2) / 2 * 10000;
+            double calInertia = calMass * Math.Pow(diameter / Global.ConvertUnit.m_To_mm / 2, 2) / 2 * Global.ConvertUnit.inertia_kgm2_To_kgcm2;
 
             result_Mass = Math.Round(calMass, 5);
             result_Inertia = Math.Round(calInertia, 5);
