@@ -158,7 +158,6 @@ namespace smartSizer
             if (ofd.ShowDialog() == DialogResult.OK)
             {
                 string fname = ofd.FileName;
-                string tmp = fname.Split('\\')[fname.Split('\\').Length - 1];
 
                 // Set before any global value changes; within this file it is cleared again only
                 // at the end of a Save As.
