@@ -460,9 +460,9 @@ namespace smartSizer
                 }
 
                 // The count is written before the stage sections, mirroring the order of the load.
-                int tramnsissionNums = Global.Parameter.TransmissionNums;
-                value = Convert.ToString(tramnsissionNums); tscIni.Write("Transmission", "TransmissionNums", value, defaultPath);
-                for (int j = 0; j < tramnsissionNums; ++j)
+                int transmissionNums = Global.Parameter.TransmissionNums;
+                value = Convert.ToString(transmissionNums); tscIni.Write("Transmission", "TransmissionNums", value, defaultPath);
+                for (int j = 0; j < transmissionNums; ++j)
                 {
                     section = "Transmission_" + Convert.ToString(j); 
                     // The slots are zeroed for each stage; a coupling, for example, writes P1 to
@@ -651,12 +651,12 @@ namespace smartSizer
         {
             Excel.Application excelApp = new Excel.Application();
             Excel.Workbook workbook = excelApp.Workbooks.Open(path);
-            uint num = 0;
+            uint motorCount = 0;
             foreach (Excel.Worksheet sheet in workbook.Worksheets)
             {
                 ushort type = (ushort)(Global.DB.MotorType)Enum.Parse(typeof(Global.DB.MotorType), sheet.Name);
                 object[,] cells = (object[,])sheet.UsedRange.Value2;
-                for (int row = 2; row <= cells.GetLength(0) && num < Global.DB.motorObjNums; row++)
+                for (int row = 2; row <= cells.GetLength(0) && motorCount < Global.DB.motorObjNums; row++)
                 {
                     Global.DB.Motor motor = new Global.DB.Motor();
                     motor.IsUsable = true;
@@ -680,10 +680,10 @@ namespace smartSizer
                     motor.oilSeal = Convert.ToUInt16(cells[row, (int)Global.DB.columnNo.oilSeal]);
                     motor.Brake = Convert.ToUInt16(cells[row, (int)Global.DB.columnNo.Brake]);
                     motor.DriveModel = Convert.ToString(cells[row, (int)Global.DB.columnNo.Drive]);
-                    Global.DB.arrMotor[num++] = motor;
+                    Global.DB.arrMotor[motorCount++] = motor;
                 }
             }
-            Global.DB.MotorDBNumInRead = num;
+            Global.DB.MotorDBNumInRead = motorCount;
             Global.LoadingDB = 1;
             workbook.Close(false);
             excelApp.Quit();
