@@ -395,7 +395,7 @@ namespace smartSizer
                 // copy at the end. Sections from an earlier, larger save stay in the template:
                 // saving 2 transmissions after 3 leaves Transmission_2 in place. Load ignores it
                 // because it reads only up to TransmissionNums.
-                string defaultPath = Application.StartupPath + "\\DB\\SaveFormat.ssp";
+                string defaultPath = Application.StartupPath + "\\DB\\" + Global.SaveFileName;
 
                 string value = "";
                 string section = "";
@@ -709,7 +709,7 @@ namespace smartSizer
 
             // The template path is fixed under the startup folder's DB directory. If the file is
             // missing, the method does nothing and shows no message.
-            string defaultPath = Application.StartupPath + "\\DB\\PrintForm.xlsx";
+            string defaultPath = Application.StartupPath + "\\DB\\" + Global.PrintFormFileName;
 
             if (sfd.ShowDialog() == DialogResult.OK)
             {
