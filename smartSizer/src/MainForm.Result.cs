@@ -22,15 +22,14 @@ namespace smartSizer {
                 int pos = -1, pos2 = -1;
                 double Drvcapacity = 0;
                 string Sign = "□";
-                pos = DrvModel.IndexOf("PHOX");
+                pos = DrvModel.IndexOf(Global.Result.PHOX);
                 if (pos != -1) {        // C,Pドライブ
                     pos = DrvModel.IndexOf("*");
                     string temp2 = DrvModel.Substring(0, pos);
-                    string temp3 = "080N";
-                    Global.Result.value[i].DriveModel = temp2 + temp3;
+                    Global.Result.value[i].DriveModel = temp2 + Global.Result.PHOX_BODY;
                     Drvcapacity = 0.0;
                 }
-                pos = DrvModel.IndexOf("L7");
+                pos = DrvModel.IndexOf(Global.Result.L7);
                 if (pos != -1) {        // C,Pドライブ
                     pos = DrvModel.IndexOf("*");
                     string temp2 = DrvModel.Substring(0, pos);
