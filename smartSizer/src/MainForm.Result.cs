@@ -25,73 +25,73 @@ namespace smartSizer {
                 pos = DrvModel.IndexOf(Global.Result.PHOX);
                 if (pos != -1) {        // C,Pドライブ
                     pos = DrvModel.IndexOf("*");
-                    string temp2 = DrvModel.Substring(0, pos);
-                    Global.Result.value[i].DriveModel = temp2 + Global.Result.PHOX_BODY;
+                    string drvPrefix = DrvModel.Substring(0, pos);
+                    Global.Result.value[i].DriveModel = drvPrefix + Global.Result.PHOX_BODY;
                     Drvcapacity = 0.0;
                 }
                 pos = DrvModel.IndexOf(Global.Result.L7);
                 if (pos != -1) {        // C,Pドライブ
                     pos = DrvModel.IndexOf("*");
-                    string temp2 = DrvModel.Substring(0, pos);
-                    string temp3 = "";
-                    string temp4 = "";
+                    string drvPrefix = DrvModel.Substring(0, pos);
+                    string drvBody = "";
+                    string drvSuffix = "";
                     pos2 = DrvModel.IndexOf("*", 3);
                     if (pos2 < 0) {
-                        temp3 = DrvModel.Substring(pos + 1);
+                        drvBody = DrvModel.Substring(pos + 1);
                     }
                     else {
-                        temp3 = DrvModel.Substring(pos+1, pos2-(pos+1));
+                        drvBody = DrvModel.Substring(pos+1, pos2-(pos+1));
                     }
                     Drvcapacity = Convert.ToDouble(DrvModel.Substring(pos + 2, 3)) / 10.0;
                     switch(Global.Result.opt.CommandInterface) {
                         case Global.Result.CmdInterface.Pulse:
                             if (Global.Result.opt.FullClosedLoop == 1) {
                                 Sign = "?";
-                                temp4 = "□";
+                                drvSuffix = "□";
                             }
                             else if (Global.Result.opt.Indexer == 1) {
                                 Sign = "P";
-                                temp4 = "U";
+                                drvSuffix = "U";
                             }
                             else {
                                 Sign = "S";
-                                temp4 = "B";
+                                drvSuffix = "B";
                             }
                             break;
                         case Global.Result.CmdInterface.ModbusRTU:
                             if (Global.Result.opt.Indexer == 1) {
                                 Sign = "P";
-                                temp4 = "U";
+                                drvSuffix = "U";
                             }
                             else {
                                 Sign = "C";
-                                temp4 = "U";
+                                drvSuffix = "U";
                                 if (Global.Result.selectVoltage == Global.Setting.Volt.V400AC)
                                 {
                                     Sign = "P";
-                                    temp4 = "U";
+                                    drvSuffix = "U";
                                 }
                             }
                             break;
                         case Global.Result.CmdInterface.EtherCAT:
                             if (Global.Result.opt.FullClosedLoop == 1) {
                                 Sign = "NHF";
-                                temp4 = "U";
+                                drvSuffix = "U";
                                 if (Drvcapacity < 1.0)
                                 {
                                     Sign = "?";
-                                    temp4 = "□";
+                                    drvSuffix = "□";
                                 }
                             }
                             else {
                                 Sign = "NH";
-                                temp4 = "U";
+                                drvSuffix = "U";
                             }
                             break;
                         default:
                             break;
                     }
-                    Global.Result.value[i].DriveModel = temp2 + Sign + temp3 + temp4;       // ドライブ型式
+                    Global.Result.value[i].DriveModel = drvPrefix + Sign + drvBody + drvSuffix;       // ドライブ型式
                 }
                 Global.Result.value[i].DriveCapacity = Drvcapacity;         // ドライブ容量
                 Global.Result.value[i].MotorType = Global.DB.arrMotor[i].type;      // タイプ
