@@ -217,7 +217,7 @@ namespace smartSizer {
             for (int i = 0; i < NumInRead; i++) {
                 double effectiveLoadRate = Global.Result.value[i].EffectiveLoadRate;
                 double peakLoadRate = Global.Result.value[i].PeakLoadRate;
-                if (double.IsNaN(effectiveLoadRate) || double.IsNaN(peakLoadRate) || effectiveLoadRate > 100.0 || peakLoadRate > 300.0) continue;
+                if (double.IsNaN(effectiveLoadRate) || double.IsNaN(peakLoadRate) || effectiveLoadRate > Global.Result.conditionLoadRate || peakLoadRate > Global.Result.conditionPeakLoadRate) continue;
                 double target = Global.Result.value[i].EquipmentRequiredSpeed;
                 double motor = Global.DB.arrMotor[i].MaxSpeed;
                 if (target > motor) continue;
@@ -319,17 +319,17 @@ namespace smartSizer {
                 int rhandle = e.RowHandle;
                 string check = gridResult.GetRowCellValue(rhandle, gridResult.Columns[7].FieldName).ToString();
                 double data = Convert.ToDouble(check);
-                if (data > 0.0 && data < 30.0)
+                if (data > Global.Result.InertiaMoment_Level1_Min && data < Global.Result.InertiaMoment_Level1_Max)
                 {
                     e.Appearance.BackColor = Color.DodgerBlue;
                     e.Appearance.BackColor2 = Color.White;
                 }
-                else if (data >= 30.0 && data < 70.0)
+                else if (data >= Global.Result.InertiaMoment_Level2_Min && data < Global.Result.InertiaMoment_Level2_Max)
                 {
                     e.Appearance.BackColor = Color.Gold;
                     e.Appearance.BackColor2 = Color.White;
                 }
-                else if (data >= 70.0)
+                else if (data >= Global.Result.InertiaMoment_Level3_Min)
                 {
                     e.Appearance.BackColor = Color.IndianRed;
                     e.Appearance.BackColor2 = Color.White;
@@ -345,7 +345,7 @@ namespace smartSizer {
             string getModel = gridResult.GetRowCellValue(getSelectedRow, gridResult.Columns[1].FieldName).ToString();
             if (IsCheckedorNot)
             {                                                   // チェックが真はプリンタへ印字を可能にする
-                for (int i = 0; i < 1000; i++)
+                for (int i = 0; i < Global.Result.motorNums; i++)
                 {
                     if (getModel == Global.Result.value[i].MotorModel)
                     {
