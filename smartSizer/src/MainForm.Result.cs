@@ -315,9 +315,9 @@ namespace smartSizer {
         private void gridResult_RowCellStyle(object sender, RowCellStyleEventArgs e)
         {
             if (!(sender is DevExpress.XtraGrid.Views.Grid.GridView)) return;
-            if (e.Column.FieldName == gridResult.Columns[7].FieldName) {    // Inertia Ratio
+            if (e.Column.FieldName == gridResult.Columns[Global.Result.ColNo.ColInertiaRatio].FieldName) {    // Inertia Ratio
                 int rhandle = e.RowHandle;
-                string check = gridResult.GetRowCellValue(rhandle, gridResult.Columns[7].FieldName).ToString();
+                string check = gridResult.GetRowCellValue(rhandle, gridResult.Columns[Global.Result.ColNo.ColInertiaRatio].FieldName).ToString();
                 double data = Convert.ToDouble(check);
                 if (data > Global.Result.InertiaMoment_Level1_Min && data < Global.Result.InertiaMoment_Level1_Max)
                 {
@@ -342,7 +342,7 @@ namespace smartSizer {
         {
             int getSelectedRow = gridResult.FocusedRowHandle;
             bool IsCheckedorNot = (sender as CheckEdit).Checked;
-            string getModel = gridResult.GetRowCellValue(getSelectedRow, gridResult.Columns[1].FieldName).ToString();
+            string getModel = gridResult.GetRowCellValue(getSelectedRow, gridResult.Columns[Global.Result.ColNo.ColModel].FieldName).ToString();
             if (IsCheckedorNot)
             {                                                   // チェックが真はプリンタへ印字を可能にする
                 for (int i = 0; i < Global.Result.motorNums; i++)
@@ -367,7 +367,7 @@ namespace smartSizer {
         /// <param name="e"></param>
         private void gridResult_RowCellClick(object sender, RowCellClickEventArgs e)
         {
-            if (e.Column.FieldName != gridResult.Columns[0].FieldName)
+            if (e.Column.FieldName != gridResult.Columns[Global.Result.ColNo.ColSelected].FieldName)
                 {
                 Global.Result.ReadyToPrint = false;
             }
