@@ -219,12 +219,12 @@ namespace smartSizer {
                 double peakLoadRate = Global.Result.value[i].PeakLoadRate;
                 if (double.IsNaN(effectiveLoadRate) || double.IsNaN(peakLoadRate) || effectiveLoadRate > Global.Result.conditionLoadRate || peakLoadRate > Global.Result.conditionPeakLoadRate) continue;
                 double target = Global.Result.value[i].EquipmentRequiredSpeed;
-                double motor = Global.DB.arrMotor[i].MaxSpeed;
-                if (target > motor) continue;
+                double motorMaxSpeed = Global.DB.arrMotor[i].MaxSpeed;
+                if (target > motorMaxSpeed) continue;
                 // 使用電圧
-                ushort temp1 = (ushort)Global.Result.selectVoltage;               // 選択電圧
-                ushort temp2 = Global.DB.arrMotor[i].UsedVoltage;                     // DB
-                if (temp1 != temp2) continue;
+                ushort selectedVoltage = (ushort)Global.Result.selectVoltage;               // 選択電圧
+                ushort usedVoltage = Global.DB.arrMotor[i].UsedVoltage;                     // DB
+                if (selectedVoltage != usedVoltage) continue;
 
                 ushort resultType = Global.DB.arrMotor[i].type;                                             // DB
                 ushort[] opType = { Global.Result.opt.motorType_F, Global.Result.opt.motorType_MDM, Global.Result.opt.motorType_S };
