@@ -112,23 +112,23 @@ namespace smartSizer
                 case ConvertUnit.Measure.US:
                 {
                     ConvertUnit.arryConversion[1].unitSet = Global.Setting.unitStr_Length_US;
-                    ConvertUnit.arryConversion[1].unitConver = 25.4;
+                    ConvertUnit.arryConversion[1].unitConver = ConvertUnit.In_To_mm;
                     ConvertUnit.arryConversion[1].unitSubConver = Global.Setting.unitSubConv_Length_US[ConvertUnit.arryConversion[1].unitSubIndex];
 
                     ConvertUnit.arryConversion[2].unitSet = Global.Setting.unitStr_Speed_US;
-                    ConvertUnit.arryConversion[2].unitConver = 25.4;
+                    ConvertUnit.arryConversion[2].unitConver = ConvertUnit.In_To_mm;
                     ConvertUnit.arryConversion[2].unitSubConver = Global.Setting.unitSubConv_Speed_US[ConvertUnit.arryConversion[2].unitSubIndex];
 
                     ConvertUnit.arryConversion[3].unitSet = Global.Setting.unitStr_Acc_US;
-                    ConvertUnit.arryConversion[3].unitConver = 25.4;
+                    ConvertUnit.arryConversion[3].unitConver = ConvertUnit.In_To_mm;
                     ConvertUnit.arryConversion[3].unitSubConver = Global.Setting.unitSubConv_Acc_US[ConvertUnit.arryConversion[3].unitSubIndex];
 
                     ConvertUnit.arryConversion[4].unitSet = Global.Setting.unitStr_Jerk_US;
-                    ConvertUnit.arryConversion[4].unitConver = 25.4;
+                    ConvertUnit.arryConversion[4].unitConver = ConvertUnit.In_To_mm;
                     ConvertUnit.arryConversion[4].unitSubConver = Global.Setting.unitSubConv_Jerk_US[ConvertUnit.arryConversion[4].unitSubIndex];
 
                     ConvertUnit.arryConversion[10].unitSet = Global.Setting.unitStr_Mass_US;
-                    ConvertUnit.arryConversion[10].unitConver = 0.453592;
+                    ConvertUnit.arryConversion[10].unitConver = ConvertUnit.Lb_To_Kg;
                     ConvertUnit.arryConversion[10].unitSubConver = Global.Setting.unitSubConv_Mass_US[ConvertUnit.arryConversion[10].unitSubIndex];
 
                     ConvertUnit.arryConversion[11].unitSet = Global.Setting.unitStr_Force_US;
@@ -136,31 +136,31 @@ namespace smartSizer
                     ConvertUnit.arryConversion[11].unitSubConver = Global.Setting.unitSubConv_Force_US[ConvertUnit.arryConversion[11].unitSubIndex];
 
                     ConvertUnit.arryConversion[12].unitSet = Global.Setting.unitStr_InertiaMoment_US;
-                    ConvertUnit.arryConversion[12].unitConver = 0.0112985;
+                    ConvertUnit.arryConversion[12].unitConver = ConvertUnit.LbInchSec2_To_Kgcm2;
                     ConvertUnit.arryConversion[12].unitSubConver = Global.Setting.unitSubConv_InertiaMoment_US[ConvertUnit.arryConversion[12].unitSubIndex];
 
                     ConvertUnit.arryConversion[13].unitSet = Global.Setting.unitStr_Torque_US;
-                    ConvertUnit.arryConversion[13].unitConver = 0.112985;
+                    ConvertUnit.arryConversion[13].unitConver = ConvertUnit.LbfInch_To_NM;
                     ConvertUnit.arryConversion[13].unitSubConver = Global.Setting.unitSubConv_Torque_US[ConvertUnit.arryConversion[13].unitSubIndex];
 
                     ConvertUnit.arryConversion[14].unitSet = Global.Setting.unitStr_Temperature_US;
-                    ConvertUnit.arryConversion[14].unitConver = -17.222222;
+                    ConvertUnit.arryConversion[14].unitConver = ConvertUnit.tF_To_tC;
                     ConvertUnit.arryConversion[14].unitSubConver = 1d;
 
                     ConvertUnit.arryConversion[15].unitSet = Global.Setting.unitStr_Density_US;
-                    ConvertUnit.arryConversion[15].unitConver = 27.679904593042E-3;
+                    ConvertUnit.arryConversion[15].unitConver = ConvertUnit.density_lbin3_To_kgcm3;
                     ConvertUnit.arryConversion[15].unitSubConver = Global.Setting.unitSubConv_Density_US[ConvertUnit.arryConversion[15].unitSubIndex];
 
                     ConvertUnit.arryConversion[17].unitSet = Global.Setting.unitStr_Pressure_US;
-                    ConvertUnit.arryConversion[17].unitConver = 6894.73326;
+                    ConvertUnit.arryConversion[17].unitConver = ConvertUnit.psi_To_Pa;
                     ConvertUnit.arryConversion[17].unitSubConver = 1d;
 
                     ConvertUnit.arryConversion[18].unitSet = Global.Setting.unitStr_FlowRate_US;
-                    ConvertUnit.arryConversion[18].unitConver = 0.003785;
+                    ConvertUnit.arryConversion[18].unitConver = ConvertUnit.gallon_To_m3;
                     ConvertUnit.arryConversion[18].unitSubConver = 1d;
 
                     ConvertUnit.arryConversion[21].unitSet = Global.Setting.unitStr_DistPerRevLinear_US;
-                    ConvertUnit.arryConversion[21].unitConver = 25.4;
+                    ConvertUnit.arryConversion[21].unitConver = ConvertUnit.In_To_mm;
                     ConvertUnit.arryConversion[21].unitSubConver = Global.Setting.unitSubConv_DistPerRevLinear_US[ConvertUnit.arryConversion[21].unitSubIndex];
 
                     break;
