@@ -604,7 +604,7 @@ namespace smartSizer
 					double InclineAngle = Global.Parameter.LoadMechanism.ballscrew.InclineAngle;
 					local_counterweightMass = Global.Parameter.LoadMechanism.ballscrew.CounterWeightMass;
 					//중력가속도
-					local_gravitationalAccleration = 9.8;
+					local_gravitationalAccleration = Global.Parameter.GravityAcceleration;
 					if (InclineAngle == 0)
 					{
 						Global.Output.value.LoadTorque = (0 + 
@@ -683,7 +683,7 @@ namespace smartSizer
 					// 효율
 					LocalTimingbelt_Efficiency = Global.Parameter.LoadMechanism.timingBelt.DriveEfficiency;
 					// 중력 가속도
-					LocalTimingbelt_GravitationalAccleration = 9.8;
+					LocalTimingbelt_GravitationalAccleration = Global.Parameter.GravityAcceleration;
 					double LocalTimingbelt_InclineAngle = Global.Parameter.LoadMechanism.timingBelt.InclineAngle;
 					if(LocalTimingbelt_InclineAngle == 0)
 					{
@@ -766,7 +766,7 @@ namespace smartSizer
 					// 효율
 					LocalRackAndPinion_Efficiency = Global.Parameter.LoadMechanism.rackAndPinion.DriveEfficiency;
 					// 중력 가속도
-					LocalRackAndPinion_GravitationalAccleration = 9.8;
+					LocalRackAndPinion_GravitationalAccleration = Global.Parameter.GravityAcceleration;
 
 					Global.Output.value.LoadTorque = LocalRackAndPinion_FricCoeff * ((LocalRackAndPinion_LoafMass
 						+ LocalRackAndPinion_MovingMass) * LocalRackAndPinion_GravitationalAccleration) *
@@ -816,7 +816,7 @@ namespace smartSizer
 					{
 						Global.Parameter.extGearReducer.GearRatio = LocalRotary_G = 1;
 					}
-					Global.Output.value.FeedDistance = 360 * ( 1 / LocalRotary_G);
+					Global.Output.value.FeedDistance = Global.ConvertUnit.angle_revolution * ( 1 / LocalRotary_G);
 					LocalRotary_MovingSpeed = Global.Parameter.velProfile.Speed * 60;
 					LocalRotary_RotationalSpeed = Global.Output.value.FeedDistance;
 					Global.Output.value.MotorRotationalSpeed = LocalRotary_MovingSpeed / LocalRotary_RotationalSpeed;
@@ -855,7 +855,7 @@ namespace smartSizer
 					// 효율
 					LocalRotary_Efficiency = Global.Parameter.LoadMechanism.rotor.DriveEfficiency;
 					// 중력 가속도
-					LocalRotary_GravitationalAccleration = 9.8;
+					LocalRotary_GravitationalAccleration = Global.Parameter.GravityAcceleration;
 					LocalRotary_SupportDiameter = Global.Parameter.LoadMechanism.rotor.DiameterOfSupportPart;
 					Global.Output.value.LoadTorque = LocalRotary_FricCoeff * (LocalRotary_TableMass + LocalRotary_LoadMass) *
 						LocalRotary_GravitationalAccleration * ( 1 / LocalRotary_G) * ( 1 / LocalRotary_Efficiency) 
@@ -925,7 +925,7 @@ namespace smartSizer
 					// 효율
 					LocalRollFeed_Efficiency = Global.Parameter.LoadMechanism.rollFeed.DriveEfficiency;
 					// 중력 가속도
-					LocalRollFeed_GravitationalAccleration = 9.8;
+					LocalRollFeed_GravitationalAccleration = Global.Parameter.GravityAcceleration;
 					LocalRollFeed_NipPressure = Global.Parameter.LoadMechanism.rollFeed.NipPressure;
 					LocalRollFeed_Tension = Global.Parameter.LoadMechanism.rollFeed.Tension;
 					LocalRollFeed_EntranceShaftDiameter = Global.Parameter.LoadMechanism.rollFeed.ShaftDiameterOfFeedRollConnect;
@@ -986,7 +986,7 @@ namespace smartSizer
 					// 효율
 					LocalThrustForce_Efficiency = Global.Parameter.LoadMechanism.thrustForce.DriveEfficiency;
 					// 중력 가속도
-					LocalThrustForce_GravitationalAccleration = 9.8;
+					LocalThrustForce_GravitationalAccleration = Global.Parameter.GravityAcceleration;
 					double LocalThrustForce_G_LoadTorque_1
 						= LocalThrustForce_FricCoeff * LocalThrustForce_MovingMass * LocalThrustForce_GravitationalAccleration 
 						* LocalThrustForce_RotationalSpeed / (2000 * Math.PI * LocalThrustForce_Efficiency);
@@ -1054,7 +1054,7 @@ namespace smartSizer
 					// 효율
 					LocalWheel_Efficiency = Global.Parameter.LoadMechanism.wheel.DriveEfficiency;
 					// 중력 가속도
-					LocalWheel_GravitationalAccleration = 9.8;
+					LocalWheel_GravitationalAccleration = Global.Parameter.GravityAcceleration;
 					Global.Output.value.LoadTorque = ( LocalWheel_FricCoeff *  
 						(LocalWheel_LoadMass + LocalWheel_Mass1) * LocalWheel_GravitationalAccleration 
 						* LocalWheel_RotationalSpeed) / (2000 * Math.PI * LocalWheel_Efficiency);
