@@ -84,21 +84,15 @@ namespace smartSizer
         }
         private void btnCoupling_ItemClick(object sender, EventArgs e)
         {
-            ushort type;
-            type = sttTransmission.selectedObj;
-            AddTransmissionObject(type, Type.Transmission.Coupling);
+            AddTransmissionObject(sttTransmission.selectedObj, Type.Transmission.Coupling);
         }
         private void btnExtGearReducer_ItemClick(object sender, EventArgs e)
         {
-            ushort type;
-            type = sttTransmission.selectedObj;
-            AddTransmissionObject(type, Type.Transmission.ExtGearReducer);
+            AddTransmissionObject(sttTransmission.selectedObj, Type.Transmission.ExtGearReducer);
         }
         private void btnVbeltPulley_ItemClick(object sender, EventArgs e)
         {
-            ushort type;
-            type = sttTransmission.selectedObj;
-            AddTransmissionObject(type, Type.Transmission.VbeltPulley);
+            AddTransmissionObject(sttTransmission.selectedObj, Type.Transmission.VbeltPulley);
         }
 
         private void SetTransmissionControl()
@@ -131,7 +125,7 @@ namespace smartSizer
                     MoveTransmissionObject((ushort)(objIdx - 1), objIdx);
                 }
 
-                ModifyTransmissionObject((ushort)(selectedObj), type);
+                ModifyTransmissionObject(selectedObj, type);
                 sttTransmission.objIndex++;
                 Parameter.TransmissionNums = sttTransmission.objIndex;
                 return;
@@ -336,7 +330,7 @@ namespace smartSizer
                     break;
             }
             Parameter.arryTransmission[selectedObj - 1] = new Parameter.Transmission();
-            ushort idxObject = (ushort)sttTransmission.objIndex;
+            ushort idxObject = sttTransmission.objIndex;
             if(idxObject >= selectedObj)
             {
                 ushort objOffset = System.Convert.ToUInt16(idxObject - selectedObj);
@@ -347,7 +341,7 @@ namespace smartSizer
                 }
             }
             sttTransmission.objIndex--;
-            Parameter.TransmissionNums = (ushort)sttTransmission.objIndex;
+            Parameter.TransmissionNums = sttTransmission.objIndex;
         }
 
         private void btnRemove_Click(object sender, EventArgs e)
@@ -442,7 +436,6 @@ namespace smartSizer
         {
             double feedlenth;
             feedlenth = (Time - Tsa - Tsd) * Speed + (Tsa * Speed) * 0.5 + (Tsd * Speed) * 0.5;
-            Type.LoadMechanism Type = Parameter.LoadMechanism.MechanismType;
             return feedlenth;
         }
         private double CalculateTime(double FeedLen, double Speed, double Tsa, double Tsd)
