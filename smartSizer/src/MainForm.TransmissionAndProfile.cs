@@ -462,10 +462,10 @@ namespace smartSizer
             double Acc = 0.0, Dec = 0.0;
             double AccTime = 0.0, DecTime = 0.0;
             double ContinuousTime = 0.0;
-            double unitMmConver, unitDegConver, unitSecConver, unitPerSecConver2;
+            double unitMmConver, unitSpeedConver, unitSecConver, unitPerSecConver2;
 
             unitMmConver = ConvertUnit.arryConversion[(int)ConvertUnit.Length.mm].unitSubConver;
-            unitDegConver = ConvertUnit.arryConversion[(int)ConvertUnit.Angle.deg].unitSubConver;
+            unitSpeedConver = ConvertUnit.arryConversion[(int)ConvertUnit.Angle.deg].unitSubConver;
             unitSecConver = ConvertUnit.arryConversion[(int)ConvertUnit.Time.sec].unitSubConver;
             unitPerSecConver2 = ConvertUnit.arryConversion[(int)ConvertUnit.Acc.Per_Second2].unitSubConver;
             Type.LoadMechanism type = Parameter.LoadMechanism.MechanismType;
@@ -473,7 +473,7 @@ namespace smartSizer
             {
                 case Type.LoadMechanism.Rotary:
                     unitMmConver = ConvertUnit.arryConversion[(int)ConvertUnit.Length.deg].unitSubConver;
-                    unitDegConver = ConvertUnit.arryConversion[(int)ConvertUnit.Speed.DPS].unitSubConver;
+                    unitSpeedConver = ConvertUnit.arryConversion[(int)ConvertUnit.Speed.DPS].unitSubConver;
                     unitPerSecConver2 = ConvertUnit.arryConversion[(int)ConvertUnit.Acc.DPS2].unitSubConver;
                     break;
                 default:
@@ -481,7 +481,7 @@ namespace smartSizer
             }
 
             if (tbFeedLen.Text != "") { FeedLen = Convert.ToDouble(tbFeedLen.Text) * unitMmConver; }
-            if (tbSpeed.Text != "") { Speed = Convert.ToDouble(tbSpeed.Text) * unitDegConver; }
+            if (tbSpeed.Text != "") { Speed = Convert.ToDouble(tbSpeed.Text) * unitSpeedConver; }
             if (tbTime.Text != "") { Time = Convert.ToDouble(tbTime.Text) * unitSecConver; }
 
             if (tbRestTime.Text != "") { RestTime = Convert.ToDouble(tbRestTime.Text) * unitSecConver; }
@@ -512,10 +512,10 @@ namespace smartSizer
 
         private void UpdateStep3ValueToForm()
         {
-            double unitMmConver, unitDegConver, unitSecConver, unitPerSecConver2;
+            double unitMmConver, unitSpeedConver, unitSecConver, unitPerSecConver2;
 
             unitMmConver = ConvertUnit.arryConversion[(int)ConvertUnit.Length.mm].unitSubConver;
-            unitDegConver = ConvertUnit.arryConversion[(int)ConvertUnit.Angle.deg].unitSubConver;
+            unitSpeedConver = ConvertUnit.arryConversion[(int)ConvertUnit.Angle.deg].unitSubConver;
             unitSecConver = ConvertUnit.arryConversion[(int)ConvertUnit.Time.sec].unitSubConver;
             unitPerSecConver2 = ConvertUnit.arryConversion[(int)ConvertUnit.Acc.Per_Second2].unitSubConver;
             Type.LoadMechanism type = Parameter.LoadMechanism.MechanismType;
@@ -523,7 +523,7 @@ namespace smartSizer
             {
                 case Type.LoadMechanism.Rotary:
                     unitMmConver = ConvertUnit.arryConversion[(int)ConvertUnit.Length.deg].unitSubConver;
-                    unitDegConver = ConvertUnit.arryConversion[(int)ConvertUnit.Speed.DPS].unitSubConver;
+                    unitSpeedConver = ConvertUnit.arryConversion[(int)ConvertUnit.Speed.DPS].unitSubConver;
                     unitPerSecConver2 = ConvertUnit.arryConversion[(int)ConvertUnit.Acc.DPS2].unitSubConver;
                     break;
                 default:
@@ -531,7 +531,7 @@ namespace smartSizer
             }
 
             double FeedLen = Parameter.velProfile.FeedLength / unitMmConver;
-            double Speed = Parameter.velProfile.Speed / unitDegConver;
+            double Speed = Parameter.velProfile.Speed / unitSpeedConver;
             double Time = Parameter.velProfile.Time / unitSecConver;
 
             double RestTime = Parameter.velProfile.RestTime / unitSecConver;
