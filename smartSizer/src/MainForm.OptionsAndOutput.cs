@@ -715,7 +715,7 @@ namespace smartSizer
 					// 이송물
 					double LocalRackAndPinion_MovingMass;
 					// 부하 질량
-					double LocalRackAndPinion_LoafMass;
+					double LocalRackAndPinion_LoadMass;
 					// 이송속도
 					double LocalRackAndPinion_MovingSpeed;
 					// 회전수
@@ -747,9 +747,9 @@ namespace smartSizer
 					// 관성 모멘트 : 피니언
 					Global.Output.value.InertiaOfPinion = Global.Parameter.LoadMechanism.rackAndPinion.InertiaOfPinion;
 					// 이송물 + 랙
-					LocalRackAndPinion_LoafMass = Global.Parameter.LoadMechanism.rackAndPinion.MassofLoad;
+					LocalRackAndPinion_LoadMass = Global.Parameter.LoadMechanism.rackAndPinion.MassofLoad;
 					LocalRackAndPinion_MovingMass = Global.Parameter.LoadMechanism.rackAndPinion.MassofRack;
-					Global.Output.value.InertiaOfRack = (LocalRackAndPinion_LoafMass + LocalRackAndPinion_MovingMass)
+					Global.Output.value.InertiaOfRack = (LocalRackAndPinion_LoadMass + LocalRackAndPinion_MovingMass)
 						* Math.Pow(LocalRackAndPinion_RotationalSpeed / (20 * Math.PI), 2);
 					// 부하관성 모멘트 산출
 					LocalRackAndPinion_TotalLoadInertia = Global.Output.value.InertiaOfRack
@@ -768,7 +768,7 @@ namespace smartSizer
 					// 중력 가속도
 					LocalRackAndPinion_GravitationalAccleration = Global.Parameter.GravityAcceleration;
 
-					Global.Output.value.LoadTorque = LocalRackAndPinion_FricCoeff * ((LocalRackAndPinion_LoafMass
+					Global.Output.value.LoadTorque = LocalRackAndPinion_FricCoeff * ((LocalRackAndPinion_LoadMass
 						+ LocalRackAndPinion_MovingMass) * LocalRackAndPinion_GravitationalAccleration) *
 						(LocalRackAndPinion_RotationalSpeed) / ((2000 * Math.PI) * LocalRackAndPinion_Efficiency);
 
@@ -1033,17 +1033,17 @@ namespace smartSizer
 				 =======================================================================================*/
 					//이송물 + 대차
 					LocalWheel_LoadMass = Global.Parameter.LoadMechanism.wheel.MassofLoad;
-					double LocalWheel_Mass1 = Global.Parameter.LoadMechanism.wheel.MassofCart;
-					Global.Output.value.InertiaOfCart = (LocalWheel_LoadMass + LocalWheel_Mass1) * Math.Pow(
+					double LocalWheel_CartMass = Global.Parameter.LoadMechanism.wheel.MassofCart;
+					Global.Output.value.InertiaOfCart = (LocalWheel_LoadMass + LocalWheel_CartMass) * Math.Pow(
 						LocalWheel_RotationalSpeed / (20 * Math.PI), 2);
 					//부하 관성 모멘트
 					double LocalWheel_Wheel = Global.Parameter.LoadMechanism.wheel.InertiaOfWheel;
 					double LocalWheel_MomentOfInertiaFromCaltAndLoad = Global.Output.value.InertiaOfCart;
 					double LocalWheel_GearReducer = Global.Parameter.extGearReducer.GearInertia;
 					double LocalWheel_Coupling = Global.Parameter.coupling.Inertia;
-					double LocalWheel_LoadInertia = Global.Parameter.extGearReducer.InertiaOfTheOthers;
+					double LocalWheel_OthersInertia = Global.Parameter.extGearReducer.InertiaOfTheOthers;
 					Global.Output.value.TotalLoadInertia = LocalWheel_MomentOfInertiaFromCaltAndLoad
-						+ LocalWheel_GearReducer + LocalWheel_Coupling + LocalWheel_LoadInertia 
+						+ LocalWheel_GearReducer + LocalWheel_Coupling + LocalWheel_OthersInertia 
 						+ LocalWheel_Wheel * Math.Pow(1/LocalWheel_G, 2);
 				/*======================================================================================
 				 * 마찰계수, 로드 토크 산출
@@ -1056,7 +1056,7 @@ namespace smartSizer
 					// 중력 가속도
 					LocalWheel_GravitationalAccleration = Global.Parameter.GravityAcceleration;
 					Global.Output.value.LoadTorque = ( LocalWheel_FricCoeff *  
-						(LocalWheel_LoadMass + LocalWheel_Mass1) * LocalWheel_GravitationalAccleration 
+						(LocalWheel_LoadMass + LocalWheel_CartMass) * LocalWheel_GravitationalAccleration 
 						* LocalWheel_RotationalSpeed) / (2000 * Math.PI * LocalWheel_Efficiency);
 					Global.Output.value.DriveEfficiency = Global.Parameter.LoadMechanism.wheel.DriveEfficiency;
 					break;
