@@ -197,13 +197,13 @@ namespace smartSizer
 			Global.ConvertUnit.measureType = (Global.ConvertUnit.Measure)Convert.ToUInt16(this.tscIni.Read("unittype", "0", path));
 			// The count 22 must match the number of slots in arryConversion and the combos mapped
 			// to them.
-			for (int i = 0; i < 22; i++)
+			for (int i = 0; i < Global.ConvertUnit.unitItemNums; i++)
 			{
 				string key = Convert.ToString(i);
 				string s = this.tscIni.Read("subunitindex", key, path);
 				// Only the index is loaded here; the unit list and factors for each slot are set
 				// later by InitControl and UpdateUnitConversion.
-				Global.ConvertUnit.arryConversion[i].unitSubIndex = (int)Convert.ToInt16(s);
+				Global.ConvertUnit.arryConversion[i].unitSubIndex = Convert.ToInt16(s);
 				// Negative indices are raised to 0, for example a stored "-1" becomes 0, but there
 				// is no upper bound here, so an index past the end of a list reaches InitControl
 				// unchanged.
@@ -712,15 +712,13 @@ namespace smartSizer
 			this.tscIni.Write("unittype", "0", value, path);
 			// Convert.ToString on the boxed enum writes its member name, for example "V200AC", not
 			// a number; nothing in this form reads it back.
-			value = Convert.ToString((object)Global.Setting.voltage);
+			value = Convert.ToString(Global.Setting.voltage);
 			this.tscIni.Write("voltage", "volt", value, path);
 			// Uses the same section and key i as the reading loop, so slot i is saved and loaded
 			// under the same key.
-			for (int i = 0; i < 22; i++)
+			for (int i = 0; i < Global.ConvertUnit.unitItemNums; i++)
 			{
-				string value2 = Convert.ToString(i);
-				string value3 = Convert.ToString(Global.ConvertUnit.arryConversion[i].unitSubIndex);
-				this.tscIni.Write("subunitindex", value2, value3, path);
+				this.tscIni.Write("subunitindex", Convert.ToString(i), Convert.ToString(Global.ConvertUnit.arryConversion[i].unitSubIndex), path);
 			}
 			// Always writes 0 under the system section's "1strun" key; nothing in this form reads
 			// that key.
