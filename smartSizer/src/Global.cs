@@ -1303,13 +1303,13 @@ namespace smartSizer
             public static double[] unitSubConv_Speed_US = { ConvertUnit.In_To_mm, 304.8, 0.42333333333333334, 5.08e00 };
 
             public static string[] unitStr_Acc_SI = { "mm/s²", "m/s²", "mm/min²", "m/min²", "G" };
-            public static double[] unitSubConv_Acc_SI = { 1.0, 1000.0, ConvertUnit.min2_To_mm2, ConvertUnit.min2_To_mm2 * 1000.0, ConvertUnit.G_To_mms2 };
+            public static double[] unitSubConv_Acc_SI = { 1.0, ConvertUnit.m_To_mm, ConvertUnit.min2_To_mm2, ConvertUnit.min2_To_mm2 * ConvertUnit.m_To_mm, ConvertUnit.G_To_mms2 };
 
             public static string[] unitStr_Acc_US = { "in/s²", "ft/s²", "in/min²", "ft/min²", "G" };
             public static double[] unitSubConv_Acc_US = { ConvertUnit.In_To_mm, 304.8, 0.007055555555555555, 0.08466666666666667, ConvertUnit.G_To_mms2 };
 
             public static string[] unitStr_Jerk_SI = { "mm/s³", "m/s³" };
-            public static double[] unitSubConv_Jerk_SI = { 1.0, 1000.0 };
+            public static double[] unitSubConv_Jerk_SI = { 1.0, ConvertUnit.m_To_mm };
 
             public static string[] unitStr_Jerk_US = { "in/s³", "ft/s³" };
             public static double[] unitSubConv_Jerk_US = { ConvertUnit.In_To_mm, 304.8 };
@@ -1318,7 +1318,7 @@ namespace smartSizer
             public static double[] unitSubConv_AngDist = { 1.0, ConvertUnit.angle_rad_To_degree, ConvertUnit.angle_revolution };
 
             public static string[] unitStr_AngSpeed = { "r/min", "degree/s", "rad/s", "r/s", "degree/min" };
-            public static double[] unitSubConv_AngSpeed = { 360.0 / 60.0, 1.0, ConvertUnit.angle_rad_To_degree, ConvertUnit.angle_revolution, ConvertUnit.angle_degmin_To_degsec };
+            public static double[] unitSubConv_AngSpeed = { ConvertUnit.angle_revolution / 60.0, 1.0, ConvertUnit.angle_rad_To_degree, ConvertUnit.angle_revolution, ConvertUnit.angle_degmin_To_degsec };
 
             public static string[] unitStr_AngAcc = { "degree/s²", "rad/s²", "r/s²", "degree/min²", "r/min²" };
             public static double[] unitSubConv_AngAcc = { 1.0, ConvertUnit.angle_rad_To_degree, ConvertUnit.angle_revolution, ConvertUnit.angle_degmin2_To_degsec2, ConvertUnit.angle_revolution / 3600.0 };
