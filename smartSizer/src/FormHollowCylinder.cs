@@ -40,13 +40,13 @@ namespace smartSizer
             // Entry 1 gives the unit text for all three lengths and entry 15 for density, while
             // entries 10 and 12 give mass and inertia. unitSubIndex picks the current unit within
             // each entry's unitSet.
-            this.lbUnit_Do.Text = Global.ConvertUnit.arryConversion[1].unitSet[Global.ConvertUnit.arryConversion[1].unitSubIndex];
-            this.lbUnit_Di.Text = Global.ConvertUnit.arryConversion[1].unitSet[Global.ConvertUnit.arryConversion[1].unitSubIndex];
-            this.lbUnit_L.Text = Global.ConvertUnit.arryConversion[1].unitSet[Global.ConvertUnit.arryConversion[1].unitSubIndex];
-            this.lbUnit_P.Text = Global.ConvertUnit.arryConversion[15].unitSet[Global.ConvertUnit.arryConversion[15].unitSubIndex];
+            this.lbUnit_Do.Text = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSet[Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSubIndex];
+            this.lbUnit_Di.Text = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSet[Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSubIndex];
+            this.lbUnit_L.Text = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSet[Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSubIndex];
+            this.lbUnit_P.Text = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Density].unitSet[Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Density].unitSubIndex];
 
-            this.lbUnit_Mass.Text = Global.ConvertUnit.arryConversion[10].unitSet[Global.ConvertUnit.arryConversion[10].unitSubIndex];
-            this.lbUnit_Inertia.Text = Global.ConvertUnit.arryConversion[12].unitSet[Global.ConvertUnit.arryConversion[12].unitSubIndex];
+            this.lbUnit_Mass.Text = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Mass].unitSet[Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Mass].unitSubIndex];
+            this.lbUnit_Inertia.Text = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSet[Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubIndex];
 
             // The equal default diameters make the outer and inner terms cancel exactly, so a
             // first calculation gives a mass and inertia of 0.
@@ -112,10 +112,10 @@ namespace smartSizer
             // Calculate.
             if (Global.bIsLoadFile)
             {
-                this.tbOuterDiameter.Text = (OuterDiameter / Global.ConvertUnit.arryConversion[1].unitSubConver).ToString("N3");
-                this.tbInnerDiameter.Text = (InnerDiameter / Global.ConvertUnit.arryConversion[1].unitSubConver).ToString("N3");
-                this.tbLength.Text = (length / Global.ConvertUnit.arryConversion[1].unitSubConver).ToString("N3");
-                this.tbDensity.Text = (density / Global.ConvertUnit.arryConversion[15].unitSubConver).ToString("N5");
+                this.tbOuterDiameter.Text = (OuterDiameter / Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSubConver).ToString("N3");
+                this.tbInnerDiameter.Text = (InnerDiameter / Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSubConver).ToString("N3");
+                this.tbLength.Text = (length / Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSubConver).ToString("N3");
+                this.tbDensity.Text = (density / Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Density].unitSubConver).ToString("N5");
                 // These two boxes are overwritten by UpdateValueToForm below once the results are
                 // recomputed.
                 this.tbInertiaMoment.Text = result_Inertia.ToString("N5");
@@ -135,14 +135,14 @@ namespace smartSizer
 
         private void UpdateValueToForm()
         {
-            double DconverUnit_Inertia = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double DconverUnit_Inertia = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
 
             // The displayed value is the stored result divided by the selected unit's factor.
             // Convert.ToString prints full precision, not the N5 format used on load.
             double dDisplayValue = this.result_Inertia / DconverUnit_Inertia;
             this.tbInertiaMoment.Text = Convert.ToString(dDisplayValue);
 
-            double DconvertUnit_Mass = Global.ConvertUnit.arryConversion[10].unitSubConver;
+            double DconvertUnit_Mass = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Mass].unitSubConver;
 
             dDisplayValue = this.result_Mass / DconvertUnit_Mass;
             this.tbMass.Text = Convert.ToString(dDisplayValue);
@@ -152,8 +152,8 @@ namespace smartSizer
         {
             double DisplayVal = 0.0f;
 
-            double dconverUnit_Do = Global.ConvertUnit.arryConversion[1].unitSubConver;
-            double dconverUnit_P = Global.ConvertUnit.arryConversion[15].unitSubConver;
+            double dconverUnit_Do = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSubConver;
+            double dconverUnit_P = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Density].unitSubConver;
 
             if (double.TryParse(this.tbOuterDiameter.Text, out DisplayVal))
             {

@@ -30,13 +30,13 @@ namespace smartSizer
         /// </summary>
         private void InitControl()
         {
-            lbUnit_L1.Text = (Global.ConvertUnit.arryConversion[1]).unitSet[Global.ConvertUnit.arryConversion[1].unitSubIndex];
-            lbUnit_L2.Text = (Global.ConvertUnit.arryConversion[1]).unitSet[Global.ConvertUnit.arryConversion[1].unitSubIndex];
-            lbUnit_h.Text = (Global.ConvertUnit.arryConversion[1]).unitSet[Global.ConvertUnit.arryConversion[1].unitSubIndex];
-            lbUnit_P.Text = (Global.ConvertUnit.arryConversion[15]).unitSet[Global.ConvertUnit.arryConversion[15].unitSubIndex];
+            lbUnit_L1.Text = (Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Length]).unitSet[Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSubIndex];
+            lbUnit_L2.Text = (Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Length]).unitSet[Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSubIndex];
+            lbUnit_h.Text = (Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Length]).unitSet[Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSubIndex];
+            lbUnit_P.Text = (Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Density]).unitSet[Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Density].unitSubIndex];
 
-            lbUnit_Mass.Text = (Global.ConvertUnit.arryConversion[10]).unitSet[Global.ConvertUnit.arryConversion[10].unitSubIndex];
-            lbUnit_Inertia.Text = (Global.ConvertUnit.arryConversion[12]).unitSet[Global.ConvertUnit.arryConversion[12].unitSubIndex];
+            lbUnit_Mass.Text = (Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Mass]).unitSet[Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Mass].unitSubIndex];
+            lbUnit_Inertia.Text = (Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment]).unitSet[Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubIndex];
 
             // The defaults describe a 1 × 1 × 1 block with density 0.00780, which is the cast
             // steel row of the help table.
@@ -107,10 +107,10 @@ namespace smartSizer
             // defaults remain, and nothing is computed until the user presses Enter or Calculate.
             if (Global.bIsLoadFile)
             {
-                tbVertical.Text = (vertical / Global.ConvertUnit.arryConversion[1].unitSubConver).ToString("N3");
-                tbHorizontal.Text = (horizontal / Global.ConvertUnit.arryConversion[1].unitSubConver).ToString("N3");
-                tbHeight.Text = (height / Global.ConvertUnit.arryConversion[1].unitSubConver).ToString("N3");
-                tbDensity.Text = (density / Global.ConvertUnit.arryConversion[15].unitSubConver).ToString("N5");
+                tbVertical.Text = (vertical / Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSubConver).ToString("N3");
+                tbHorizontal.Text = (horizontal / Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSubConver).ToString("N3");
+                tbHeight.Text = (height / Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSubConver).ToString("N3");
+                tbDensity.Text = (density / Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Density].unitSubConver).ToString("N5");
                 // These two result texts are replaced a few lines later by UpdateValueToForm with
                 // unformatted converted values.
                 tbInertiaMoment.Text = result_Inertia.ToString("N5");
@@ -133,17 +133,17 @@ namespace smartSizer
         private void UpdateValueToForm()
         {
             //Coversion unit
-            double iSubUnitConver = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double iSubUnitConver = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
             (this.tbInertiaMoment).Text = Convert.ToString(result_Inertia / iSubUnitConver);
 
-            iSubUnitConver = Global.ConvertUnit.arryConversion[10].unitSubConver;
+            iSubUnitConver = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Mass].unitSubConver;
             (this.tbMass).Text = Convert.ToString(result_Mass / iSubUnitConver);
         }
         private void UpdateValueToGlobal()
         {
             double fValue = 0.0;
-            double iSubUnitConver_L = Global.ConvertUnit.arryConversion[1].unitSubConver;
-            double iSubUnitConver_P = Global.ConvertUnit.arryConversion[15].unitSubConver;
+            double iSubUnitConver_L = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSubConver;
+            double iSubUnitConver_P = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Density].unitSubConver;
 
             if (double.TryParse(tbVertical.Text, out fValue)) { vertical = fValue * iSubUnitConver_L; }
             if (double.TryParse(tbHorizontal.Text, out fValue)) { horizontal = fValue * iSubUnitConver_L; }

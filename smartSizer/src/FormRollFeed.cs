@@ -49,13 +49,13 @@ namespace smartSizer
             lbSymbol_DF.Text = "μ";
             lbSymbol_DE.Text = "ηL";
 
-            lbUnit_FT.Text = ConvertUnit.arryConversion[11].unitSet[ConvertUnit.arryConversion[11].unitSubIndex];
-            lbUnit_DRA.Text = ConvertUnit.arryConversion[1].unitSet[ConvertUnit.arryConversion[1].unitSubIndex];
-            lbUnit_L.Text = ConvertUnit.arryConversion[1].unitSet[ConvertUnit.arryConversion[1].unitSubIndex];
-            lbUnit_P.Text = ConvertUnit.arryConversion[15].unitSet[ConvertUnit.arryConversion[15].unitSubIndex];
-            lbUnit_DBA.Text = ConvertUnit.arryConversion[1].unitSet[ConvertUnit.arryConversion[1].unitSubIndex];
-            lbUnit_FN.Text = ConvertUnit.arryConversion[11].unitSet[ConvertUnit.arryConversion[11].unitSubIndex];
-            lbUnit_JR.Text = ConvertUnit.arryConversion[12].unitSet[ConvertUnit.arryConversion[12].unitSubIndex];
+            lbUnit_FT.Text = ConvertUnit.arryConversion[Global.Setting.unitIndex_Force].unitSet[ConvertUnit.arryConversion[Global.Setting.unitIndex_Force].unitSubIndex];
+            lbUnit_DRA.Text = ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSet[ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSubIndex];
+            lbUnit_L.Text = ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSet[ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSubIndex];
+            lbUnit_P.Text = ConvertUnit.arryConversion[Global.Setting.unitIndex_Density].unitSet[ConvertUnit.arryConversion[Global.Setting.unitIndex_Density].unitSubIndex];
+            lbUnit_DBA.Text = ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSet[ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSubIndex];
+            lbUnit_FN.Text = ConvertUnit.arryConversion[Global.Setting.unitIndex_Force].unitSet[ConvertUnit.arryConversion[Global.Setting.unitIndex_Force].unitSubIndex];
+            lbUnit_JR.Text = ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSet[ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubIndex];
             lbUnit_u.Text = "";
             lbUnit_nL.Text = "";
 
@@ -71,11 +71,11 @@ namespace smartSizer
 
             if (Global.bIsLoadFile == true)
             {
-                double DensityUnitConver = ConvertUnit.arryConversion[15].unitSubConver;
-                double LengthUnitConver = ConvertUnit.arryConversion[1].unitSubConver;
-                double PressureUnitConver = ConvertUnit.arryConversion[17].unitSubConver;
-                double InertiaUnitConver = ConvertUnit.arryConversion[12].unitSubConver;
-                double ForceUnitConver = ConvertUnit.arryConversion[11].unitSubConver;
+                double DensityUnitConver = ConvertUnit.arryConversion[Global.Setting.unitIndex_Density].unitSubConver;
+                double LengthUnitConver = ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSubConver;
+                double PressureUnitConver = ConvertUnit.arryConversion[Global.Setting.unitIndex_Pressure].unitSubConver;
+                double InertiaUnitConver = ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
+                double ForceUnitConver = ConvertUnit.arryConversion[Global.Setting.unitIndex_Force].unitSubConver;
                 tbTension.Text = (this.Tension / ForceUnitConver).ToString("N5");
                 tbOutsideDiameterOfFeedRoll.Text = (this.OutsideDiameterOfFeedRoll / LengthUnitConver).ToString("N5");
                 tbLengthOfFeedroll.Text = (this.LengthOfFeedroll / LengthUnitConver).ToString("N5");
@@ -117,11 +117,11 @@ namespace smartSizer
         private void UpdateValueToGlobal()
         {
             double tmpValue = 0;
-            double ForceUnitConver = ConvertUnit.arryConversion[11].unitSubConver;
-            double DistanceUnitConver = ConvertUnit.arryConversion[1].unitSubConver;
-            double DensityUnitConver = ConvertUnit.arryConversion[15].unitSubConver;
-            double PressureUnitConver = ConvertUnit.arryConversion[17].unitSubConver;
-            double InertiaUnitConver = ConvertUnit.arryConversion[12].unitSubConver;
+            double ForceUnitConver = ConvertUnit.arryConversion[Global.Setting.unitIndex_Force].unitSubConver;
+            double DistanceUnitConver = ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSubConver;
+            double DensityUnitConver = ConvertUnit.arryConversion[Global.Setting.unitIndex_Density].unitSubConver;
+            double PressureUnitConver = ConvertUnit.arryConversion[Global.Setting.unitIndex_Pressure].unitSubConver;
+            double InertiaUnitConver = ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
 
             if (double.TryParse(tbTension.Text, out tmpValue))
             {
@@ -183,7 +183,7 @@ namespace smartSizer
             inertia.StartPosition = FormStartPosition.CenterScreen;
             if (inertia.ShowDialog() != DialogResult.OK) return;
 
-            double InertiaConver = ConvertUnit.arryConversion[12].unitSubConver;
+            double InertiaConver = ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
 
             double result = Global.Parameter.resultInertia / InertiaConver;
 

@@ -31,11 +31,11 @@ namespace smartSizer
 
         private void InitControl()
         {
-            lbUnit_D.Text = Global.ConvertUnit.arryConversion[1].unitSet[Global.ConvertUnit.arryConversion[1].unitSubIndex];
-            lbUnit_L.Text = Global.ConvertUnit.arryConversion[1].unitSet[Global.ConvertUnit.arryConversion[1].unitSubIndex];
-            lbUnit_P.Text = Global.ConvertUnit.arryConversion[15].unitSet[Global.ConvertUnit.arryConversion[15].unitSubIndex];
-            lbUnit_Mass.Text = Global.ConvertUnit.arryConversion[10].unitSet[Global.ConvertUnit.arryConversion[10].unitSubIndex];
-            lbUnit_Inertia.Text = Global.ConvertUnit.arryConversion[12].unitSet[Global.ConvertUnit.arryConversion[12].unitSubIndex];
+            lbUnit_D.Text = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSet[Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSubIndex];
+            lbUnit_L.Text = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSet[Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSubIndex];
+            lbUnit_P.Text = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Density].unitSet[Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Density].unitSubIndex];
+            lbUnit_Mass.Text = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Mass].unitSet[Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Mass].unitSubIndex];
+            lbUnit_Inertia.Text = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSet[Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubIndex];
 
             tbOuterDiameter.Text = "1.000";
             tbLength.Text = "1.000";
@@ -97,10 +97,10 @@ namespace smartSizer
         {
             if (Global.bIsLoadFile == true)
             {
-                tbOuterDiameter.Text = (outerDiameter / Global.ConvertUnit.arryConversion[1].unitSubConver).ToString("N3");
-                tbLength.Text = (length / Global.ConvertUnit.arryConversion[1].unitSubConver).ToString("N3");
+                tbOuterDiameter.Text = (outerDiameter / Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSubConver).ToString("N3");
+                tbLength.Text = (length / Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSubConver).ToString("N3");
 
-                tbDensity.Text = (density / Global.ConvertUnit.arryConversion[15].unitSubConver).ToString("N5");
+                tbDensity.Text = (density / Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Density].unitSubConver).ToString("N5");
 
                 tbInertiaMoment.Text = result_Inertia.ToString("N5");
                 tbMass.Text = result_Mass.ToString("N5");
@@ -121,11 +121,11 @@ namespace smartSizer
 
         private void UpdateValueToForm()
         {
-            double conver = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double conver = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
             double value = result_Inertia / conver;
             tbInertiaMoment.Text = Convert.ToString(value);
 
-            conver = Global.ConvertUnit.arryConversion[10].unitSubConver;
+            conver = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Mass].unitSubConver;
             value = result_Mass / conver;
             tbMass.Text = Convert.ToString(value);
         }
@@ -133,8 +133,8 @@ namespace smartSizer
         private void UpdateValueToGlobal()
         {
             double doubleValue = 0;
-            double lengthConver = Global.ConvertUnit.arryConversion[1].unitSubConver;
-            double densityConver = Global.ConvertUnit.arryConversion[15].unitSubConver;
+            double lengthConver = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSubConver;
+            double densityConver = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Density].unitSubConver;
 
             if (double.TryParse(tbOuterDiameter.Text, out doubleValue))
             {

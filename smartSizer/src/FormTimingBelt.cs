@@ -71,14 +71,14 @@ namespace smartSizer
             lbSymbol_DE.Text = "ηL";
             lbSymbol_Theta.Text = "θ";
 
-            lbUnit_WL.Text    = Global.ConvertUnit.arryConversion[10].unitSet[Global.ConvertUnit.arryConversion[10].unitSubIndex];
-            lbUnit_WB.Text    = Global.ConvertUnit.arryConversion[10].unitSet[Global.ConvertUnit.arryConversion[10].unitSubIndex];
+            lbUnit_WL.Text    = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Mass].unitSet[Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Mass].unitSubIndex];
+            lbUnit_WB.Text    = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Mass].unitSet[Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Mass].unitSubIndex];
 
-            lbUnit_DR.Text    = Global.ConvertUnit.arryConversion[1].unitSet[Global.ConvertUnit.arryConversion[1].unitSubIndex];
-            lbUnit_JR.Text    = Global.ConvertUnit.arryConversion[12].unitSet[Global.ConvertUnit.arryConversion[12].unitSubIndex];
+            lbUnit_DR.Text    = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSet[Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSubIndex];
+            lbUnit_JR.Text    = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSet[Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubIndex];
             lbUnit_u.Text     = "";
             lbUnit_nL.Text    = "";
-            lbUnit_Theta.Text = Global.ConvertUnit.arryConversion[9].unitSet[Global.ConvertUnit.arryConversion[9].unitSubIndex];
+            lbUnit_Theta.Text = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Angle].unitSet[Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Angle].unitSubIndex];
 
             //------------------------------------
             tbMassOfLoad.Text = "1.000";
@@ -96,10 +96,10 @@ namespace smartSizer
             //------------------------------------
             if (Global.bIsLoadFile)
             {
-                double unitSubConver_WEIGHT = Global.ConvertUnit.arryConversion[10].unitSubConver;
-                double unitSubConver_LENGTH = Global.ConvertUnit.arryConversion[1].unitSubConver;
-                double unitSubConver_DEGREE = Global.ConvertUnit.arryConversion[9].unitSubConver;
-                double unitSubConver_INERTIA = Global.ConvertUnit.arryConversion[12].unitSubConver;
+                double unitSubConver_WEIGHT = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Mass].unitSubConver;
+                double unitSubConver_LENGTH = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSubConver;
+                double unitSubConver_DEGREE = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Angle].unitSubConver;
+                double unitSubConver_INERTIA = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
 
                 tbMassOfLoad.Text = (MassOfLoad / unitSubConver_WEIGHT).ToString("N5");
                 tbMassOfMovingPart.Text = (MassOfMovingPart / unitSubConver_WEIGHT).ToString("N5");
@@ -148,10 +148,10 @@ namespace smartSizer
         private void UpdateValueToGlobal()
         {
             double temp = 0.0f;
-            double unitSubConver_WEIGHT   = Global.ConvertUnit.arryConversion[10].unitSubConver;
-            double unitSubConver_LENGTH   = Global.ConvertUnit.arryConversion[1].unitSubConver;
-            double unitSubConver_DEGREE   = Global.ConvertUnit.arryConversion[9].unitSubConver;
-            double unitSubConver_INERTIA  = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double unitSubConver_WEIGHT   = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Mass].unitSubConver;
+            double unitSubConver_LENGTH   = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSubConver;
+            double unitSubConver_DEGREE   = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Angle].unitSubConver;
+            double unitSubConver_INERTIA  = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
 
             //------------------------------------
             if (double.TryParse(tbMassOfLoad.Text, out temp))
@@ -216,7 +216,7 @@ namespace smartSizer
             inertia.StartPosition = FormStartPosition.CenterScreen;
             if (inertia.ShowDialog() != DialogResult.OK) return;
 
-            double unitSubConver_INERTIA = Global.ConvertUnit.arryConversion[12].unitSubConver;
+            double unitSubConver_INERTIA = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver;
             double resultInertia = Global.Parameter.resultInertia / unitSubConver_INERTIA;
             Global.Parameter.LoadMechanism.timingBelt.InertiaOfRoll = Global.Parameter.resultInertia;
             tbInertiaOfRoll.Text = Convert.ToString(resultInertia);
@@ -314,7 +314,7 @@ namespace smartSizer
 
         private void btn00_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            double unitSubConver_DEGREE = Global.ConvertUnit.arryConversion[9].unitSubConver;
+            double unitSubConver_DEGREE = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Angle].unitSubConver;
             double tempAngle = 0.0f;
             double result = tempAngle / unitSubConver_DEGREE;
 
@@ -324,7 +324,7 @@ namespace smartSizer
 
         private void btn01_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            double unitSubConver_DEGREE = Global.ConvertUnit.arryConversion[9].unitSubConver;
+            double unitSubConver_DEGREE = Global.ConvertUnit.arryConversion[Global.Setting.unitIndex_Angle].unitSubConver;
             double tempAngle = 90.0f;
             double result = tempAngle / unitSubConver_DEGREE;
 

@@ -70,11 +70,11 @@ namespace smartSizer
             lbSymbol_DF.Text = "μ";
             lbSymbol_DE.Text = "ηL";
 
-            lbUnit_WL.Text = ConvertUnit.arryConversion[10].unitSet[ConvertUnit.arryConversion[10].unitSubIndex];
-            lbUnit_WC.Text = ConvertUnit.arryConversion[10].unitSet[ConvertUnit.arryConversion[10].unitSubIndex];
-            lbUnit_DW.Text = ConvertUnit.arryConversion[1].unitSet[ConvertUnit.arryConversion[1].unitSubIndex];
-            lbUnit_WW.Text = ConvertUnit.arryConversion[10].unitSet[ConvertUnit.arryConversion[10].unitSubIndex];
-            lbUnit_JW.Text = ConvertUnit.arryConversion[12].unitSet[ConvertUnit.arryConversion[12].unitSubIndex];
+            lbUnit_WL.Text = ConvertUnit.arryConversion[Global.Setting.unitIndex_Mass].unitSet[ConvertUnit.arryConversion[Global.Setting.unitIndex_Mass].unitSubIndex];
+            lbUnit_WC.Text = ConvertUnit.arryConversion[Global.Setting.unitIndex_Mass].unitSet[ConvertUnit.arryConversion[Global.Setting.unitIndex_Mass].unitSubIndex];
+            lbUnit_DW.Text = ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSet[ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSubIndex];
+            lbUnit_WW.Text = ConvertUnit.arryConversion[Global.Setting.unitIndex_Mass].unitSet[ConvertUnit.arryConversion[Global.Setting.unitIndex_Mass].unitSubIndex];
+            lbUnit_JW.Text = ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSet[ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubIndex];
 
             lbUnit_u.Text = "";
             lbUnit_nL.Text = "";
@@ -90,9 +90,9 @@ namespace smartSizer
             if (bIsLoadFile)
             {
                 // Unit conversion
-                double massunit = ConvertUnit.arryConversion[10].unitSubConver; // kg
-                double lengthunit = ConvertUnit.arryConversion[1].unitSubConver; // mm
-                double JWunit = ConvertUnit.arryConversion[12].unitSubConver; // kg․㎠
+                double massunit = ConvertUnit.arryConversion[Global.Setting.unitIndex_Mass].unitSubConver; // kg
+                double lengthunit = ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSubConver; // mm
+                double JWunit = ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver; // kg․㎠
 
                 // Text filling
                 tbMassOfLoad.Text = (MassOfLoad / massunit).ToString("N5");
@@ -140,9 +140,9 @@ namespace smartSizer
         {
             double Value = 0;
 
-            double massunit = ConvertUnit.arryConversion[10].unitSubConver; // kg
-            double lengthunit = ConvertUnit.arryConversion[1].unitSubConver; // mm
-            double JWunit = ConvertUnit.arryConversion[12].unitSubConver; // kg․㎠
+            double massunit = ConvertUnit.arryConversion[Global.Setting.unitIndex_Mass].unitSubConver; // kg
+            double lengthunit = ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSubConver; // mm
+            double JWunit = ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver; // kg․㎠
 
             if (double.TryParse(tbMassOfLoad.Text, out Value))
             {
@@ -216,7 +216,7 @@ namespace smartSizer
             inertia.StartPosition = FormStartPosition.CenterScreen;
             if (inertia.ShowDialog() != DialogResult.OK) return;
 
-            double JWunit = ConvertUnit.arryConversion[12].unitSubConver; // kg․㎠
+            double JWunit = ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver; // kg․㎠
             double resultInertia = Global.Parameter.resultInertia / JWunit;
             Global.Parameter.LoadMechanism.wheel.InertiaOfWheel = Global.Parameter.resultInertia;
             tbInertiaOfWheel.Text = Convert.ToString(resultInertia);

@@ -14,154 +14,154 @@ namespace smartSizer
         private void UpdateUnitConversion(Global.ConvertUnit.Measure type)
         {
             // Common continuous variables
-            ConvertUnit.arryConversion[0].unitSet = Global.Setting.unitStr_Time;
-            ConvertUnit.arryConversion[0].unitConver = 1d;
-            ConvertUnit.arryConversion[0].unitSubConver = Global.Setting.unitSubConv_Time[ConvertUnit.arryConversion[0].unitSubIndex];
+            ConvertUnit.arryConversion[Global.Setting.unitIndex_Time].unitSet = Global.Setting.unitStr_Time;
+            ConvertUnit.arryConversion[Global.Setting.unitIndex_Time].unitConver = 1d;
+            ConvertUnit.arryConversion[Global.Setting.unitIndex_Time].unitSubConver = Global.Setting.unitSubConv_Time[ConvertUnit.arryConversion[Global.Setting.unitIndex_Time].unitSubIndex];
 
-            ConvertUnit.arryConversion[5].unitSet = Global.Setting.unitStr_AngDist;
-            ConvertUnit.arryConversion[5].unitConver = 1d;
-            ConvertUnit.arryConversion[5].unitSubConver = Global.Setting.unitSubConv_AngDist[ConvertUnit.arryConversion[5].unitSubIndex];
+            ConvertUnit.arryConversion[Global.Setting.unitIndex_AngDist].unitSet = Global.Setting.unitStr_AngDist;
+            ConvertUnit.arryConversion[Global.Setting.unitIndex_AngDist].unitConver = 1d;
+            ConvertUnit.arryConversion[Global.Setting.unitIndex_AngDist].unitSubConver = Global.Setting.unitSubConv_AngDist[ConvertUnit.arryConversion[Global.Setting.unitIndex_AngDist].unitSubIndex];
 
-            ConvertUnit.arryConversion[6].unitSet = Global.Setting.unitStr_AngSpeed;
-            ConvertUnit.arryConversion[6].unitConver = 1d;
-            ConvertUnit.arryConversion[6].unitSubConver = Global.Setting.unitSubConv_AngSpeed[ConvertUnit.arryConversion[6].unitSubIndex];
+            ConvertUnit.arryConversion[Global.Setting.unitIndex_AngSpeed].unitSet = Global.Setting.unitStr_AngSpeed;
+            ConvertUnit.arryConversion[Global.Setting.unitIndex_AngSpeed].unitConver = 1d;
+            ConvertUnit.arryConversion[Global.Setting.unitIndex_AngSpeed].unitSubConver = Global.Setting.unitSubConv_AngSpeed[ConvertUnit.arryConversion[Global.Setting.unitIndex_AngSpeed].unitSubIndex];
 
-            ConvertUnit.arryConversion[7].unitSet = Global.Setting.unitStr_AngAcc;
-            ConvertUnit.arryConversion[7].unitConver = 1d;
-            ConvertUnit.arryConversion[7].unitSubConver = Global.Setting.unitSubConv_AngAcc[ConvertUnit.arryConversion[7].unitSubIndex];
+            ConvertUnit.arryConversion[Global.Setting.unitIndex_AngAcc].unitSet = Global.Setting.unitStr_AngAcc;
+            ConvertUnit.arryConversion[Global.Setting.unitIndex_AngAcc].unitConver = 1d;
+            ConvertUnit.arryConversion[Global.Setting.unitIndex_AngAcc].unitSubConver = Global.Setting.unitSubConv_AngAcc[ConvertUnit.arryConversion[Global.Setting.unitIndex_AngAcc].unitSubIndex];
 
-            ConvertUnit.arryConversion[8].unitSet = Global.Setting.unitStr_AngJerk;
-            ConvertUnit.arryConversion[8].unitConver = 1d;
-            ConvertUnit.arryConversion[8].unitSubConver = Global.Setting.unitSubConv_AngJerk[ConvertUnit.arryConversion[8].unitSubIndex];
+            ConvertUnit.arryConversion[Global.Setting.unitIndex_AngJerk].unitSet = Global.Setting.unitStr_AngJerk;
+            ConvertUnit.arryConversion[Global.Setting.unitIndex_AngJerk].unitConver = 1d;
+            ConvertUnit.arryConversion[Global.Setting.unitIndex_AngJerk].unitSubConver = Global.Setting.unitSubConv_AngJerk[ConvertUnit.arryConversion[Global.Setting.unitIndex_AngJerk].unitSubIndex];
 
-            ConvertUnit.arryConversion[9].unitSet = Global.Setting.unitStr_Angle;
-            ConvertUnit.arryConversion[9].unitConver = 1d;
-            ConvertUnit.arryConversion[9].unitSubConver = Global.Setting.unitSubConv_Angle[ConvertUnit.arryConversion[9].unitSubIndex];
+            ConvertUnit.arryConversion[Global.Setting.unitIndex_Angle].unitSet = Global.Setting.unitStr_Angle;
+            ConvertUnit.arryConversion[Global.Setting.unitIndex_Angle].unitConver = 1d;
+            ConvertUnit.arryConversion[Global.Setting.unitIndex_Angle].unitSubConver = Global.Setting.unitSubConv_Angle[ConvertUnit.arryConversion[Global.Setting.unitIndex_Angle].unitSubIndex];
 
-            ConvertUnit.arryConversion[16].unitSet = Global.Setting.unitStr_Efficiency;
-            ConvertUnit.arryConversion[16].unitConver = 1d;
-            ConvertUnit.arryConversion[16].unitSubConver = 1d;
+            ConvertUnit.arryConversion[Global.Setting.unitIndex_Efficiency].unitSet = Global.Setting.unitStr_Efficiency;
+            ConvertUnit.arryConversion[Global.Setting.unitIndex_Efficiency].unitConver = 1d;
+            ConvertUnit.arryConversion[Global.Setting.unitIndex_Efficiency].unitSubConver = 1d;
 
-            ConvertUnit.arryConversion[19].unitSet = Global.Setting.unitStr_Power;
-            ConvertUnit.arryConversion[19].unitConver = 1d;
-            ConvertUnit.arryConversion[19].unitSubConver = Global.Setting.unitSubConv_Power[ConvertUnit.arryConversion[19].unitSubIndex];
+            ConvertUnit.arryConversion[Global.Setting.unitIndex_Power].unitSet = Global.Setting.unitStr_Power;
+            ConvertUnit.arryConversion[Global.Setting.unitIndex_Power].unitConver = 1d;
+            ConvertUnit.arryConversion[Global.Setting.unitIndex_Power].unitSubConver = Global.Setting.unitSubConv_Power[ConvertUnit.arryConversion[Global.Setting.unitIndex_Power].unitSubIndex];
 
-            ConvertUnit.arryConversion[20].unitSet = Global.Setting.unitStr_DistPerRevRotary;
-            ConvertUnit.arryConversion[20].unitConver = 1d;
-            ConvertUnit.arryConversion[20].unitSubConver = Global.Setting.unitSubConv_DistPerRevRotary[ConvertUnit.arryConversion[20].unitSubIndex];
+            ConvertUnit.arryConversion[Global.Setting.unitIndex_DistPerRevRotary].unitSet = Global.Setting.unitStr_DistPerRevRotary;
+            ConvertUnit.arryConversion[Global.Setting.unitIndex_DistPerRevRotary].unitConver = 1d;
+            ConvertUnit.arryConversion[Global.Setting.unitIndex_DistPerRevRotary].unitSubConver = Global.Setting.unitSubConv_DistPerRevRotary[ConvertUnit.arryConversion[Global.Setting.unitIndex_DistPerRevRotary].unitSubIndex];
 
 
             switch (type)
             {
                 case ConvertUnit.Measure.SI:
                 {
-                    ConvertUnit.arryConversion[1].unitSet = Global.Setting.unitStr_Length_SI;
-                    ConvertUnit.arryConversion[1].unitConver = 1d;
-                    ConvertUnit.arryConversion[1].unitSubConver = Global.Setting.unitSubConv_Length_SI[ConvertUnit.arryConversion[1].unitSubIndex];
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSet = Global.Setting.unitStr_Length_SI;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitConver = 1d;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSubConver = Global.Setting.unitSubConv_Length_SI[ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSubIndex];
 
-                    ConvertUnit.arryConversion[2].unitSet = Global.Setting.unitStr_Speed_SI;
-                    ConvertUnit.arryConversion[2].unitConver = 1d;
-                    ConvertUnit.arryConversion[2].unitSubConver = Global.Setting.unitSubConv_Speed_SI[ConvertUnit.arryConversion[2].unitSubIndex];
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Speed].unitSet = Global.Setting.unitStr_Speed_SI;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Speed].unitConver = 1d;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Speed].unitSubConver = Global.Setting.unitSubConv_Speed_SI[ConvertUnit.arryConversion[Global.Setting.unitIndex_Speed].unitSubIndex];
 
-                    ConvertUnit.arryConversion[3].unitSet = Global.Setting.unitStr_Acc_SI;
-                    ConvertUnit.arryConversion[3].unitConver = 1d;
-                    ConvertUnit.arryConversion[3].unitSubConver = Global.Setting.unitSubConv_Acc_SI[ConvertUnit.arryConversion[3].unitSubIndex];
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Acc].unitSet = Global.Setting.unitStr_Acc_SI;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Acc].unitConver = 1d;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Acc].unitSubConver = Global.Setting.unitSubConv_Acc_SI[ConvertUnit.arryConversion[Global.Setting.unitIndex_Acc].unitSubIndex];
 
-                    ConvertUnit.arryConversion[4].unitSet = Global.Setting.unitStr_Jerk_SI;
-                    ConvertUnit.arryConversion[4].unitConver = 1d;
-                    ConvertUnit.arryConversion[4].unitSubConver = Global.Setting.unitSubConv_Jerk_SI[ConvertUnit.arryConversion[4].unitSubIndex];
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Jerk].unitSet = Global.Setting.unitStr_Jerk_SI;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Jerk].unitConver = 1d;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Jerk].unitSubConver = Global.Setting.unitSubConv_Jerk_SI[ConvertUnit.arryConversion[Global.Setting.unitIndex_Jerk].unitSubIndex];
 
-                    ConvertUnit.arryConversion[10].unitSet = Global.Setting.unitStr_Mass_SI;
-                    ConvertUnit.arryConversion[10].unitConver = 1d;
-                    ConvertUnit.arryConversion[10].unitSubConver = Global.Setting.unitSubConv_Mass_SI[ConvertUnit.arryConversion[10].unitSubIndex];
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Mass].unitSet = Global.Setting.unitStr_Mass_SI;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Mass].unitConver = 1d;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Mass].unitSubConver = Global.Setting.unitSubConv_Mass_SI[ConvertUnit.arryConversion[Global.Setting.unitIndex_Mass].unitSubIndex];
 
-                    ConvertUnit.arryConversion[11].unitSet = Global.Setting.unitStr_Force_SI;
-                    ConvertUnit.arryConversion[11].unitConver = 1d;
-                    ConvertUnit.arryConversion[11].unitSubConver = 1d;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Force].unitSet = Global.Setting.unitStr_Force_SI;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Force].unitConver = 1d;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Force].unitSubConver = 1d;
 
-                    ConvertUnit.arryConversion[12].unitSet = Global.Setting.unitStr_InertiaMoment_SI;
-                    ConvertUnit.arryConversion[12].unitConver = 1d;
-                    ConvertUnit.arryConversion[12].unitSubConver = Global.Setting.unitSubConv_InertiaMoment_SI[ConvertUnit.arryConversion[12].unitSubIndex];
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSet = Global.Setting.unitStr_InertiaMoment_SI;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitConver = 1d;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver = Global.Setting.unitSubConv_InertiaMoment_SI[ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubIndex];
 
-                    ConvertUnit.arryConversion[13].unitSet = Global.Setting.unitStr_Torque_SI;
-                    ConvertUnit.arryConversion[13].unitConver = 1d;
-                    ConvertUnit.arryConversion[13].unitSubConver = 1d;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Torque].unitSet = Global.Setting.unitStr_Torque_SI;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Torque].unitConver = 1d;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Torque].unitSubConver = 1d;
 
-                    ConvertUnit.arryConversion[14].unitSet = Global.Setting.unitStr_Temperature_SI;
-                    ConvertUnit.arryConversion[14].unitConver = 1d;
-                    ConvertUnit.arryConversion[14].unitSubConver = 1d;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Temperature].unitSet = Global.Setting.unitStr_Temperature_SI;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Temperature].unitConver = 1d;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Temperature].unitSubConver = 1d;
 
-                    ConvertUnit.arryConversion[15].unitSet = Global.Setting.unitStr_Density_SI;
-                    ConvertUnit.arryConversion[15].unitConver = 1d;
-                    ConvertUnit.arryConversion[15].unitSubConver = Global.Setting.unitSubConv_Density_SI[ConvertUnit.arryConversion[15].unitSubIndex];
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Density].unitSet = Global.Setting.unitStr_Density_SI;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Density].unitConver = 1d;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Density].unitSubConver = Global.Setting.unitSubConv_Density_SI[ConvertUnit.arryConversion[Global.Setting.unitIndex_Density].unitSubIndex];
 
-                    ConvertUnit.arryConversion[17].unitSet = Global.Setting.unitStr_Pressure_SI;
-                    ConvertUnit.arryConversion[17].unitConver = 1d;
-                    ConvertUnit.arryConversion[17].unitSubConver = 1d;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Pressure].unitSet = Global.Setting.unitStr_Pressure_SI;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Pressure].unitConver = 1d;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Pressure].unitSubConver = 1d;
 
-                    ConvertUnit.arryConversion[18].unitSet = Global.Setting.unitStr_FlowRate_SI;
-                    ConvertUnit.arryConversion[18].unitConver = 1d;
-                    ConvertUnit.arryConversion[18].unitSubConver = Global.Setting.unitSubConv_FlowRate_SI[ConvertUnit.arryConversion[18].unitSubIndex];
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_FlowRate].unitSet = Global.Setting.unitStr_FlowRate_SI;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_FlowRate].unitConver = 1d;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_FlowRate].unitSubConver = Global.Setting.unitSubConv_FlowRate_SI[ConvertUnit.arryConversion[Global.Setting.unitIndex_FlowRate].unitSubIndex];
 
-                    ConvertUnit.arryConversion[21].unitSet = Global.Setting.unitStr_DistPerRevLinear_SI;
-                    ConvertUnit.arryConversion[21].unitConver = 1d;
-                    ConvertUnit.arryConversion[21].unitSubConver = Global.Setting.unitSubConv_DistPerRevLinear_SI[ConvertUnit.arryConversion[21].unitSubIndex];
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_DistPerRevLinear].unitSet = Global.Setting.unitStr_DistPerRevLinear_SI;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_DistPerRevLinear].unitConver = 1d;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_DistPerRevLinear].unitSubConver = Global.Setting.unitSubConv_DistPerRevLinear_SI[ConvertUnit.arryConversion[Global.Setting.unitIndex_DistPerRevLinear].unitSubIndex];
 
                     break;
                 }
                 case ConvertUnit.Measure.US:
                 {
-                    ConvertUnit.arryConversion[1].unitSet = Global.Setting.unitStr_Length_US;
-                    ConvertUnit.arryConversion[1].unitConver = ConvertUnit.In_To_mm;
-                    ConvertUnit.arryConversion[1].unitSubConver = Global.Setting.unitSubConv_Length_US[ConvertUnit.arryConversion[1].unitSubIndex];
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSet = Global.Setting.unitStr_Length_US;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitConver = ConvertUnit.In_To_mm;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSubConver = Global.Setting.unitSubConv_Length_US[ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSubIndex];
 
-                    ConvertUnit.arryConversion[2].unitSet = Global.Setting.unitStr_Speed_US;
-                    ConvertUnit.arryConversion[2].unitConver = ConvertUnit.In_To_mm;
-                    ConvertUnit.arryConversion[2].unitSubConver = Global.Setting.unitSubConv_Speed_US[ConvertUnit.arryConversion[2].unitSubIndex];
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Speed].unitSet = Global.Setting.unitStr_Speed_US;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Speed].unitConver = ConvertUnit.In_To_mm;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Speed].unitSubConver = Global.Setting.unitSubConv_Speed_US[ConvertUnit.arryConversion[Global.Setting.unitIndex_Speed].unitSubIndex];
 
-                    ConvertUnit.arryConversion[3].unitSet = Global.Setting.unitStr_Acc_US;
-                    ConvertUnit.arryConversion[3].unitConver = ConvertUnit.In_To_mm;
-                    ConvertUnit.arryConversion[3].unitSubConver = Global.Setting.unitSubConv_Acc_US[ConvertUnit.arryConversion[3].unitSubIndex];
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Acc].unitSet = Global.Setting.unitStr_Acc_US;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Acc].unitConver = ConvertUnit.In_To_mm;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Acc].unitSubConver = Global.Setting.unitSubConv_Acc_US[ConvertUnit.arryConversion[Global.Setting.unitIndex_Acc].unitSubIndex];
 
-                    ConvertUnit.arryConversion[4].unitSet = Global.Setting.unitStr_Jerk_US;
-                    ConvertUnit.arryConversion[4].unitConver = ConvertUnit.In_To_mm;
-                    ConvertUnit.arryConversion[4].unitSubConver = Global.Setting.unitSubConv_Jerk_US[ConvertUnit.arryConversion[4].unitSubIndex];
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Jerk].unitSet = Global.Setting.unitStr_Jerk_US;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Jerk].unitConver = ConvertUnit.In_To_mm;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Jerk].unitSubConver = Global.Setting.unitSubConv_Jerk_US[ConvertUnit.arryConversion[Global.Setting.unitIndex_Jerk].unitSubIndex];
 
-                    ConvertUnit.arryConversion[10].unitSet = Global.Setting.unitStr_Mass_US;
-                    ConvertUnit.arryConversion[10].unitConver = ConvertUnit.Lb_To_Kg;
-                    ConvertUnit.arryConversion[10].unitSubConver = Global.Setting.unitSubConv_Mass_US[ConvertUnit.arryConversion[10].unitSubIndex];
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Mass].unitSet = Global.Setting.unitStr_Mass_US;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Mass].unitConver = ConvertUnit.Lb_To_Kg;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Mass].unitSubConver = Global.Setting.unitSubConv_Mass_US[ConvertUnit.arryConversion[Global.Setting.unitIndex_Mass].unitSubIndex];
 
-                    ConvertUnit.arryConversion[11].unitSet = Global.Setting.unitStr_Force_US;
-                    ConvertUnit.arryConversion[11].unitConver = ConvertUnit.force_lbf_N;
-                    ConvertUnit.arryConversion[11].unitSubConver = Global.Setting.unitSubConv_Force_US[ConvertUnit.arryConversion[11].unitSubIndex];
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Force].unitSet = Global.Setting.unitStr_Force_US;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Force].unitConver = ConvertUnit.force_lbf_N;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Force].unitSubConver = Global.Setting.unitSubConv_Force_US[ConvertUnit.arryConversion[Global.Setting.unitIndex_Force].unitSubIndex];
 
-                    ConvertUnit.arryConversion[12].unitSet = Global.Setting.unitStr_InertiaMoment_US;
-                    ConvertUnit.arryConversion[12].unitConver = ConvertUnit.LbInchSec2_To_Kgcm2;
-                    ConvertUnit.arryConversion[12].unitSubConver = Global.Setting.unitSubConv_InertiaMoment_US[ConvertUnit.arryConversion[12].unitSubIndex];
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSet = Global.Setting.unitStr_InertiaMoment_US;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitConver = ConvertUnit.LbInchSec2_To_Kgcm2;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubConver = Global.Setting.unitSubConv_InertiaMoment_US[ConvertUnit.arryConversion[Global.Setting.unitIndex_InertiaMoment].unitSubIndex];
 
-                    ConvertUnit.arryConversion[13].unitSet = Global.Setting.unitStr_Torque_US;
-                    ConvertUnit.arryConversion[13].unitConver = ConvertUnit.LbfInch_To_NM;
-                    ConvertUnit.arryConversion[13].unitSubConver = Global.Setting.unitSubConv_Torque_US[ConvertUnit.arryConversion[13].unitSubIndex];
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Torque].unitSet = Global.Setting.unitStr_Torque_US;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Torque].unitConver = ConvertUnit.LbfInch_To_NM;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Torque].unitSubConver = Global.Setting.unitSubConv_Torque_US[ConvertUnit.arryConversion[Global.Setting.unitIndex_Torque].unitSubIndex];
 
-                    ConvertUnit.arryConversion[14].unitSet = Global.Setting.unitStr_Temperature_US;
-                    ConvertUnit.arryConversion[14].unitConver = ConvertUnit.tF_To_tC;
-                    ConvertUnit.arryConversion[14].unitSubConver = 1d;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Temperature].unitSet = Global.Setting.unitStr_Temperature_US;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Temperature].unitConver = ConvertUnit.tF_To_tC;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Temperature].unitSubConver = 1d;
 
-                    ConvertUnit.arryConversion[15].unitSet = Global.Setting.unitStr_Density_US;
-                    ConvertUnit.arryConversion[15].unitConver = ConvertUnit.density_lbin3_To_kgcm3;
-                    ConvertUnit.arryConversion[15].unitSubConver = Global.Setting.unitSubConv_Density_US[ConvertUnit.arryConversion[15].unitSubIndex];
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Density].unitSet = Global.Setting.unitStr_Density_US;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Density].unitConver = ConvertUnit.density_lbin3_To_kgcm3;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Density].unitSubConver = Global.Setting.unitSubConv_Density_US[ConvertUnit.arryConversion[Global.Setting.unitIndex_Density].unitSubIndex];
 
-                    ConvertUnit.arryConversion[17].unitSet = Global.Setting.unitStr_Pressure_US;
-                    ConvertUnit.arryConversion[17].unitConver = ConvertUnit.psi_To_Pa;
-                    ConvertUnit.arryConversion[17].unitSubConver = 1d;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Pressure].unitSet = Global.Setting.unitStr_Pressure_US;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Pressure].unitConver = ConvertUnit.psi_To_Pa;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_Pressure].unitSubConver = 1d;
 
-                    ConvertUnit.arryConversion[18].unitSet = Global.Setting.unitStr_FlowRate_US;
-                    ConvertUnit.arryConversion[18].unitConver = ConvertUnit.gallon_To_m3;
-                    ConvertUnit.arryConversion[18].unitSubConver = 1d;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_FlowRate].unitSet = Global.Setting.unitStr_FlowRate_US;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_FlowRate].unitConver = ConvertUnit.gallon_To_m3;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_FlowRate].unitSubConver = 1d;
 
-                    ConvertUnit.arryConversion[21].unitSet = Global.Setting.unitStr_DistPerRevLinear_US;
-                    ConvertUnit.arryConversion[21].unitConver = ConvertUnit.In_To_mm;
-                    ConvertUnit.arryConversion[21].unitSubConver = Global.Setting.unitSubConv_DistPerRevLinear_US[ConvertUnit.arryConversion[21].unitSubIndex];
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_DistPerRevLinear].unitSet = Global.Setting.unitStr_DistPerRevLinear_US;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_DistPerRevLinear].unitConver = ConvertUnit.In_To_mm;
+                    ConvertUnit.arryConversion[Global.Setting.unitIndex_DistPerRevLinear].unitSubConver = Global.Setting.unitSubConv_DistPerRevLinear_US[ConvertUnit.arryConversion[Global.Setting.unitIndex_DistPerRevLinear].unitSubIndex];
 
                     break;
                 }
@@ -201,10 +201,10 @@ namespace smartSizer
                     panelStep1.Controls.Add(Global.Form.LoadMechanism.Ballscrew);
                     Global.Form.LoadMechanism.Ballscrew.Show();
 
-                    lbUnit_l.Text = ConvertUnit.arryConversion[1].unitSet[ConvertUnit.arryConversion[1].unitSubIndex];
-                    lbUnit_v.Text = ConvertUnit.arryConversion[2].unitSet[ConvertUnit.arryConversion[2].unitSubIndex];
-                    lbUnit_asa.Text = ConvertUnit.arryConversion[3].unitSet[ConvertUnit.arryConversion[3].unitSubIndex];
-                    lbUnit_asd.Text = ConvertUnit.arryConversion[3].unitSet[ConvertUnit.arryConversion[3].unitSubIndex];
+                    lbUnit_l.Text = ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSet[ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSubIndex];
+                    lbUnit_v.Text = ConvertUnit.arryConversion[Global.Setting.unitIndex_Speed].unitSet[ConvertUnit.arryConversion[Global.Setting.unitIndex_Speed].unitSubIndex];
+                    lbUnit_asa.Text = ConvertUnit.arryConversion[Global.Setting.unitIndex_Acc].unitSet[ConvertUnit.arryConversion[Global.Setting.unitIndex_Acc].unitSubIndex];
+                    lbUnit_asd.Text = ConvertUnit.arryConversion[Global.Setting.unitIndex_Acc].unitSet[ConvertUnit.arryConversion[Global.Setting.unitIndex_Acc].unitSubIndex];
                 
                     Global.Form.LoadMechanism.Ballscrew.Init();
                     break;
@@ -229,10 +229,10 @@ namespace smartSizer
                     panelStep1.Controls.Add(Global.Form.LoadMechanism.Timingbelt);
                     Global.Form.LoadMechanism.Timingbelt.Show();
 
-                    lbUnit_l.Text = ConvertUnit.arryConversion[1].unitSet[ConvertUnit.arryConversion[1].unitSubIndex];
-                    lbUnit_v.Text = ConvertUnit.arryConversion[2].unitSet[ConvertUnit.arryConversion[2].unitSubIndex];
-                    lbUnit_asa.Text = ConvertUnit.arryConversion[3].unitSet[ConvertUnit.arryConversion[3].unitSubIndex];
-                    lbUnit_asd.Text = ConvertUnit.arryConversion[3].unitSet[ConvertUnit.arryConversion[3].unitSubIndex];
+                    lbUnit_l.Text = ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSet[ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSubIndex];
+                    lbUnit_v.Text = ConvertUnit.arryConversion[Global.Setting.unitIndex_Speed].unitSet[ConvertUnit.arryConversion[Global.Setting.unitIndex_Speed].unitSubIndex];
+                    lbUnit_asa.Text = ConvertUnit.arryConversion[Global.Setting.unitIndex_Acc].unitSet[ConvertUnit.arryConversion[Global.Setting.unitIndex_Acc].unitSubIndex];
+                    lbUnit_asd.Text = ConvertUnit.arryConversion[Global.Setting.unitIndex_Acc].unitSet[ConvertUnit.arryConversion[Global.Setting.unitIndex_Acc].unitSubIndex];
 
                     Global.Form.LoadMechanism.Timingbelt.Init();
                     break;
@@ -255,10 +255,10 @@ namespace smartSizer
                     panelStep1.Controls.Add(Global.Form.LoadMechanism.RackAndPinion);
                     Global.Form.LoadMechanism.RackAndPinion.Show();
 
-                    lbUnit_l.Text = ConvertUnit.arryConversion[1].unitSet[ConvertUnit.arryConversion[1].unitSubIndex];
-                    lbUnit_v.Text = ConvertUnit.arryConversion[2].unitSet[ConvertUnit.arryConversion[2].unitSubIndex];
-                    lbUnit_asa.Text = ConvertUnit.arryConversion[3].unitSet[ConvertUnit.arryConversion[3].unitSubIndex];
-                    lbUnit_asd.Text = ConvertUnit.arryConversion[3].unitSet[ConvertUnit.arryConversion[3].unitSubIndex];
+                    lbUnit_l.Text = ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSet[ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSubIndex];
+                    lbUnit_v.Text = ConvertUnit.arryConversion[Global.Setting.unitIndex_Speed].unitSet[ConvertUnit.arryConversion[Global.Setting.unitIndex_Speed].unitSubIndex];
+                    lbUnit_asa.Text = ConvertUnit.arryConversion[Global.Setting.unitIndex_Acc].unitSet[ConvertUnit.arryConversion[Global.Setting.unitIndex_Acc].unitSubIndex];
+                    lbUnit_asd.Text = ConvertUnit.arryConversion[Global.Setting.unitIndex_Acc].unitSet[ConvertUnit.arryConversion[Global.Setting.unitIndex_Acc].unitSubIndex];
                 
                     Global.Form.LoadMechanism.RackAndPinion.Init();
                     break;
@@ -284,10 +284,10 @@ namespace smartSizer
                     panelStep1.Controls.Add(Global.Form.LoadMechanism.Rotary);
                     Global.Form.LoadMechanism.Rotary.Show();
 
-                    lbUnit_l.Text = ConvertUnit.arryConversion[9].unitSet[ConvertUnit.arryConversion[9].unitSubIndex];
-                    lbUnit_v.Text = ConvertUnit.arryConversion[6].unitSet[ConvertUnit.arryConversion[6].unitSubIndex];
-                    lbUnit_asa.Text = ConvertUnit.arryConversion[7].unitSet[ConvertUnit.arryConversion[7].unitSubIndex];
-                    lbUnit_asd.Text = ConvertUnit.arryConversion[7].unitSet[ConvertUnit.arryConversion[7].unitSubIndex];
+                    lbUnit_l.Text = ConvertUnit.arryConversion[Global.Setting.unitIndex_Angle].unitSet[ConvertUnit.arryConversion[Global.Setting.unitIndex_Angle].unitSubIndex];
+                    lbUnit_v.Text = ConvertUnit.arryConversion[Global.Setting.unitIndex_AngSpeed].unitSet[ConvertUnit.arryConversion[Global.Setting.unitIndex_AngSpeed].unitSubIndex];
+                    lbUnit_asa.Text = ConvertUnit.arryConversion[Global.Setting.unitIndex_AngAcc].unitSet[ConvertUnit.arryConversion[Global.Setting.unitIndex_AngAcc].unitSubIndex];
+                    lbUnit_asd.Text = ConvertUnit.arryConversion[Global.Setting.unitIndex_AngAcc].unitSet[ConvertUnit.arryConversion[Global.Setting.unitIndex_AngAcc].unitSubIndex];
                 
                     Global.Form.LoadMechanism.Rotary.Init();
                     break;
@@ -313,10 +313,10 @@ namespace smartSizer
                     panelStep1.Controls.Add(Global.Form.LoadMechanism.RollFeed);
                     Global.Form.LoadMechanism.RollFeed.Show();
 
-                    lbUnit_l.Text = ConvertUnit.arryConversion[1].unitSet[ConvertUnit.arryConversion[1].unitSubIndex];
-                    lbUnit_v.Text = ConvertUnit.arryConversion[2].unitSet[ConvertUnit.arryConversion[2].unitSubIndex];
-                    lbUnit_asa.Text = ConvertUnit.arryConversion[3].unitSet[ConvertUnit.arryConversion[3].unitSubIndex];
-                    lbUnit_asd.Text = ConvertUnit.arryConversion[3].unitSet[ConvertUnit.arryConversion[3].unitSubIndex];
+                    lbUnit_l.Text = ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSet[ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSubIndex];
+                    lbUnit_v.Text = ConvertUnit.arryConversion[Global.Setting.unitIndex_Speed].unitSet[ConvertUnit.arryConversion[Global.Setting.unitIndex_Speed].unitSubIndex];
+                    lbUnit_asa.Text = ConvertUnit.arryConversion[Global.Setting.unitIndex_Acc].unitSet[ConvertUnit.arryConversion[Global.Setting.unitIndex_Acc].unitSubIndex];
+                    lbUnit_asd.Text = ConvertUnit.arryConversion[Global.Setting.unitIndex_Acc].unitSet[ConvertUnit.arryConversion[Global.Setting.unitIndex_Acc].unitSubIndex];
                 
                     Global.Form.LoadMechanism.RollFeed.Init();
                     break;
@@ -339,10 +339,10 @@ namespace smartSizer
                     panelStep1.Controls.Add(Global.Form.LoadMechanism.ThrustForce);
                     Global.Form.LoadMechanism.ThrustForce.Show();
 
-                    lbUnit_l.Text = ConvertUnit.arryConversion[1].unitSet[ConvertUnit.arryConversion[1].unitSubIndex];
-                    lbUnit_v.Text = ConvertUnit.arryConversion[2].unitSet[ConvertUnit.arryConversion[2].unitSubIndex];
-                    lbUnit_asa.Text = ConvertUnit.arryConversion[3].unitSet[ConvertUnit.arryConversion[3].unitSubIndex];
-                    lbUnit_asd.Text = ConvertUnit.arryConversion[3].unitSet[ConvertUnit.arryConversion[3].unitSubIndex];
+                    lbUnit_l.Text = ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSet[ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSubIndex];
+                    lbUnit_v.Text = ConvertUnit.arryConversion[Global.Setting.unitIndex_Speed].unitSet[ConvertUnit.arryConversion[Global.Setting.unitIndex_Speed].unitSubIndex];
+                    lbUnit_asa.Text = ConvertUnit.arryConversion[Global.Setting.unitIndex_Acc].unitSet[ConvertUnit.arryConversion[Global.Setting.unitIndex_Acc].unitSubIndex];
+                    lbUnit_asd.Text = ConvertUnit.arryConversion[Global.Setting.unitIndex_Acc].unitSet[ConvertUnit.arryConversion[Global.Setting.unitIndex_Acc].unitSubIndex];
                 
                     Global.Form.LoadMechanism.ThrustForce.Init();
                     break;
@@ -367,10 +367,10 @@ namespace smartSizer
                     panelStep1.Controls.Add(Global.Form.LoadMechanism.Wheel);
                     Global.Form.LoadMechanism.Wheel.Show();
 
-                    lbUnit_l.Text = ConvertUnit.arryConversion[1].unitSet[ConvertUnit.arryConversion[1].unitSubIndex];
-                    lbUnit_v.Text = ConvertUnit.arryConversion[2].unitSet[ConvertUnit.arryConversion[2].unitSubIndex];
-                    lbUnit_asa.Text = ConvertUnit.arryConversion[3].unitSet[ConvertUnit.arryConversion[3].unitSubIndex];
-                    lbUnit_asd.Text = ConvertUnit.arryConversion[3].unitSet[ConvertUnit.arryConversion[3].unitSubIndex];
+                    lbUnit_l.Text = ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSet[ConvertUnit.arryConversion[Global.Setting.unitIndex_Length].unitSubIndex];
+                    lbUnit_v.Text = ConvertUnit.arryConversion[Global.Setting.unitIndex_Speed].unitSet[ConvertUnit.arryConversion[Global.Setting.unitIndex_Speed].unitSubIndex];
+                    lbUnit_asa.Text = ConvertUnit.arryConversion[Global.Setting.unitIndex_Acc].unitSet[ConvertUnit.arryConversion[Global.Setting.unitIndex_Acc].unitSubIndex];
+                    lbUnit_asd.Text = ConvertUnit.arryConversion[Global.Setting.unitIndex_Acc].unitSet[ConvertUnit.arryConversion[Global.Setting.unitIndex_Acc].unitSubIndex];
 
                     Global.Form.LoadMechanism.Wheel.Init();
                     break;
