@@ -20,7 +20,7 @@ namespace smartSizer
 
         public double MassOfLoad = 0;                    // 荷物質量
         public double MassOfTable = 0;                   // テーブル質量
-        public double CouterWeithMass = 0;               // バランスウェイト質量
+        public double CounterWeightMass = 0;               // バランスウェイト質量
         public double LeadOfBallscrew = 0;               // ボールネジのリード
         public double BallscrewInertia = 0;              // ボールネジのイナーシャ
         public double DriveCoefficientOfFriction = 0;    // 摩擦係数
@@ -873,7 +873,7 @@ namespace smartSizer
 
                 tbMassOfLoad.Text = (MassOfLoad / unit_weight).ToString("N5");
                 tbMassOfTable.Text = (MassOfTable / unit_weight).ToString("N5");
-                tbCounterWeightMass.Text = (CouterWeithMass / unit_counter_weight).ToString("N5");
+                tbCounterWeightMass.Text = (CounterWeightMass / unit_counter_weight).ToString("N5");
                 tbLeadOfBallscrew.Text = (LeadOfBallscrew / unit_lead).ToString("N5");
                 tbBallscrewInertiaMoment.Text = (BallscrewInertia / unit_inertia).ToString("N5");
                 tbDriveCoefficientOfFriction.Text = DriveCoefficientOfFriction.ToString("N5");

@@ -190,7 +190,7 @@ namespace smartSizer
 
                     Global.Form.LoadMechanism.Ballscrew.MassOfLoad = ProjectFile.LoadMechanism.val.param0;
 	                Global.Form.LoadMechanism.Ballscrew.MassOfTable = ProjectFile.LoadMechanism.val.param1;
-	                Global.Form.LoadMechanism.Ballscrew.CouterWeithMass = ProjectFile.LoadMechanism.val.param2;
+	                Global.Form.LoadMechanism.Ballscrew.CounterWeightMass = ProjectFile.LoadMechanism.val.param2;
                     Global.Form.LoadMechanism.Ballscrew.LeadOfBallscrew = ProjectFile.LoadMechanism.val.param3;
                     Global.Form.LoadMechanism.Ballscrew.BallscrewInertia = ProjectFile.LoadMechanism.val.param4;
                     Global.Form.LoadMechanism.Ballscrew.DriveCoefficientOfFriction = ProjectFile.LoadMechanism.val.param5;
