@@ -37,7 +37,7 @@ namespace smartSizer.Tests
         private string[] Checked()
         {
             return new[] { "rbVol_48", "rbVol_100", "rbVol_200", "rbVol_400", "cbEncoderSingle", "cbEncoderMulti", "cbIncPAndR", "cbPAndR",
-                "cbType_F", "cbType_MDM", "cbType_S", "cbShaft_Straight", "cbShaft_Key", "cbOilseal_With", "cbOilseal_none", "cbBrake_with", "cbBrake_none", "rbPulseAnalog", "rbModbusRTU", "rbEtherCAT", "cbFullClosedLoop", "cbIndex" }
+                "cbType_F", "cbType_MDM", "cbType_S", "cbShaft_Straight", "cbShaft_Hollow", "cbOilseal_With", "cbOilseal_none", "cbBrake_with", "cbBrake_none", "rbPulseAnalog", "rbModbusRTU", "rbEtherCAT", "cbFullClosedLoop", "cbIndex" }
                 .Where(n => C<Control>(n) is RadioButton r ? r.Checked : ((CheckBox)C<Control>(n)).Checked).ToArray();
         }
 

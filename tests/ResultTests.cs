@@ -131,7 +131,7 @@ namespace smartSizer.Tests
                 ("cbEncoderMulti", new[] { "F-08A-2" }),
                 ("cbIncPAndR", new[] { "F-15A-3" }),
                 ("cbPAndR", new[] { "S-04A-3" }),
-                ("cbShaft_Key", new[] { "F-15A-3" }),
+                ("cbShaft_Hollow", new[] { "F-15A-3" }),
                 ("cbOilseal_With", new[] { "F-08A-2", "S-04A-3" }),
                 ("cbBrake_with", new[] { "F-08A-2", "F-15A-3" }),
             };

@@ -96,7 +96,7 @@ namespace smartSizer
             cbOilseal_none = new System.Windows.Forms.CheckBox();
             cbOilseal_With = new System.Windows.Forms.CheckBox();
             label3 = new System.Windows.Forms.Label();
-            cbShaft_Key = new System.Windows.Forms.CheckBox();
+            cbShaft_Hollow = new System.Windows.Forms.CheckBox();
             cbShaft_Straight = new System.Windows.Forms.CheckBox();
             label2 = new System.Windows.Forms.Label();
             cbEncoderMulti = new System.Windows.Forms.CheckBox();
@@ -993,7 +993,7 @@ namespace smartSizer
             xTabStep4.Controls.Add(cbOilseal_none);
             xTabStep4.Controls.Add(cbOilseal_With);
             xTabStep4.Controls.Add(label3);
-            xTabStep4.Controls.Add(cbShaft_Key);
+            xTabStep4.Controls.Add(cbShaft_Hollow);
             xTabStep4.Controls.Add(cbShaft_Straight);
             xTabStep4.Controls.Add(label2);
             xTabStep4.Controls.Add(cbEncoderMulti);
@@ -1156,16 +1156,16 @@ namespace smartSizer
             label3.TabIndex = 101;
             label3.Text = "● Oil seal";
             // 
-            // cbShaft_Key
+            // cbShaft_Hollow
             // 
-            cbShaft_Key.AutoSize = true;
-            cbShaft_Key.Location = new System.Drawing.Point(331, 305);
-            cbShaft_Key.Name = "cbShaft_Key";
-            cbShaft_Key.Size = new System.Drawing.Size(62, 18);
-            cbShaft_Key.TabIndex = 100;
-            cbShaft_Key.Text = "Hollow";
-            cbShaft_Key.UseVisualStyleBackColor = true;
-            cbShaft_Key.CheckedChanged += cbShaft_Key_CheckedChanged;
+            cbShaft_Hollow.AutoSize = true;
+            cbShaft_Hollow.Location = new System.Drawing.Point(331, 305);
+            cbShaft_Hollow.Name = "cbShaft_Hollow";
+            cbShaft_Hollow.Size = new System.Drawing.Size(62, 18);
+            cbShaft_Hollow.TabIndex = 100;
+            cbShaft_Hollow.Text = "Hollow";
+            cbShaft_Hollow.UseVisualStyleBackColor = true;
+            cbShaft_Hollow.CheckedChanged += cbShaft_Hollow_CheckedChanged;
             // 
             // cbShaft_Straight
             // 
@@ -1715,7 +1715,7 @@ namespace smartSizer
         private System.Windows.Forms.CheckBox cbOilseal_none;
         private System.Windows.Forms.CheckBox cbOilseal_With;
         private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.CheckBox cbShaft_Key;
+        private System.Windows.Forms.CheckBox cbShaft_Hollow;
         private System.Windows.Forms.CheckBox cbShaft_Straight;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.CheckBox cbEncoderMulti;

@@ -180,11 +180,11 @@ namespace smartSizer
 
             if (Global.Result.opt.shaftType_Hollow != 0)
             {
-                cbShaft_Key.Checked = true;
+                cbShaft_Hollow.Checked = true;
             }
             else
             {
-                cbShaft_Key.Checked = false;
+                cbShaft_Hollow.Checked = false;
             }
             if (Global.Result.opt.oilSeal_with != 0)
             {
@@ -356,9 +356,9 @@ namespace smartSizer
             }
         }
 
-        private void cbShaft_Key_CheckedChanged(object sender, EventArgs e)
+        private void cbShaft_Hollow_CheckedChanged(object sender, EventArgs e)
         {
-            if (cbShaft_Key.Checked == true)
+            if (cbShaft_Hollow.Checked == true)
             {
                 Global.Result.opt.shaftType_Hollow = 2;
             }
