@@ -130,78 +130,78 @@ namespace smartSizer
                 Parameter.TransmissionNums = sttTransmission.objIndex;
                 return;
             }
-            Parameter.arryTransmission[(int)sttTransmission.objIndex].Type = type;
+            Parameter.arryTransmission[sttTransmission.objIndex].Type = type;
             switch (type)
             {
                 case Type.Transmission.Coupling:
-                    Parameter.arryTransmission[(int)sttTransmission.objIndex].InertiaNums = 1;
+                    Parameter.arryTransmission[sttTransmission.objIndex].InertiaNums = 1;
                     break;
                 case Type.Transmission.ExtGearReducer:
-                    Parameter.arryTransmission[(int)sttTransmission.objIndex].InertiaNums = 2;
+                    Parameter.arryTransmission[sttTransmission.objIndex].InertiaNums = 2;
                     break;
                 case Type.Transmission.VbeltPulley:
-                    Parameter.arryTransmission[(int)sttTransmission.objIndex].InertiaNums = 1;
+                    Parameter.arryTransmission[sttTransmission.objIndex].InertiaNums = 1;
                     break;
             }
-            sttTransmission.obj[(int)sttTransmission.objIndex].btnObjType = (ushort)type;
-            sttTransmission.obj[(int)sttTransmission.objIndex].button = new DevExpress.XtraEditors.SimpleButton();
+            sttTransmission.obj[sttTransmission.objIndex].btnObjType = (ushort)type;
+            sttTransmission.obj[sttTransmission.objIndex].button = new DevExpress.XtraEditors.SimpleButton();
             btnText = "";
             switch (type)
             {
                 case Type.Transmission.Coupling:
                     btnText = "Coupling";
-                    sttTransmission.obj[(int)sttTransmission.objIndex].button.Click += new System.EventHandler(this.btnCoupling_Click);
-                    sttTransmission.obj[(int)sttTransmission.objIndex].formCoupling = new FormCoupling(sttTransmission.objIndex);
-                    sttTransmission.obj[(int)sttTransmission.objIndex].formCoupling.Inertia = Parameter.arryTransmission[(int)sttTransmission.objIndex].coupling.Inertia;
-                    sttTransmission.obj[(int)sttTransmission.objIndex].formCoupling.TopLevel = false;
-                    sttTransmission.obj[(int)sttTransmission.objIndex].formCoupling.TopMost = true;
-                    sttTransmission.obj[(int)sttTransmission.objIndex].formCoupling.FormBorderStyle = FormBorderStyle.None;
+                    sttTransmission.obj[sttTransmission.objIndex].button.Click += new System.EventHandler(this.btnCoupling_Click);
+                    sttTransmission.obj[sttTransmission.objIndex].formCoupling = new FormCoupling(sttTransmission.objIndex);
+                    sttTransmission.obj[sttTransmission.objIndex].formCoupling.Inertia = Parameter.arryTransmission[sttTransmission.objIndex].coupling.Inertia;
+                    sttTransmission.obj[sttTransmission.objIndex].formCoupling.TopLevel = false;
+                    sttTransmission.obj[sttTransmission.objIndex].formCoupling.TopMost = true;
+                    sttTransmission.obj[sttTransmission.objIndex].formCoupling.FormBorderStyle = FormBorderStyle.None;
                     this.panelTransmission.Controls.Clear();
-                    panelTransmission.Controls.Add(sttTransmission.obj[(int)sttTransmission.objIndex].formCoupling);
-                    sttTransmission.obj[(int)sttTransmission.objIndex].formCoupling.Show();
+                    panelTransmission.Controls.Add(sttTransmission.obj[sttTransmission.objIndex].formCoupling);
+                    sttTransmission.obj[sttTransmission.objIndex].formCoupling.Show();
                     break;
                 case Type.Transmission.ExtGearReducer:
                     btnText = "Gear reducer";
-                    sttTransmission.obj[(int)sttTransmission.objIndex].button.Click += new System.EventHandler(this.btnExtGearReducer_Click);
-                    sttTransmission.obj[(int)sttTransmission.objIndex].formExtGear = new FormExtGearReducer(sttTransmission.objIndex);
-                    sttTransmission.obj[(int)sttTransmission.objIndex].formExtGear.Ratio = Parameter.arryTransmission[(int)sttTransmission.objIndex].extGearReducer.GearRatio;
-                    sttTransmission.obj[(int)sttTransmission.objIndex].formExtGear.Inertia = Parameter.arryTransmission[(int)sttTransmission.objIndex].extGearReducer.GearInertia;
-                    sttTransmission.obj[(int)sttTransmission.objIndex].formExtGear.InertiaOfOthers = Parameter.arryTransmission[(int)sttTransmission.objIndex].extGearReducer.InertiaOfTheOthers;
-                    sttTransmission.obj[(int)sttTransmission.objIndex].formExtGear.TopLevel = false;
-                    sttTransmission.obj[(int)sttTransmission.objIndex].formExtGear.TopMost = true;
-                    sttTransmission.obj[(int)sttTransmission.objIndex].formExtGear.FormBorderStyle = FormBorderStyle.None;
+                    sttTransmission.obj[sttTransmission.objIndex].button.Click += new System.EventHandler(this.btnExtGearReducer_Click);
+                    sttTransmission.obj[sttTransmission.objIndex].formExtGear = new FormExtGearReducer(sttTransmission.objIndex);
+                    sttTransmission.obj[sttTransmission.objIndex].formExtGear.Ratio = Parameter.arryTransmission[sttTransmission.objIndex].extGearReducer.GearRatio;
+                    sttTransmission.obj[sttTransmission.objIndex].formExtGear.Inertia = Parameter.arryTransmission[sttTransmission.objIndex].extGearReducer.GearInertia;
+                    sttTransmission.obj[sttTransmission.objIndex].formExtGear.InertiaOfOthers = Parameter.arryTransmission[sttTransmission.objIndex].extGearReducer.InertiaOfTheOthers;
+                    sttTransmission.obj[sttTransmission.objIndex].formExtGear.TopLevel = false;
+                    sttTransmission.obj[sttTransmission.objIndex].formExtGear.TopMost = true;
+                    sttTransmission.obj[sttTransmission.objIndex].formExtGear.FormBorderStyle = FormBorderStyle.None;
                     this.panelTransmission.Controls.Clear();
-                    panelTransmission.Controls.Add(sttTransmission.obj[(int)sttTransmission.objIndex].formExtGear);
-                    sttTransmission.obj[(int)sttTransmission.objIndex].formExtGear.Show();
+                    panelTransmission.Controls.Add(sttTransmission.obj[sttTransmission.objIndex].formExtGear);
+                    sttTransmission.obj[sttTransmission.objIndex].formExtGear.Show();
                     break;
                 case Type.Transmission.VbeltPulley:
                     btnText = "V belt, pulley";
-                    sttTransmission.obj[(int)sttTransmission.objIndex].button.Click += new System.EventHandler(this.btnVbeltPulley_Click);
-                    sttTransmission.obj[(int)sttTransmission.objIndex].formVbelt = new FormVbeltPulley(sttTransmission.objIndex);
-                    sttTransmission.obj[(int)sttTransmission.objIndex].formVbelt.Ratio = Parameter.arryTransmission[(int)sttTransmission.objIndex].vbeltPulley.GearRatio;
-                    sttTransmission.obj[(int)sttTransmission.objIndex].formVbelt.Inertia = Parameter.arryTransmission[(int)sttTransmission.objIndex].vbeltPulley.GearInertia;
-                    sttTransmission.obj[(int)sttTransmission.objIndex].formVbelt.InertiaOfOthers = Parameter.arryTransmission[(int)sttTransmission.objIndex].vbeltPulley.InertiaOfTheOthers;
-                    sttTransmission.obj[(int)sttTransmission.objIndex].formVbelt.TopLevel = false;
-                    sttTransmission.obj[(int)sttTransmission.objIndex].formVbelt.TopMost = true;
-                    sttTransmission.obj[(int)sttTransmission.objIndex].formVbelt.FormBorderStyle = FormBorderStyle.None;
+                    sttTransmission.obj[sttTransmission.objIndex].button.Click += new System.EventHandler(this.btnVbeltPulley_Click);
+                    sttTransmission.obj[sttTransmission.objIndex].formVbelt = new FormVbeltPulley(sttTransmission.objIndex);
+                    sttTransmission.obj[sttTransmission.objIndex].formVbelt.Ratio = Parameter.arryTransmission[sttTransmission.objIndex].vbeltPulley.GearRatio;
+                    sttTransmission.obj[sttTransmission.objIndex].formVbelt.Inertia = Parameter.arryTransmission[sttTransmission.objIndex].vbeltPulley.GearInertia;
+                    sttTransmission.obj[sttTransmission.objIndex].formVbelt.InertiaOfOthers = Parameter.arryTransmission[sttTransmission.objIndex].vbeltPulley.InertiaOfTheOthers;
+                    sttTransmission.obj[sttTransmission.objIndex].formVbelt.TopLevel = false;
+                    sttTransmission.obj[sttTransmission.objIndex].formVbelt.TopMost = true;
+                    sttTransmission.obj[sttTransmission.objIndex].formVbelt.FormBorderStyle = FormBorderStyle.None;
                     this.panelTransmission.Controls.Clear();
-                    panelTransmission.Controls.Add(sttTransmission.obj[(int)sttTransmission.objIndex].formVbelt);
-                    sttTransmission.obj[(int)sttTransmission.objIndex].formVbelt.Show();
+                    panelTransmission.Controls.Add(sttTransmission.obj[sttTransmission.objIndex].formVbelt);
+                    sttTransmission.obj[sttTransmission.objIndex].formVbelt.Show();
                     break;
                 case Type.Transmission.ToothedBeltRollerChain:
                     btnText = "Toothed belt / roller chain";
-                    sttTransmission.obj[(int)sttTransmission.objIndex].button.Click += new System.EventHandler(this.btnToothedBeltRollerChain_Click);
+                    sttTransmission.obj[sttTransmission.objIndex].button.Click += new System.EventHandler(this.btnToothedBeltRollerChain_Click);
                     break;
                 default:
                     break;
             }
-            sttTransmission.obj[(int)sttTransmission.objIndex].btnText = btnText;
-            sttTransmission.obj[(int)sttTransmission.objIndex].button.Name = Convert.ToString(sttTransmission.objIndex + 1);
-            sttTransmission.obj[(int)sttTransmission.objIndex].button.Text = sttTransmission.obj[(int)sttTransmission.objIndex].btnText;
-            sttTransmission.obj[(int)sttTransmission.objIndex].button.Location = new System.Drawing.Point(100 * (int)sttTransmission.objIndex + 10, 0);
-            sttTransmission.obj[(int)sttTransmission.objIndex].button.Size = new System.Drawing.Size(100, 50);
-            sttTransmission.obj[(int)sttTransmission.objIndex].button.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-            ScrollableControl.Controls.Add(sttTransmission.obj[(int)sttTransmission.objIndex].button);
+            sttTransmission.obj[sttTransmission.objIndex].btnText = btnText;
+            sttTransmission.obj[sttTransmission.objIndex].button.Name = Convert.ToString(sttTransmission.objIndex + 1);
+            sttTransmission.obj[sttTransmission.objIndex].button.Text = sttTransmission.obj[sttTransmission.objIndex].btnText;
+            sttTransmission.obj[sttTransmission.objIndex].button.Location = new System.Drawing.Point(100 * sttTransmission.objIndex + 10, 0);
+            sttTransmission.obj[sttTransmission.objIndex].button.Size = new System.Drawing.Size(100, 50);
+            sttTransmission.obj[sttTransmission.objIndex].button.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
+            ScrollableControl.Controls.Add(sttTransmission.obj[sttTransmission.objIndex].button);
             sttTransmission.objIndex++;
             Parameter.TransmissionNums = sttTransmission.objIndex;
         }
@@ -216,71 +216,71 @@ namespace smartSizer
             {
                 return;
             }
-            Parameter.arryTransmission[(int)objIdx].Type = type;
+            Parameter.arryTransmission[objIdx].Type = type;
             switch (type)
             {
                 case Type.Transmission.Coupling:
-                    Parameter.arryTransmission[(int)objIdx].InertiaNums = 1;
+                    Parameter.arryTransmission[objIdx].InertiaNums = 1;
                     break;
                 case Type.Transmission.ExtGearReducer:
-                    Parameter.arryTransmission[(int)objIdx].InertiaNums = 2;
+                    Parameter.arryTransmission[objIdx].InertiaNums = 2;
                     break;
                 case Type.Transmission.VbeltPulley:
-                    Parameter.arryTransmission[(int)objIdx].InertiaNums = 1;
+                    Parameter.arryTransmission[objIdx].InertiaNums = 1;
                     break;
             }
-            sttTransmission.obj[(int)objIdx].btnObjType = (ushort)type;
-            sttTransmission.obj[(int)objIdx].button = new DevExpress.XtraEditors.SimpleButton();
+            sttTransmission.obj[objIdx].btnObjType = (ushort)type;
+            sttTransmission.obj[objIdx].button = new DevExpress.XtraEditors.SimpleButton();
             string btnText = "";
             switch (type)
             {
                 case Type.Transmission.Coupling:
                     btnText = "Coupling";
-                    sttTransmission.obj[(int)objIdx].button.Click += new System.EventHandler(this.btnCoupling_Click);
-                    sttTransmission.obj[(int)objIdx].formCoupling = new FormCoupling(objIdx);
-                    sttTransmission.obj[(int)objIdx].formCoupling.TopLevel = false;
-                    sttTransmission.obj[(int)objIdx].formCoupling.TopMost = true;
-                    sttTransmission.obj[(int)objIdx].formCoupling.FormBorderStyle = FormBorderStyle.None;
+                    sttTransmission.obj[objIdx].button.Click += new System.EventHandler(this.btnCoupling_Click);
+                    sttTransmission.obj[objIdx].formCoupling = new FormCoupling(objIdx);
+                    sttTransmission.obj[objIdx].formCoupling.TopLevel = false;
+                    sttTransmission.obj[objIdx].formCoupling.TopMost = true;
+                    sttTransmission.obj[objIdx].formCoupling.FormBorderStyle = FormBorderStyle.None;
                     this.panelTransmission.Controls.Clear();
-                    panelTransmission.Controls.Add(sttTransmission.obj[(int)objIdx].formCoupling);
-                    sttTransmission.obj[(int)objIdx].formCoupling.Show();
+                    panelTransmission.Controls.Add(sttTransmission.obj[objIdx].formCoupling);
+                    sttTransmission.obj[objIdx].formCoupling.Show();
                     break;
                 case Type.Transmission.ExtGearReducer:
                     btnText = "Gear reducer";
-                    sttTransmission.obj[(int)objIdx].button.Click += new System.EventHandler(this.btnExtGearReducer_Click);
-                    sttTransmission.obj[(int)objIdx].formExtGear = new FormExtGearReducer(objIdx);
-                    sttTransmission.obj[(int)objIdx].formExtGear.TopLevel = false;
-                    sttTransmission.obj[(int)objIdx].formExtGear.TopMost = true;
-                    sttTransmission.obj[(int)objIdx].formExtGear.FormBorderStyle = FormBorderStyle.None;
+                    sttTransmission.obj[objIdx].button.Click += new System.EventHandler(this.btnExtGearReducer_Click);
+                    sttTransmission.obj[objIdx].formExtGear = new FormExtGearReducer(objIdx);
+                    sttTransmission.obj[objIdx].formExtGear.TopLevel = false;
+                    sttTransmission.obj[objIdx].formExtGear.TopMost = true;
+                    sttTransmission.obj[objIdx].formExtGear.FormBorderStyle = FormBorderStyle.None;
                     this.panelTransmission.Controls.Clear();
-                    panelTransmission.Controls.Add(sttTransmission.obj[(int)objIdx].formExtGear);
-                    sttTransmission.obj[(int)objIdx].formExtGear.Show();
+                    panelTransmission.Controls.Add(sttTransmission.obj[objIdx].formExtGear);
+                    sttTransmission.obj[objIdx].formExtGear.Show();
                     break;
                 case Type.Transmission.VbeltPulley:
                     btnText = "V belt, pulley";
-                    sttTransmission.obj[(int)objIdx].button.Click += new System.EventHandler(this.btnVbeltPulley_Click);
-                    sttTransmission.obj[(int)objIdx].formVbelt = new FormVbeltPulley(objIdx);
-                    sttTransmission.obj[(int)objIdx].formVbelt.TopLevel = false;
-                    sttTransmission.obj[(int)objIdx].formVbelt.TopMost = true;
-                    sttTransmission.obj[(int)objIdx].formVbelt.FormBorderStyle = FormBorderStyle.None;
+                    sttTransmission.obj[objIdx].button.Click += new System.EventHandler(this.btnVbeltPulley_Click);
+                    sttTransmission.obj[objIdx].formVbelt = new FormVbeltPulley(objIdx);
+                    sttTransmission.obj[objIdx].formVbelt.TopLevel = false;
+                    sttTransmission.obj[objIdx].formVbelt.TopMost = true;
+                    sttTransmission.obj[objIdx].formVbelt.FormBorderStyle = FormBorderStyle.None;
                     this.panelTransmission.Controls.Clear();
-                    panelTransmission.Controls.Add(sttTransmission.obj[(int)objIdx].formVbelt);
-                    sttTransmission.obj[(int)objIdx].formVbelt.Show();
+                    panelTransmission.Controls.Add(sttTransmission.obj[objIdx].formVbelt);
+                    sttTransmission.obj[objIdx].formVbelt.Show();
                     break;
                 case Type.Transmission.ToothedBeltRollerChain:
                     btnText = "Toothed belt / roller chain";
-                    sttTransmission.obj[(int)objIdx].button.Click += new System.EventHandler(this.btnToothedBeltRollerChain_Click);
+                    sttTransmission.obj[objIdx].button.Click += new System.EventHandler(this.btnToothedBeltRollerChain_Click);
                     break;
                 default:
                     break;
             }
-            sttTransmission.obj[(int)objIdx].btnText = btnText;
-            sttTransmission.obj[(int)objIdx].button.Name = Convert.ToString(objIdx + 1);
-            sttTransmission.obj[(int)objIdx].button.Text = sttTransmission.obj[(int)objIdx].btnText;
-            sttTransmission.obj[(int)objIdx].button.Location = new System.Drawing.Point(100 * (int)objIdx + 10, 0);
-            sttTransmission.obj[(int)objIdx].button.Size = new System.Drawing.Size(100, 50);
-            sttTransmission.obj[(int)objIdx].button.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-            ScrollableControl.Controls.Add(sttTransmission.obj[(int)objIdx].button);
+            sttTransmission.obj[objIdx].btnText = btnText;
+            sttTransmission.obj[objIdx].button.Name = Convert.ToString(objIdx + 1);
+            sttTransmission.obj[objIdx].button.Text = sttTransmission.obj[objIdx].btnText;
+            sttTransmission.obj[objIdx].button.Location = new System.Drawing.Point(100 * objIdx + 10, 0);
+            sttTransmission.obj[objIdx].button.Size = new System.Drawing.Size(100, 50);
+            sttTransmission.obj[objIdx].button.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
+            ScrollableControl.Controls.Add(sttTransmission.obj[objIdx].button);
         }
 
         // A stage that moves keeps its button, its form with its calculators and its values; only its
@@ -304,7 +304,7 @@ namespace smartSizer
                     break;
             }
             sttTransmission.obj[objIdx].button.Name = Convert.ToString(objIdx + 1);
-            sttTransmission.obj[objIdx].button.Location = new System.Drawing.Point(100 * (int)objIdx + 10, 0);
+            sttTransmission.obj[objIdx].button.Location = new System.Drawing.Point(100 * objIdx + 10, 0);
             ShowTransmissionWindow((ushort)(objIdx + 1));
         }
 
