@@ -384,8 +384,8 @@ namespace smartSizer {
 
 
             RepositoryItemCheckEdit itemChk = new RepositoryItemCheckEdit();
-            gridResult.Columns[0].ColumnEdit = itemChk;
-            ((gridResult.Columns[0].RealColumnEdit) as RepositoryItemCheckEdit).CheckedChanged += new EventHandler(this.CheckEdit_CheckedChanged);
+            gridResult.Columns[Global.Result.ColNo.ColSelected].ColumnEdit = itemChk;
+            ((gridResult.Columns[Global.Result.ColNo.ColSelected].RealColumnEdit) as RepositoryItemCheckEdit).CheckedChanged += new EventHandler(this.CheckEdit_CheckedChanged);
 
 
 
@@ -393,60 +393,60 @@ namespace smartSizer {
             gridResult.RowCellClick += new RowCellClickEventHandler(gridResult_RowCellClick);
 
             // グリッドの表題行の設定
-            gridResult.Columns[0].Caption = "-";
-            gridResult.Columns[1].Caption = "Motor";
-            gridResult.Columns[2].Caption = "Motor capacity [kW]";
-            gridResult.Columns[3].Caption = "Drive";
-            gridResult.Columns[4].Caption = "Drive capacity [kW]";
-            gridResult.Columns[5].Caption = "Effective load rate [%]";
-            gridResult.Columns[6].Caption = "Peak load rate [%]";
-            gridResult.Columns[8].Caption = "Rate speed [%]";
-            gridResult.Columns[7].Caption = "Inertia moment ratio [times]";
-            gridResult.Columns[9].Caption = "Equipment required speed [rpm]";
-            gridResult.Columns[10].Caption = "Motor rate speed [rpm]";
-            gridResult.Columns[11].Caption = "Motor peak speed [rpm]";
+            gridResult.Columns[Global.Result.ColNo.ColSelected].Caption = "-";
+            gridResult.Columns[Global.Result.ColNo.ColModel].Caption = "Motor";
+            gridResult.Columns[Global.Result.ColNo.ColMotorCapacity].Caption = "Motor capacity [kW]";
+            gridResult.Columns[Global.Result.ColNo.ColDrive].Caption = "Drive";
+            gridResult.Columns[Global.Result.ColNo.ColDriveCapacity].Caption = "Drive capacity [kW]";
+            gridResult.Columns[Global.Result.ColNo.ColEffectiveLoadRate].Caption = "Effective load rate [%]";
+            gridResult.Columns[Global.Result.ColNo.ColPeakLoadRate].Caption = "Peak load rate [%]";
+            gridResult.Columns[Global.Result.ColNo.ColRateSpeed].Caption = "Rate speed [%]";
+            gridResult.Columns[Global.Result.ColNo.ColInertiaRatio].Caption = "Inertia moment ratio [times]";
+            gridResult.Columns[Global.Result.ColNo.ColEqRequireSpeed].Caption = "Equipment required speed [rpm]";
+            gridResult.Columns[Global.Result.ColNo.ColMotorRateSpeed].Caption = "Motor rate speed [rpm]";
+            gridResult.Columns[Global.Result.ColNo.ColMotorPeakSpeed].Caption = "Motor peak speed [rpm]";
 
             // 入力可能なカラム
-            gridResult.Columns[0].OptionsColumn.AllowEdit = true;
-            gridResult.Columns[1].OptionsColumn.AllowEdit = false;
-            gridResult.Columns[2].OptionsColumn.AllowEdit = false;
-            gridResult.Columns[3].OptionsColumn.AllowEdit = false;
-            gridResult.Columns[4].OptionsColumn.AllowEdit = false;
-            gridResult.Columns[5].OptionsColumn.AllowEdit = false;
-            gridResult.Columns[6].OptionsColumn.AllowEdit = false;
-            gridResult.Columns[7].OptionsColumn.AllowEdit = false;
-            gridResult.Columns[8].OptionsColumn.AllowEdit = false;
-            gridResult.Columns[9].OptionsColumn.AllowEdit = false;
-            gridResult.Columns[10].OptionsColumn.AllowEdit = false;
-            gridResult.Columns[11].OptionsColumn.AllowEdit = false;
+            gridResult.Columns[Global.Result.ColNo.ColSelected].OptionsColumn.AllowEdit = true;
+            gridResult.Columns[Global.Result.ColNo.ColModel].OptionsColumn.AllowEdit = false;
+            gridResult.Columns[Global.Result.ColNo.ColMotorCapacity].OptionsColumn.AllowEdit = false;
+            gridResult.Columns[Global.Result.ColNo.ColDrive].OptionsColumn.AllowEdit = false;
+            gridResult.Columns[Global.Result.ColNo.ColDriveCapacity].OptionsColumn.AllowEdit = false;
+            gridResult.Columns[Global.Result.ColNo.ColEffectiveLoadRate].OptionsColumn.AllowEdit = false;
+            gridResult.Columns[Global.Result.ColNo.ColPeakLoadRate].OptionsColumn.AllowEdit = false;
+            gridResult.Columns[Global.Result.ColNo.ColInertiaRatio].OptionsColumn.AllowEdit = false;
+            gridResult.Columns[Global.Result.ColNo.ColRateSpeed].OptionsColumn.AllowEdit = false;
+            gridResult.Columns[Global.Result.ColNo.ColEqRequireSpeed].OptionsColumn.AllowEdit = false;
+            gridResult.Columns[Global.Result.ColNo.ColMotorRateSpeed].OptionsColumn.AllowEdit = false;
+            gridResult.Columns[Global.Result.ColNo.ColMotorPeakSpeed].OptionsColumn.AllowEdit = false;
 
             // カラムの固定
-            gridResult.Columns[0].Fixed = FixedStyle.Left;
-            gridResult.Columns[1].Fixed = FixedStyle.Left;
-            gridResult.Columns[2].Fixed = FixedStyle.Left;
-            gridResult.Columns[3].Fixed = FixedStyle.Left;
-            gridResult.Columns[4].Fixed = FixedStyle.Left;
+            gridResult.Columns[Global.Result.ColNo.ColSelected].Fixed = FixedStyle.Left;
+            gridResult.Columns[Global.Result.ColNo.ColModel].Fixed = FixedStyle.Left;
+            gridResult.Columns[Global.Result.ColNo.ColMotorCapacity].Fixed = FixedStyle.Left;
+            gridResult.Columns[Global.Result.ColNo.ColDrive].Fixed = FixedStyle.Left;
+            gridResult.Columns[Global.Result.ColNo.ColDriveCapacity].Fixed = FixedStyle.Left;
 
             // 表示形式
-            gridResult.Columns[2].DisplayFormat.FormatType = FormatType.Numeric;
-            gridResult.Columns[2].DisplayFormat.FormatString = "N3";
-            gridResult.Columns[4].DisplayFormat.FormatType = FormatType.Numeric;
-            gridResult.Columns[4].DisplayFormat.FormatString = "N3";
-            gridResult.Columns[5].DisplayFormat.FormatString = "N1";
-            gridResult.Columns[6].DisplayFormat.FormatString = "N1";
-            gridResult.Columns[7].DisplayFormat.FormatString = "N1";
-            gridResult.Columns[8].DisplayFormat.FormatString = "N1";
-            gridResult.Columns[9].DisplayFormat.FormatString = "N1";
+            gridResult.Columns[Global.Result.ColNo.ColMotorCapacity].DisplayFormat.FormatType = FormatType.Numeric;
+            gridResult.Columns[Global.Result.ColNo.ColMotorCapacity].DisplayFormat.FormatString = "N3";
+            gridResult.Columns[Global.Result.ColNo.ColDriveCapacity].DisplayFormat.FormatType = FormatType.Numeric;
+            gridResult.Columns[Global.Result.ColNo.ColDriveCapacity].DisplayFormat.FormatString = "N3";
+            gridResult.Columns[Global.Result.ColNo.ColEffectiveLoadRate].DisplayFormat.FormatString = "N1";
+            gridResult.Columns[Global.Result.ColNo.ColPeakLoadRate].DisplayFormat.FormatString = "N1";
+            gridResult.Columns[Global.Result.ColNo.ColInertiaRatio].DisplayFormat.FormatString = "N1";
+            gridResult.Columns[Global.Result.ColNo.ColRateSpeed].DisplayFormat.FormatString = "N1";
+            gridResult.Columns[Global.Result.ColNo.ColEqRequireSpeed].DisplayFormat.FormatString = "N1";
 
             // 色の設定
-            gridResult.Columns[1].AppearanceCell.BackColor = Color.AliceBlue;
-            gridResult.Columns[2].AppearanceCell.BackColor = Color.FloralWhite;
-            gridResult.Columns[3].AppearanceCell.BackColor = Color.WhiteSmoke;
-            gridResult.Columns[4].AppearanceCell.BackColor = Color.FloralWhite;
+            gridResult.Columns[Global.Result.ColNo.ColModel].AppearanceCell.BackColor = Color.AliceBlue;
+            gridResult.Columns[Global.Result.ColNo.ColMotorCapacity].AppearanceCell.BackColor = Color.FloralWhite;
+            gridResult.Columns[Global.Result.ColNo.ColDrive].AppearanceCell.BackColor = Color.WhiteSmoke;
+            gridResult.Columns[Global.Result.ColNo.ColDriveCapacity].AppearanceCell.BackColor = Color.FloralWhite;
 
             GridFormatRule gridFormatRule1 = new GridFormatRule();
             var colorScaleFormatRule1 = new DevExpress.XtraEditors.FormatConditionRuleDataBar();
-            gridFormatRule1.Column = gridResult.Columns[5];
+            gridFormatRule1.Column = gridResult.Columns[Global.Result.ColNo.ColEffectiveLoadRate];
             colorScaleFormatRule1.PredefinedName = "Blue";
             colorScaleFormatRule1.Minimum = 0;
             colorScaleFormatRule1.MinimumType = DevExpress.XtraEditors.FormatConditionValueType.Number;
@@ -457,7 +457,7 @@ namespace smartSizer {
 
             GridFormatRule gridFormatRule3 = new GridFormatRule();
             var colorScaleFormatRule3 = new DevExpress.XtraEditors.FormatConditionRuleDataBar();
-            gridFormatRule3.Column = gridResult.Columns[6];
+            gridFormatRule3.Column = gridResult.Columns[Global.Result.ColNo.ColPeakLoadRate];
             colorScaleFormatRule3.PredefinedName = "Coral";
             colorScaleFormatRule3.Minimum = 0;
             colorScaleFormatRule3.MinimumType = DevExpress.XtraEditors.FormatConditionValueType.Number;
